@@ -1,0 +1,38 @@
+using Android.Content;
+using Android.Gms.Common.Apis;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Ibox.Model;
+using Source.Privovia.Helpers;
+using Android.Support.V4.Widget;
+using Android.Support.V4.View;
+using Android.Support.V4.App;
+
+namespace Ibox.Droid
+{
+	/// <summary>
+	/// Base class for pager fragments that carry a display Title. The parameterless constructor is
+	/// kept for system recreation.
+	/// </summary>
+	public abstract class BasicFragment : Android.Support.V4.App.Fragment
+	{
+		public string Title { get; set; }
+
+		public BasicFragment()
+		{
+        }
+
+		protected BasicFragment(string title)
+		{
+            Title = title;
+        }
+
+        protected BasicFragment(int title)
+        {
+            // Resources needs an attached fragment, so this constructor fails if it is called
+            // before the fragment is attached.
+            Title = Resources.GetString(title);
+        }
+	}
+}

@@ -1,0 +1,12 @@
+using Privovia;
+
+namespace Ios
+{
+    public class DataLoggerViewController : Privovia.ViewController
+    {
+        public Privovia.ViewControllerResponse Display(Privovia.Parameters p)
+        {
+            return new Privovia.ViewControllerResponse("dataLogger/ibox", p);
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using Android.Graphics;
+using Ibox.Model;
+using Android.App;
+using Android.Content;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+using Ibox.IboxApi;
+
+namespace Source.Android.Views.Settings.Users
+{
+	public class UserInviteDialog : Dialog
+	{
+		GenericIbox MyIbox;
+		Activity _Activity;
+		ProgressDialog _Pd;
+
+		public UserInviteDialog(Activity act, GenericIbox ibox) : base(act)
+		{
+			_Activity = act;
+			MyIbox = ibox;
+
+			Initialize();
+		}
+
+
+		private void Initialize()
+		{
+			RequestWindowFeature((int)WindowFeatures.NoTitle);
+			SetContentView(Resource.Layout.UserInviteDialogLayout);
+
+			MyIbox.PortalAccessQRCode((PortalAccessQRCodeResponse obj) =>
+			{
+				if (obj.Success)
+				{
+					var newBase = obj.Data.Split(',')[1];
+					var imageBytes = Base64.Decode(newBase, Base64Flags.Default);
+					var decodedByte = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+					_Activity.RunOnUiThread(() =>
+					{
+                        this.FindViewById<ImageView>(Resource.Id.ivQrCode).SetImageBitmap(decodedByte);
+					});
+				}
+				else
+				{
+					_Activity.RunOnUiThread(() =>
+					{
+                        this.FindViewById<TextView>(Resource.Id.iBoxErrorTextView).Visibility = global::Android.Views.ViewStates.Visible;
+					});
+				}
+			});
+
+			this.FindViewById<Button>(Resource.Id.withEmail).Click += (object sender, EventArgs e) =>
+			{
+				//Dialog
+				var email = new Dialog(_Activity);
+				email.RequestWindowFeature((int)WindowFeatures.NoTitle);
+				email.SetContentView(Resource.Layout.InviteUserEmailLayout);
+
+				email.FindViewById<Button>(Resource.Id.backButton).Click += (object s2, EventArgs e2) =>
+				{
+					email.Dismiss();
+				};
+
+				//EditText for email
+				var et = email.FindViewById<EditText>(Resource.Id.email);
+				//submit button
+				var submit = email.FindViewById<Button>(Resource.Id.okButton);
+				submit.Enabled = false;
+
+				et.AfterTextChanged += (object s, global::Android.Text.AfterTextChangedEventArgs ea) =>
+				{
+					submit.Enabled = et.Text.Length > 0;
+				};
+
+				//click to doit
+				submit.Click += (s2, e2) =>
+				{
+					_Pd = ProgressDialog.Show(_Activity, "", _Activity.Resources.GetText(Resource.String.ProgressDialogBitteWarten));
+						MyIbox.PortalAccessInvite(et.Text, (BasicResponse obj) =>
+					{
+						if (_Pd != null)
+						{
+							_Pd.Dismiss();
+						}
+						email.Dismiss();
+
+							string msg = _Activity.GetString(Resource.String.genericError);
+							if (obj.Success == false)
+							{
+								msg = obj.Message;
+							}
+
+							_Activity.RunOnUiThread(() => {
+								Dialog error = new Dialog(_Activity);
+								error.RequestWindowFeature((int) WindowFeatures.NoTitle);
+								error.SetContentView(Resource.Layout.BasicMessageDialog);
+								error.FindViewById<TextView>(Resource.Id.dialogText).Text=  msg;
+								error.FindViewById<TextView>(Resource.Id.dialogHeader).Text = obj.Success ? _Activity.Resources.GetString(Resource.String.SuccessTextAlertView) : _Activity.Resources.GetString(Resource.String.ErrorTextAlertView);
+
+								error.FindViewById<Button>(Resource.Id.okButton).Click += (object s3, EventArgs e3) =>
+								{
+									error.Dismiss();
+								};
+								error.Show();
+							});
+					});
+				};
+
+				//show it
+				email.Show();
+			};
+
+		}
+	}
+}

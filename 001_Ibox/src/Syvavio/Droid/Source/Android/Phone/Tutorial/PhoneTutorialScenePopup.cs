@@ -1,0 +1,27 @@
+using Android.App;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+using Android.OS;
+using Android.Graphics;
+
+namespace Syvavio.Droid.Source.Android.Phone.Tutorial
+{
+	/// <summary>
+	/// Sets no image or text, so only the base configuration applies.
+	/// </summary>
+	public class PhoneTutorialScenePopup : PhoneTutorial
+	{
+		public PhoneTutorialScenePopup(Activity activity)
+			: base(activity)
+		{
+		}
+
+		public override void Configure ()
+		{
+			base.Configure ();
+		}
+	}
+}
