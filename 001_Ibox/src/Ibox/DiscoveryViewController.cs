@@ -4,10 +4,8 @@ namespace Ibox
     using Newtonsoft.Json;
 
     using Privovia;
-    using Privovia.DependencyInjection;
 
     using Privovia.Tools;
-	using Helpers;
 
     public class DiscoveryViewController : ViewController
     {

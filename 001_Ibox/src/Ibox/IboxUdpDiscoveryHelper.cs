@@ -10,7 +10,6 @@ namespace Ibox {
 
     using Privovia.Helpers;
     using Privovia.Tools;
-    using Privovia.DependencyInjection;
 
 
 

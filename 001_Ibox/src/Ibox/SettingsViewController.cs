@@ -1,8 +1,6 @@
 namespace Ibox
 {
-    using Ibox.Tools;
     using Privovia;
-    using Ibox.Data;
 	using Newtonsoft.Json;
     public class SettingsViewController : ViewController
     {

@@ -1,7 +1,6 @@
 namespace Ibox
 {
     using Privovia;
-    using Data;
 
     public class UserViewController : ViewController
     {

@@ -1,6 +1,6 @@
 using Privovia;
 
-namespace Ios
+namespace Ibox.Ios
 {
     public class EditStatisticRoomsViewController : Privovia.ViewController
     {

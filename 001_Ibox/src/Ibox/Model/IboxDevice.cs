@@ -1,5 +1,4 @@
 using Privovia;
-using Droid.Helpers.Log;
 using Privovia.Tools;
 using RestSharp.Deserializers;
 using Android.Graphics;

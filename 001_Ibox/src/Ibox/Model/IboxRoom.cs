@@ -1,6 +1,5 @@
 using System;
 using Privovia;
-using Droid.Helpers.Log;
 using System.Linq;
 using System.Threading;
 using Privovia.Tools;

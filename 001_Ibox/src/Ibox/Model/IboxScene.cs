@@ -1,6 +1,5 @@
 using System;
 using Privovia;
-using Droid.Helpers.Log;
 using Privovia.Tools;
 
 namespace Ibox.Model

@@ -1,11 +1,12 @@
 using Privovia;
-using Droid.Helpers.Log;
 using Privovia.Tools;
 
 namespace Ibox.Model
 {
     public class IboxUserGroup : IboxItemGroup
     {
+        public IboxUserGroup(DependencyContainer dep, GenericIbox ibox, string title, IboxUser[] users) : base(dep, ibox, title, users) { }
+
         /// <summary>
         /// Shares the old group's item array rather than copying it.
         /// </summary>

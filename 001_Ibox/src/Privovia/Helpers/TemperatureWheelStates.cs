@@ -1,0 +1,11 @@
+namespace Privovia.Helpers
+{
+    public enum TemperatureWheelStates
+    {
+        Default,
+        Heating,
+        Cooling,
+        Neutral,
+        Debug
+    }
+}
