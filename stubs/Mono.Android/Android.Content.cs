@@ -1,7 +1,273 @@
-// Stand-in for Mono.Android's Android.Content.
+// Stand-in for Mono.Android's Android.Content: Context (resources, services, activity starts,
+// shared preferences and app files kept in memory), Intent with extras, dialog interfaces.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Android.App;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.OS;
+
 namespace Android.Content
 {
     public abstract class Context : Java.Lang.Object
     {
+        public const string ConnectivityService = "connectivity";
+        public const string InputMethodService = "input_method";
+        public const string LayoutInflaterService = "layout_inflater";
+        public const string WifiService = "wifi";
+
+        private static readonly Dictionary<string, SharedPreferences> preferences = new Dictionary<string, SharedPreferences>();
+        private static readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
+        private static Resources resources;
+
+        protected Context() { }
+
+        protected Context(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        /// <summary>Forgets preferences, app files and resources (for a new start of the host).</summary>
+        internal static void Reset()
+        {
+            lock (preferences)
+                preferences.Clear();
+            lock (files)
+                files.Clear();
+            resources = null;
+        }
+
+        public virtual Resources Resources => resources ??= new Resources();
+
+        public AssetManager Assets => Resources.Assets;
+
+        public virtual Context ApplicationContext => Application.Context;
+
+        public PackageManager PackageManager => PackageManager.Instance;
+
+        public string PackageName => PackageManager.Instance.Package;
+
+        public Looper MainLooper => Looper.MainLooper;
+
+        public string GetString(int resId) => Resources.GetString(resId);
+
+        public string GetString(int resId, params Java.Lang.Object[] formatArgs) => Resources.GetString(resId, formatArgs);
+
+        public string GetText(int resId) => Resources.GetText(resId);
+
+        /// <summary>Wifi, connectivity, input method, window and layout inflater services; others are null.</summary>
+        public virtual Java.Lang.Object GetSystemService(string name)
+        {
+            switch (name) {
+            case WifiService: return new Android.Net.Wifi.WifiManager();
+            case ConnectivityService: return new Android.Net.ConnectivityManager();
+            case InputMethodService: return new Android.Views.InputMethods.InputMethodManager();
+            case LayoutInflaterService: return Android.Views.LayoutInflater.From(this);
+            case "window": return new Android.Views.WindowManager();
+            default: return null;
+            }
+        }
+
+        /// <summary>Starts the activity the intent names, on the UI thread after the current message.</summary>
+        public virtual void StartActivity(Intent intent) => Activity.Start(this, intent, -1);
+
+        public virtual void SetTheme(int resid) { }
+
+        /// <summary>Preferences are kept in memory, one set per name.</summary>
+        public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
+        {
+            lock (preferences) {
+                if (!preferences.TryGetValue(name, out var p))
+                    preferences[name] = p = new SharedPreferences();
+                return p;
+            }
+        }
+
+        /// <summary>App-private files, kept in memory.</summary>
+        public Stream OpenFileInput(string name)
+        {
+            lock (files)
+                if (files.TryGetValue(name, out var bytes))
+                    return new MemoryStream(bytes, false);
+            throw new FileNotFoundException("No app file " + name, name);
+        }
+
+        public Stream OpenFileOutput(string name, FileCreationMode mode) => new AppFileStream(name);
+
+        private sealed class AppFileStream : MemoryStream
+        {
+            private readonly string name;
+            public AppFileStream(string name) { this.name = name; }
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                    lock (files)
+                        files[name] = ToArray();
+                base.Dispose(disposing);
+            }
+        }
+    }
+
+    public class ContextWrapper : Context
+    {
+        public ContextWrapper(Context baseContext) { BaseContext = baseContext; }
+
+        protected ContextWrapper() { }
+
+        protected ContextWrapper(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public Context BaseContext { get; }
+    }
+
+    public enum FileCreationMode
+    {
+        Private = 0
+    }
+
+    [Flags]
+    public enum ActivityFlags
+    {
+        ClearTop = 0x4000000,
+        NewTask = 0x10000000
+    }
+
+    public class Intent : Java.Lang.Object
+    {
+        public const string ActionView = "android.intent.action.VIEW";
+
+        private Bundle extras;
+
+        public Intent() { }
+
+        public Intent(Context packageContext, Type type)
+        {
+            Component = type;
+        }
+
+        public Intent(string action, Android.Net.Uri uri)
+        {
+            Action = action;
+            Data = uri;
+        }
+
+        /// <summary>The activity class the intent names, or null for an action.</summary>
+        internal Type Component { get; }
+
+        public string Action { get; set; }
+
+        public Android.Net.Uri Data { get; set; }
+
+        public ActivityFlags Flags { get; set; }
+
+        public Bundle Extras => extras;
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
+        }
+
+        private Intent Put(string name, object value)
+        {
+            (extras ??= new Bundle()).Values[name] = value;
+            return this;
+        }
+
+        public Intent PutExtra(string name, string value) => Put(name, value);
+        public Intent PutExtra(string name, int value) => Put(name, value);
+        public Intent PutExtra(string name, bool value) => Put(name, value);
+
+        public string GetStringExtra(string name) => extras?.GetString(name);
+        public int GetIntExtra(string name, int defaultValue) => extras != null ? extras.GetInt(name, defaultValue) : defaultValue;
+        public bool GetBooleanExtra(string name, bool defaultValue) => extras != null ? extras.GetBoolean(name, defaultValue) : defaultValue;
+    }
+
+    public interface ISharedPreferences
+    {
+        bool GetBoolean(string key, bool defValue);
+        int GetInt(string key, int defValue);
+        string GetString(string key, string defValue);
+        ISharedPreferencesEditor Edit();
+    }
+
+    public interface ISharedPreferencesEditor
+    {
+        ISharedPreferencesEditor PutBoolean(string key, bool value);
+        ISharedPreferencesEditor PutInt(string key, int value);
+        ISharedPreferencesEditor PutString(string key, string value);
+        bool Commit();
+        void Apply();
+    }
+
+    internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
+    {
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        private T Get<T>(string key, T defValue)
+        {
+            lock (values)
+                return values.TryGetValue(key, out var v) && v is T t ? t : defValue;
+        }
+
+        public bool GetBoolean(string key, bool defValue) => Get(key, defValue);
+        public int GetInt(string key, int defValue) => Get(key, defValue);
+        public string GetString(string key, string defValue) => Get(key, defValue);
+        public ISharedPreferencesEditor Edit() => new Editor(this);
+
+        private sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
+        {
+            private readonly SharedPreferences owner;
+            private readonly List<(string key, object value, bool remove)> changes = new List<(string, object, bool)>();
+
+            public Editor(SharedPreferences owner) { this.owner = owner; }
+
+            private ISharedPreferencesEditor Put(string key, object value, bool remove = false)
+            {
+                changes.Add((key, value, remove));
+                return this;
+            }
+
+            public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
+            public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, value);
+            public ISharedPreferencesEditor PutString(string key, string value) => Put(key, value, value == null);
+
+            public bool Commit()
+            {
+                lock (owner.values) {
+                    foreach (var (key, value, remove) in changes)
+                        if (remove)
+                            owner.values.Remove(key);
+                        else
+                            owner.values[key] = value;
+                    changes.Clear();
+                }
+                return true;
+            }
+
+            public void Apply() => Commit();
+        }
+    }
+
+    public interface IDialogInterface
+    {
+        void Cancel();
+        void Dismiss();
+    }
+
+    public interface IDialogInterfaceOnShowListener
+    {
+        void OnShow(IDialogInterface dialog);
+    }
+
+    public enum DialogButtonType
+    {
+        Neutral = -3,
+        Negative = -2,
+        Positive = -1
+    }
+
+    public class DialogClickEventArgs : EventArgs
+    {
+        public DialogClickEventArgs(int which) { Which = which; }
+        public int Which { get; }
     }
 }

@@ -1,7 +1,146 @@
-// Stand-in for Mono.Android's Android.Graphics: inert drawing types that keep plain values.
+// Stand-in for Mono.Android's Android.Graphics: inert drawing types that keep plain values
+// (bitmaps have a size but no pixels; drawing does nothing).
+using System;
+using Android.Content.Res;
+
 namespace Android.Graphics
 {
-    public class Bitmap : Java.Lang.Object
+    public sealed class Bitmap : Java.Lang.Object
     {
+        public sealed class Config : Java.Lang.Object
+        {
+            private Config() { }
+            public static Config Argb8888 { get; } = new Config();
+        }
+
+        private Bitmap(int width, int height)
+        {
+            Width = width;
+            Height = height;
+        }
+
+        public int Width { get; }
+        public int Height { get; }
+
+        public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height);
+
+        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
+        {
+            if (dstWidth <= 0 || dstHeight <= 0)
+                throw new Java.Lang.IllegalArgumentException("width and height must be > 0");
+            return new Bitmap(dstWidth, dstHeight);
+        }
+
+        public void Recycle() { }
+    }
+
+    public class BitmapFactory : Java.Lang.Object
+    {
+        /// <summary>Drawables are not read: a decoded resource is a 1x1 bitmap.</summary>
+        public static Bitmap DecodeResource(Resources res, int id) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
+    }
+
+    public class Canvas : Java.Lang.Object
+    {
+        public Canvas(Bitmap bitmap) { }
+
+        public void DrawARGB(int a, int r, int g, int b) { }
+        public void DrawBitmap(Bitmap bitmap, Rect src, Rect dst, Paint paint) { }
+        public void DrawRect(Rect r, Paint paint) { }
+        public void DrawRoundRect(RectF rect, float rx, float ry, Paint paint) { }
+    }
+
+    public class Paint : Java.Lang.Object
+    {
+        public bool AntiAlias { get; set; }
+        public Color Color { get; set; }
+
+        public Xfermode SetXfermode(Xfermode xfermode) => xfermode;
+    }
+
+    public sealed class Rect : Java.Lang.Object
+    {
+        public Rect(int left, int top, int right, int bottom)
+        {
+            Left = left;
+            Top = top;
+            Right = right;
+            Bottom = bottom;
+        }
+
+        public int Left, Top, Right, Bottom;
+    }
+
+    public class RectF : Java.Lang.Object
+    {
+        public RectF(Rect r)
+        {
+            Left = r.Left;
+            Top = r.Top;
+            Right = r.Right;
+            Bottom = r.Bottom;
+        }
+
+        public float Left, Top, Right, Bottom;
+    }
+
+    public struct Color
+    {
+        private readonly int argb;
+
+        public Color(int argb) { this.argb = argb; }
+
+        public int ToArgb() => argb;
+
+        public static Color Argb(int alpha, int red, int green, int blue) =>
+            new Color((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
+    }
+
+    public class PorterDuff : Java.Lang.Object
+    {
+        public sealed class Mode : Java.Lang.Object
+        {
+            private Mode() { }
+            public static Mode SrcIn { get; } = new Mode();
+        }
+    }
+
+    public class Xfermode : Java.Lang.Object
+    {
+    }
+
+    public class PorterDuffXfermode : Xfermode
+    {
+        public PorterDuffXfermode(PorterDuff.Mode mode) { }
+    }
+
+    public enum TypefaceStyle
+    {
+        Normal = 0,
+        Bold = 1
+    }
+
+    /// <summary>Fonts are not read; a typeface only names its asset.</summary>
+    public class Typeface : Java.Lang.Object
+    {
+        private Typeface() { }
+
+        public static Typeface CreateFromAsset(AssetManager mgr, string path) => new Typeface();
+    }
+}
+
+namespace Android.Graphics.Drawables
+{
+    /// <summary>Knows the resource (or bitmap) it stands for; draws nothing.</summary>
+    public class Drawable : Java.Lang.Object
+    {
+        internal int ResourceId;
+    }
+
+    public class BitmapDrawable : Drawable
+    {
+        public BitmapDrawable(Resources res, Bitmap bitmap) { Bitmap = bitmap; }
+
+        public Bitmap Bitmap { get; }
     }
 }

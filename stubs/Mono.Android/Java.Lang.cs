@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android's Java.Lang types: a plain managed base with no Java VM behind it.
 using System;
+using System.Globalization;
 using Android.Runtime;
 
 namespace Java.Lang
@@ -15,26 +16,101 @@ namespace Java.Lang
             Handle = handle;
         }
 
+        /// <summary>There is no Java class behind the object; its fields are never found.</summary>
+        public Class Class => new Class();
+
         public void Dispose()
         {
             Dispose(true);
         }
 
         protected virtual void Dispose(bool disposing) { }
+
+        public static implicit operator Object(int value) => new Boxed(value);
+        public static implicit operator Object(bool value) => new Boxed(value);
+        public static implicit operator Object(string value) => value == null ? null : new Boxed(value);
+
+        public static explicit operator int(Object value) => Convert.ToInt32(((Boxed)value).Value, CultureInfo.InvariantCulture);
+        public static explicit operator string(Object value) => value?.ToString();
+    }
+
+    /// <summary>A .NET value handed where a Java object is expected (Integer, Boolean, String).</summary>
+    internal sealed class Boxed : Object
+    {
+        internal readonly object Value;
+        internal Boxed(object value) { Value = value; }
+        public override string ToString() => Convert.ToString(Value, CultureInfo.InvariantCulture);
+    }
+
+    public sealed class Class : Object
+    {
+        public Java.Lang.Reflect.Field GetDeclaredField(string name) => null;
+    }
+
+    public interface IRunnable
+    {
+        void Run();
+    }
+
+    public class Throwable : System.Exception
+    {
+        public Throwable() { }
+        public Throwable(string message) : base(message) { }
+
+        public void PrintStackTrace()
+        {
+            Console.Error.WriteLine(ToString());
+        }
+    }
+
+    public class Exception : Throwable
+    {
+        public Exception() { }
+        public Exception(string message) : base(message) { }
+    }
+
+    public class RuntimeException : Exception
+    {
+        public RuntimeException() { }
+        public RuntimeException(string message) : base(message) { }
+    }
+
+    public class IllegalArgumentException : RuntimeException
+    {
+        public IllegalArgumentException() { }
+        public IllegalArgumentException(string message) : base(message) { }
+    }
+
+    public class NumberFormatException : IllegalArgumentException
+    {
+        public NumberFormatException(string message) : base(message) { }
+    }
+
+    public sealed class Integer : Object
+    {
+        public static int ParseInt(string s)
+        {
+            if (s != null && int.TryParse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out var value))
+                return value;
+            throw new NumberFormatException("For input string: \"" + s + "\"");
+        }
+    }
+
+    public sealed class JavaSystem : Object
+    {
+        public static long CurrentTimeMillis() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
     }
 }
 
-namespace Android.Runtime
+namespace Java.Lang.Reflect
 {
-    public enum JniHandleOwnership
+    public class AccessibleObject : Java.Lang.Object
     {
-        DoNotTransfer = 0,
-        TransferLocalRef = 1,
-        TransferGlobalRef = 2
+        public bool Accessible { get; set; }
     }
 
-    public interface IJavaObject : IDisposable
+    public sealed class Field : AccessibleObject
     {
-        IntPtr Handle { get; }
+        public void SetBoolean(Java.Lang.Object obj, bool value) { }
     }
 }

@@ -761,11 +761,11 @@ namespace Ibox
 
 		protected virtual string SetCooling (Dictionary<String, String> parameters)
 		{
-			// Any value other than "false" or "0" counts as enabled. With a roomid this sets only
+			// Any isEnabled other than "false" or "0" counts as enabled. With a roomId this sets only
 			// that room. Without one it sets the global flag.
-			bool value = parameters ["value"] != "false" && parameters ["value"] != "0";
-			if (parameters.ContainsKey ("roomid")) {
-				int roomid = int.Parse (parameters ["roomid"]);
+			bool value = parameters ["isEnabled"] != "false" && parameters ["isEnabled"] != "0";
+			if (parameters.ContainsKey ("roomId")) {
+				int roomid = int.Parse (parameters ["roomId"]);
 				foreach (IboxApi.RoomGroupResponseGroup group in RoomGroups) {
 					foreach (IboxApi.RoomGroupResponseRoom room in group.Rooms) {
 						if (room.Id == roomid) {
@@ -914,9 +914,9 @@ namespace Ibox
 
 		protected string SetRoomGroup (Dictionary<string , string> parameters)
 		{
-			int roomid = Convert.ToInt32 (parameters ["roomid"]);
+			int roomid = Convert.ToInt32 (parameters ["roomId"]);
 			int groupid = Convert.ToInt32 (parameters ["groupid"]);
-			int index = Convert.ToInt32 (parameters ["index"]);
+			int index = Convert.ToInt32 (parameters ["roomgroupindex"]);
 			IboxApi.RoomGroupResponseRoom movedRoom = null;
 			// First the room is removed from its current group. The break only leaves the inner
 			// loop, so the scan continues through the remaining groups.
@@ -960,7 +960,7 @@ namespace Ibox
 				Success = true,
 				Message = ""
 			};
-			response.Rooms = scenerooms [parameters ["scene"]].ToArray ();
+			response.Rooms = scenerooms [parameters ["sceneId"]].ToArray ();
 			return JsonConvert.SerializeObject (response);
 		}
 
@@ -969,7 +969,7 @@ namespace Ibox
 			IboxApi.SetSceneRoomsResponse response = new IboxApi.SetSceneRoomsResponse ();
 			response.Success = true;
 			response.Message = "";
-			String scene = parameters ["scene"];
+			String scene = parameters ["sceneId"];
 			String rooms = parameters ["rooms"];
 			// The rooms value arrives as text such as "[1,2]". Splitting on comma and brackets
 			// yields "", "1", "2", "", and the empty parts are skipped. The scene then gets a new
@@ -1005,7 +1005,7 @@ namespace Ibox
 		{
 
 			int groupid = Convert.ToInt32 (parameters ["groupid"]);
-			int index = Convert.ToInt32 (parameters ["index"]);
+			int index = Convert.ToInt32 (parameters ["groupindex"]);
 			int index2 = 0;
 			for (int i = 0; i < RoomGroups.Count; i++) {
 				if (RoomGroups [i].groupid == groupid) {
@@ -1102,22 +1102,22 @@ namespace Ibox
 				RoomStatus = 1
 			};
 
-			IboxApi.RoomGroupResponseRoom room = GetRoomById (Convert.ToInt32 (parameters ["roomid"]));
+			IboxApi.RoomGroupResponseRoom room = GetRoomById (Convert.ToInt32 (parameters ["roomId"]));
 			if (room != null) {
-				// change_mode selects the field: 0 is the current set point, 1 is night, 2 is day
+				// change_mod selects the field: 0 is the current set point, 1 is night, 2 is day
 				// and 3 is day 2. Other values change nothing, but the reply still reports success
 				// as long as the room exists.
-				if (Convert.ToInt32 (parameters ["change_mode"]) == 0) {
-					room.DesiredTemperature = (float)Convert.ToDouble (parameters ["temperature"]);
+				if (Convert.ToInt32 (parameters ["change_mod"]) == 0) {
+					room.DesiredTemperature = (float)Convert.ToDouble (parameters ["desiredTemp"]);
 				}
-				if (Convert.ToInt32 (parameters ["change_mode"]) == 1) {
-					room.DesiredTempNight = (float)Convert.ToDouble (parameters ["temperature"]);
+				if (Convert.ToInt32 (parameters ["change_mod"]) == 1) {
+					room.DesiredTempNight = (float)Convert.ToDouble (parameters ["desiredTemp"]);
 				}
-				if (Convert.ToInt32 (parameters ["change_mode"]) == 2) {
-					room.DesiredTempDay = (float)Convert.ToDouble (parameters ["temperature"]);
+				if (Convert.ToInt32 (parameters ["change_mod"]) == 2) {
+					room.DesiredTempDay = (float)Convert.ToDouble (parameters ["desiredTemp"]);
 				}
-				if (Convert.ToInt32 (parameters ["change_mode"]) == 3) {
-					room.DesiredTempDay2 = (float)Convert.ToDouble (parameters ["temperature"]);
+				if (Convert.ToInt32 (parameters ["change_mod"]) == 3) {
+					room.DesiredTempDay2 = (float)Convert.ToDouble (parameters ["desiredTemp"]);
 				}
 				response.Success = true;
 			}
@@ -1126,7 +1126,7 @@ namespace Ibox
 
 		protected virtual string SaveRoom (Dictionary<string , string> parameters)
 		{
-			int roomId = Convert.ToInt32 (parameters ["roomid"]);
+			int roomId = Convert.ToInt32 (parameters ["roomId"]);
 			if (parameters.ContainsKey ("users")) {
 				String test = parameters ["users"];
 				// This uses the same "[1,2]" parsing as scene rooms. Every user is then brought
@@ -1167,7 +1167,7 @@ namespace Ibox
 					if (room.Id == roomId) {
 
 						room.Name = parameters ["name"];
-						room.Imagepath = parameters ["icon"];
+						room.Imagepath = parameters.ContainsKey ("iconId") ? parameters ["iconId"] : parameters ["iconid"];
 					}
 				}
 			}
@@ -1201,13 +1201,13 @@ namespace Ibox
 		protected string SaveSwitchingTimes (Dictionary<string, string> parameters)
 		{
 
-			String[] startTimeStrings = parameters ["from"].Split (new Char[] { ',' });
-			String[] endTimeStrings = parameters ["to"].Split (new Char[] { ',' });
+			String[] startTimeStrings = parameters ["times"].Split (new Char[] { ',' });
+			String[] endTimeStrings = parameters ["timesEnd"].Split (new Char[] { ',' });
 			String[] typeTimeStrings = null;
 
-			if (parameters.ContainsKey ("type")
-			 	&& parameters ["type"].Length != 0) {
-				typeTimeStrings = parameters ["type"].Split (new Char[] { ',' });
+			if (parameters.ContainsKey ("timesType")
+			 	&& parameters ["timesType"].Length != 0) {
+				typeTimeStrings = parameters ["timesType"].Split (new Char[] { ',' });
 			}
 
 			// The sanity checks
@@ -1218,7 +1218,7 @@ namespace Ibox
 				throw new Exception ("The StartTimes and TypeTimes length are not equal.");
 			}
 
-			int roomid = Convert.ToInt32 (parameters ["roomid"]);
+			int roomid = Convert.ToInt32 (parameters ["roomId"]);
 			var scheduleTime = new RoomTime { Times = new List<ScheduleTime> () };
 
 			for (int id = 0; id < startTimeStrings.Length; id++) {
@@ -1233,7 +1233,7 @@ namespace Ibox
 			}
 
 
-			// Only rooms that already have a schedule can be saved. An unknown roomid throws.
+			// Only rooms that already have a schedule can be saved. An unknown roomId throws.
 			this.schedules [roomid].Times = scheduleTime.Times;
 
 			var response = new IboxApi.SaveSwitchingtimesResponse ();
@@ -1245,7 +1245,7 @@ namespace Ibox
 		protected string GetSwitchingTimes (Dictionary<string, string> parameters)
 		{
 
-			int roomid = Convert.ToInt32 (parameters ["roomid"]);
+			int roomid = Convert.ToInt32 (parameters ["roomId"]);
 			RoomTime switchingTime = this.schedules [roomid];
 			IboxApi.QuerySwitchingtimesResponse response = new IboxApi.QuerySwitchingtimesResponse ();
 			response.Success = true;
@@ -1275,7 +1275,7 @@ namespace Ibox
 				Success = true,
 				Message = ""
 			};
-			int roomid = Convert.ToInt32 (parameters ["roomid"]);
+			int roomid = Convert.ToInt32 (parameters ["roomId"]);
 			var users = new List<int> ();
 			foreach (IboxApi.UserResponse user in Users) {
 				if (user.Rooms.Contains (roomid)) {
@@ -1385,12 +1385,12 @@ namespace Ibox
 		protected virtual string UpdateUser (Dictionary<string , string> parameters)
 		{
 
-			IboxApi.UserResponse user = this.GetUserById (Convert.ToInt32 (parameters ["id"]));
+			IboxApi.UserResponse user = this.GetUserById (Convert.ToInt32 (parameters ["changeUserId"]));
 			if (user == null) {
 				return "{success:false,message:\"Invalid user id\"}";
 			}
 			// These indexers throw if a key is absent. Empty values leave the field unchanged, but
-			// icon is always written, even when it is empty.
+			// iconId is always written, even when it is empty.
 			if (parameters ["login"] != null && parameters ["login"].Length > 0) {
 				user.Login = parameters ["login"];
 			}
@@ -1406,7 +1406,7 @@ namespace Ibox
 			if (parameters ["salutation"] != null && parameters ["salutation"].Length > 0) {
 				user.Salutation = Convert.ToInt32 (parameters ["salutation"]);
 			}
-			user.Imagepath = parameters ["icon"];
+			user.Imagepath = parameters ["iconId"];
 
 			if (parameters.ContainsKey ("rooms")) {
 				String test = parameters ["rooms"];
@@ -1441,7 +1441,7 @@ namespace Ibox
 		{
 
 
-			IboxApi.UserResponse user = this.GetUserById (Convert.ToInt32 (parameters ["id"]));
+			IboxApi.UserResponse user = this.GetUserById (Convert.ToInt32 (parameters ["deleteUserId"]));
 			if (user == null) {
 				return "{success:false,message:\"Invalid user id\"}";
 			}
@@ -1460,13 +1460,13 @@ namespace Ibox
 			user.Salutation = Convert.ToInt32 (parameters ["salutation"]);
 			user.Firstname = parameters ["firstname"];
 			user.Lastname = parameters ["lastname"];
-			user.Login = parameters ["login"];
+			user.Login = parameters ["email"];
 			// This uses the same rule as group ids. With six users and a highest id of 6, the new
 			// user gets 7. New users start with access level 1 and no rooms.
 			user.Id = this.Users.Count == 0 ? 1 : Math.Max (this.Users.Count, this.Users.Max (val => val.Id)) + 1;
 			user.Accesslevel = 1;
 			user.Rooms = new int[] { };
-			user.Imagepath = parameters ["icon"];
+			user.Imagepath = parameters ["iconId"];
 
 			this.Users.Add (user);
 			return "{success: true, message: \"\", userId: " + user.Id + "}";
@@ -1555,7 +1555,7 @@ namespace Ibox
 		{
 
 
-			IboxApi.DeviceResponse device = this.GetDeviceById (Convert.ToInt32 (parameters ["id"]));
+			IboxApi.DeviceResponse device = this.GetDeviceById (Convert.ToInt32 (parameters ["deviceId"]));
 			if (device == null) {
 				return "{success:false,message:\"Invalid device id\"}";
 			}
@@ -1636,9 +1636,9 @@ namespace Ibox
 		/// <param name="parameters">Parameters.</param>
 		protected virtual string SetScene (Dictionary<String , String> parameters)
 		{
-			bool active = parameters ["active"] == "true";
-			float duration = (float)Convert.ToDouble (parameters ["duration"]);
-			switch (parameters ["scene"]) {
+			bool active = parameters ["isActive"] == "true";
+			float duration = (float)Convert.ToDouble (parameters ["value"]);
+			switch (parameters ["sceneId"]) {
 			case "Boost":
 				IsBoost = active;
 				BoostDuration = duration;
@@ -1693,7 +1693,7 @@ namespace Ibox
 					}
 				}
 			} else {
-				rooms = this.scenerooms [parameters ["scene"]];
+				rooms = this.scenerooms [parameters ["sceneId"]];
 			}
 
 			// Each room starts from its default temperature. The checks that follow override one
@@ -1725,11 +1725,11 @@ namespace Ibox
 					temp = 25;
 				}
 				var param = new Dictionary<string, string> ();
-				param.Add ("roomid", "" + roomid.ToString ());
-				param.Add ("temperature", "" + temp.ToString ());
-				param.Add ("change_mode", "0");
+				param.Add ("roomId", "" + roomid.ToString ());
+				param.Add ("desiredTemp", "" + temp.ToString ());
+				param.Add ("change_mod", "0");
 
-				// Each room goes through the same path as a change_mode 0 request, so the room
+				// Each room goes through the same path as a change_mod 0 request, so the room
 				// timer then drifts the actual temperature toward the new value.
 				this.SetRoomDesiredTemperature (param);
 			}
@@ -1760,7 +1760,7 @@ namespace Ibox
 		protected virtual string GetSceneDuration (Dictionary<String , String> parameters)
 		{
 			float duration = 0;
-			switch (parameters ["scene"]) {
+			switch (parameters ["sceneId"]) {
 			case "Boost":
 				duration = BoostDuration;
 				break;

@@ -29,6 +29,12 @@ namespace Ibox {
         private IPAddress UdpBroadcastIPAddress;
         private IPEndPoint UdpIPEndPoint;
 
+        /// <summary>
+        /// Where the discovery request is sent; the broadcast address unless a setting names
+        /// another.
+        /// </summary>
+        public static IPAddress BroadcastAddress = IPAddress.Broadcast;
+
         private const char BaseNameIdDelimiter = '[';
         private Dictionary<int, IboxEndpoint> IboxEndpoints = new Dictionary<int, IboxEndpoint>();
         private bool shouldReceiveSocketData = true;
@@ -207,7 +213,7 @@ namespace Ibox {
         public override void StartScan() {
             this.UdpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             this.UdpSocket.EnableBroadcast = true;
-            this.UdpBroadcastIPAddress = IPAddress.Broadcast;
+            this.UdpBroadcastIPAddress = BroadcastAddress;
             this.UdpIPEndPoint = new IPEndPoint(this.UdpBroadcastIPAddress, 33333);
 			// Guards against starting a second receive loop on restart.
 			if (shouldReceiveSocketData == true)

@@ -6,7 +6,6 @@ namespace Ibox.Droid
     using System;
     using System.Threading.Tasks;
     using Ibox.Ads;
-    using Ibox.Ads.Constants;
 
     /// <summary>
     /// Process-wide singleton that schedules promotional screens and remembers whether the user has

@@ -7,8 +7,7 @@ using Android.Runtime;
 using Android.Content;
 
 using Privovia.Tools;
-using Source.Model;
-using Source.AsyncSocket;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {

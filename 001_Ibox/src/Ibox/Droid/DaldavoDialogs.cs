@@ -104,7 +104,7 @@ namespace Ibox.Droid
             });
         }
 
-		public static void ShowConfirmationDialog(Context context, string message, Action positive, Action negative=null, int title= Resource.String.dialog_info_title, int positiveButtonText=Resource.String.ok, int negativeButtonText= Resource.String.cancel)
+		public static void ShowConfirmationDialog(Context context, string message, Action callbackPositive, Action callbackNegative=null, int title= Resource.String.dialog_info_title, int positiveText=Resource.String.ok, int negativeText= Resource.String.cancel)
 		{
 			if(context == null)
 			{
@@ -119,20 +119,20 @@ namespace Ibox.Droid
 				var dialog = CreateDialog(context).SetTitle(context.GetString(title)).SetView(textView);
 
 				// Each callback runs before its dialog is dismissed.
-				dialog.SetLeftButton(context.GetString(negativeButtonText), (a,b) =>
+				dialog.SetLeftButton(context.GetString(negativeText), (a,b) =>
 				{
-					if(negative != null)
+					if(callbackNegative != null)
 					{
-						negative();
+						callbackNegative();
 					}
 					dialog.Dismiss();
 				});
 
-				dialog.SetRightButton(context.GetString(positiveButtonText), (a, b) =>
+				dialog.SetRightButton(context.GetString(positiveText), (a, b) =>
 				{
-					if (positive != null)
+					if (callbackPositive != null)
 					{
-						positive();
+						callbackPositive();
 					}
 					dialog.Dismiss();
 				});

@@ -22,6 +22,7 @@ using Privovia.Helpers;
 
 using Source.Privovia.Helpers;
 using Android.Util;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
@@ -343,7 +344,7 @@ namespace Ibox.Droid
 				initialized = false;
 				Console.WriteLine("Demo Button pressed");
 				Parameters extra = new Parameters();
-				DemoIbox box = new DemoIbox(Dep, typeof(AitApiDemoTransport), "ControlBox Demo");
+				DemoIbox box = new DemoIbox(Dep, typeof(IboxApiDemoTransport), "ControlBox Demo");
 				extra.Put("ibox", box);
 				// The demo box's feature set is updated before the display screen receives it.
 				box.TriggerFeaturesetUpdate();

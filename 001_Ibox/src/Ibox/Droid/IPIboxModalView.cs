@@ -2,9 +2,7 @@ using System;
 
 using Privovia;
 using Privovia.Droid;
-using Privovia.Android.Util;
 using Ibox.Model;
-using Ibox.Controller;
 
 using Android.App;
 using Android.Content;

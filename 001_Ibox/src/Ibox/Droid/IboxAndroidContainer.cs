@@ -8,7 +8,6 @@ using Ibox.Model;
 
 
 using Privovia;
-using Privovia.CrossIboxImp;
 using Privovia.Droid;
 using Privovia.Droid.Tools;
 using Privovia.Tools;
@@ -44,7 +43,7 @@ namespace Ibox.Droid
 			Dep.Set ("imagecache", new AndroidIboxImageCache (AppContext));
 			Dep.Set ("connectivity", new AndroidConnectivity (AppContext));
 
-			Source.Shared.FeatureSetManager.AddFeature (Source.Shared.FeatureSetManager.Feature.Shower);
+			global::Source.Shared.FeatureSetManager.AddFeature (global::Source.Shared.FeatureSetManager.Feature.Shower);
 
 			// A stored theme id is applied before resources are used; a missing or non-numeric
 			// value keeps the default theme.
@@ -65,7 +64,7 @@ namespace Ibox.Droid
 			// as a tablet.
 			ViewTypeTable.DEVICE_SPECIFICATION spec = device.IsTablet ()
 				? ViewTypeTable.DEVICE_SPECIFICATION.TABLET
-				: ViewTypeTable.DEVICE_SPECIFICATION.SMARTPHONE;
+				: ViewTypeTable.DEVICE_SPECIFICATION.PHONE;
 			viewTypeTable = new AndroidViewTable (spec);
 			routingTable = new IboxRouting ();
 		}

@@ -347,6 +347,9 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0b0001
 			public const int isPhone = 2131427329;
 			
+			// aapt resource value: 0x7f0b0005
+			public const int isphone = 2131427333;
+			
 			static Boolean()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2348,6 +2351,54 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f02021f
 			public const int wheel_reflektion = 2130838047;
 			
+			// aapt resource value: 0x7f020222
+			public const int background = 2130838050;
+			
+			// aapt resource value: 0x7f020223
+			public const int cross = 2130838051;
+			
+			// aapt resource value: 0x7f020224
+			public const int icon_cross = 2130838052;
+			
+			// aapt resource value: 0x7f020225
+			public const int logout_icon = 2130838053;
+			
+			// aapt resource value: 0x7f020226
+			public const int trash = 2130838054;
+			
+			// aapt resource value: 0x7f020227
+			public const int welcome_D2_10_3a = 2130838055;
+			
+			// aapt resource value: 0x7f020228
+			public const int welcome_D2_11_3a = 2130838056;
+			
+			// aapt resource value: 0x7f020229
+			public const int welcome_D2_1_2a = 2130838057;
+			
+			// aapt resource value: 0x7f02022a
+			public const int welcome_D2_2_3a = 2130838058;
+			
+			// aapt resource value: 0x7f02022b
+			public const int welcome_D2_3_3a = 2130838059;
+			
+			// aapt resource value: 0x7f02022c
+			public const int welcome_D2_4_3a = 2130838060;
+			
+			// aapt resource value: 0x7f02022d
+			public const int welcome_D2_5_3a = 2130838061;
+			
+			// aapt resource value: 0x7f02022e
+			public const int welcome_D2_7_3a = 2130838062;
+			
+			// aapt resource value: 0x7f02022f
+			public const int welcome_D2_8_3a = 2130838063;
+			
+			// aapt resource value: 0x7f020230
+			public const int welcome_D2_9_3a = 2130838064;
+			
+			// aapt resource value: 0x7f020231
+			public const int text_background_image = 2130838065;
+			
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -3846,6 +3897,126 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0d000b
 			public const int wide = 2131558411;
 			
+			// aapt resource value: 0x7f0d01ef
+			public const int AboutButtonTablet = 2131558895;
+			
+			// aapt resource value: 0x7f0d01f0
+			public const int ButtonConfirm = 2131558896;
+			
+			// aapt resource value: 0x7f0d01f1
+			public const int EditTextIp = 2131558897;
+			
+			// aapt resource value: 0x7f0d01f2
+			public const int EditTextLogin = 2131558898;
+			
+			// aapt resource value: 0x7f0d01f3
+			public const int EditTextPassword = 2131558899;
+			
+			// aapt resource value: 0x7f0d01f4
+			public const int autoconnectProgressText = 2131558900;
+			
+			// aapt resource value: 0x7f0d01f5
+			public const int btnDelete = 2131558901;
+			
+			// aapt resource value: 0x7f0d01f6
+			public const int btnLogin = 2131558902;
+			
+			// aapt resource value: 0x7f0d01f7
+			public const int btnLogoutIbox = 2131558903;
+			
+			// aapt resource value: 0x7f0d01f8
+			public const int close_button = 2131558904;
+			
+			// aapt resource value: 0x7f0d01f9
+			public const int connectionIsNotOkayHint = 2131558905;
+			
+			// aapt resource value: 0x7f0d01fa
+			public const int demo_button = 2131558906;
+			
+			// aapt resource value: 0x7f0d01fb
+			public const int dialog_buttonbardivider = 2131558907;
+			
+			// aapt resource value: 0x7f0d01fc
+			public const int dialog_buttonleft = 2131558908;
+			
+			// aapt resource value: 0x7f0d01fd
+			public const int dialog_buttonmid = 2131558909;
+			
+			// aapt resource value: 0x7f0d01fe
+			public const int dialog_buttonright = 2131558910;
+			
+			// aapt resource value: 0x7f0d01ff
+			public const int dialog_contentframe = 2131558911;
+			
+			// aapt resource value: 0x7f0d0200
+			public const int dialog_title = 2131558912;
+			
+			// aapt resource value: 0x7f0d0201
+			public const int dialog_titledivider = 2131558913;
+			
+			// aapt resource value: 0x7f0d0202
+			public const int edit_button = 2131558914;
+			
+			// aapt resource value: 0x7f0d0203
+			public const int iboxes = 2131558915;
+			
+			// aapt resource value: 0x7f0d0204
+			public const int iboxtag = 2131558916;
+			
+			// aapt resource value: 0x7f0d0205
+			public const int ip_input = 2131558917;
+			
+			// aapt resource value: 0x7f0d0206
+			public const int progressBarTablet = 2131558918;
+			
+			// aapt resource value: 0x7f0d0207
+			public const int search_button = 2131558919;
+			
+			// aapt resource value: 0x7f0d0208
+			public const int showTutorialButton = 2131558920;
+			
+			// aapt resource value: 0x7f0d0209
+			public const int tutorialAbstractTutorialViewPager = 2131558921;
+			
+			// aapt resource value: 0x7f0d020a
+			public const int tutorialCirclePageIndicator = 2131558922;
+			
+			// aapt resource value: 0x7f0d020b
+			public const int tutorialOkButton = 2131558923;
+			
+			// aapt resource value: 0x7f0d020c
+			public const int txViewIboxName = 2131558924;
+			
+			// aapt resource value: 0x7f0d020d
+			public const int txViewStatus = 2131558925;
+			
+			// aapt resource value: 0x7f0d020e
+			public const int txtConnectionType = 2131558926;
+			
+			// aapt resource value: 0x7f0d020f
+			public const int txtIboxIP = 2131558927;
+			
+			// aapt resource value: 0x7f0d0210
+			public const int txtMessage = 2131558928;
+			
+			// aapt resource value: 0x7f0d0211
+			public const int txtTitle = 2131558929;
+			
+			// aapt resource value: 0x7f0d0212
+			public const int BtnAdClose = 2131558930;
+			
+			// aapt resource value: 0x7f0d0213
+			public const int BtnAdOk = 2131558931;
+			
+			// aapt resource value: 0x7f0d0214
+			public const int ImgAdImage = 2131558932;
+			
+			// aapt resource value: 0x7f0d0215
+			public const int TxtAdText = 2131558933;
+			
+			// aapt resource value: 0x7f0d0216
+			public const int TxtAdTitle = 2131558934;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -3936,6 +4107,18 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f080002
 			public const int status_bar_notification_info_maxnum = 2131230722;
+			
+			// aapt resource value: 0x7f08001a
+			public const int icon_height_land = 2131230746;
+			
+			// aapt resource value: 0x7f08001b
+			public const int icon_height_port = 2131230747;
+			
+			// aapt resource value: 0x7f08001c
+			public const int icon_width_land = 2131230748;
+			
+			// aapt resource value: 0x7f08001d
+			public const int icon_width_port = 2131230749;
 			
 			static Integer()
 			{
@@ -4399,6 +4582,45 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f030095
 			public const int WeatherStatusView = 2130903189;
+			
+			// aapt resource value: 0x7f030096
+			public const int DefaultConfirm = 2130903190;
+			
+			// aapt resource value: 0x7f030097
+			public const int DefaultError = 2130903191;
+			
+			// aapt resource value: 0x7f030098
+			public const int DiscoveryListTable = 2130903192;
+			
+			// aapt resource value: 0x7f030099
+			public const int IPIboxView = 2130903193;
+			
+			// aapt resource value: 0x7f03009a
+			public const int IboxProperty = 2130903194;
+			
+			// aapt resource value: 0x7f03009b
+			public const int LoginIboxView = 2130903195;
+			
+			// aapt resource value: 0x7f03009c
+			public const int SearchIp = 2130903196;
+			
+			// aapt resource value: 0x7f03009d
+			public const int TableMain = 2130903197;
+			
+			// aapt resource value: 0x7f03009e
+			public const int Tutorial = 2130903198;
+			
+			// aapt resource value: 0x7f03009f
+			public const int dialog_base = 2130903199;
+			
+			// aapt resource value: 0x7f0300a0
+			public const int smibox_row_layout = 2130903200;
+			
+			// aapt resource value: 0x7f0300a1
+			public const int advertisingPhone = 2130903201;
+			
+			// aapt resource value: 0x7f0300a2
+			public const int advertisingTablet = 2130903202;
 			
 			static Layout()
 			{
@@ -5990,6 +6212,138 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0701f4
 			public const int white_design = 2131165684;
 			
+			// aapt resource value: 0x7f0701f6
+			public const int cancel = 2131165686;
+			
+			// aapt resource value: 0x7f0701f7
+			public const int confirmation = 2131165687;
+			
+			// aapt resource value: 0x7f0701f8
+			public const int connected = 2131165688;
+			
+			// aapt resource value: 0x7f0701f9
+			public const int connected_local = 2131165689;
+			
+			// aapt resource value: 0x7f0701fa
+			public const int connected_web = 2131165690;
+			
+			// aapt resource value: 0x7f0701fb
+			public const int could_not_connect_to_ibox = 2131165691;
+			
+			// aapt resource value: 0x7f0701fc
+			public const int dialog_error_title = 2131165692;
+			
+			// aapt resource value: 0x7f0701fd
+			public const int dialog_info_title = 2131165693;
+			
+			// aapt resource value: 0x7f0701fe
+			public const int disconnect_ibox = 2131165694;
+			
+			// aapt resource value: 0x7f0701ff
+			public const int discovery_tutorial1_1 = 2131165695;
+			
+			// aapt resource value: 0x7f070200
+			public const int discovery_tutorial1_2 = 2131165696;
+			
+			// aapt resource value: 0x7f070201
+			public const int forget_box_message = 2131165697;
+			
+			// aapt resource value: 0x7f070202
+			public const int forget_ibox = 2131165698;
+			
+			// aapt resource value: 0x7f070203
+			public const int heatdaily_tutorial1_1a = 2131165699;
+			
+			// aapt resource value: 0x7f070204
+			public const int heatdaily_tutorial2_1 = 2131165700;
+			
+			// aapt resource value: 0x7f070205
+			public const int heatdaily_tutorial3_1a = 2131165701;
+			
+			// aapt resource value: 0x7f070206
+			public const int heatdaily_tutorial4_1 = 2131165702;
+			
+			// aapt resource value: 0x7f070207
+			public const int heatdaily_tutorial4_2 = 2131165703;
+			
+			// aapt resource value: 0x7f070208
+			public const int heatdaily_tutorial4_3 = 2131165704;
+			
+			// aapt resource value: 0x7f070209
+			public const int label_button_update = 2131165705;
+			
+			// aapt resource value: 0x7f07020a
+			public const int label_cancel = 2131165706;
+			
+			// aapt resource value: 0x7f07020b
+			public const int logout_message = 2131165707;
+			
+			// aapt resource value: 0x7f07020c
+			public const int ok = 2131165708;
+			
+			// aapt resource value: 0x7f07020d
+			public const int remove = 2131165709;
+			
+			// aapt resource value: 0x7f07020e
+			public const int roomsettings_tutorial1_1 = 2131165710;
+			
+			// aapt resource value: 0x7f07020f
+			public const int roomsettings_tutorial2_1 = 2131165711;
+			
+			// aapt resource value: 0x7f070210
+			public const int roomsettings_tutorial3_2 = 2131165712;
+			
+			// aapt resource value: 0x7f070211
+			public const int roomsetup_tutorial1_1a = 2131165713;
+			
+			// aapt resource value: 0x7f070212
+			public const int roomsetup_tutorial1_1b = 2131165714;
+			
+			// aapt resource value: 0x7f070213
+			public const int setprofile_tutorial1_1 = 2131165715;
+			
+			// aapt resource value: 0x7f070214
+			public const int specialmoves_tutorial1_1 = 2131165716;
+			
+			// aapt resource value: 0x7f070215
+			public const int specialmoves_tutorial1_2 = 2131165717;
+			
+			// aapt resource value: 0x7f070216
+			public const int success_adding_box = 2131165718;
+			
+			// aapt resource value: 0x7f070217
+			public const int trying_to_connect = 2131165719;
+			
+			// aapt resource value: 0x7f070218
+			public const int tutorial_alert_title = 2131165720;
+			
+			// aapt resource value: 0x7f070219
+			public const int web_miniserver = 2131165721;
+			
+			// aapt resource value: 0x7f07021a
+			public const int api_noUserListReceived = 2131165722;
+			
+			// aapt resource value: 0x7f07021b
+			public const int daily_touch_scene_settings_description_cooling = 2131165723;
+			
+			// aapt resource value: 0x7f07021c
+			public const int daily_touch_scene_settings_description_towel = 2131165724;
+			
+			// aapt resource value: 0x7f07021d
+			public const int scenes_cooling = 2131165725;
+			
+			// aapt resource value: 0x7f07021e
+			public const int scenes_towel = 2131165726;
+			
+			// aapt resource value: 0x7f07021f
+			public const int undefined_scenename = 2131165727;
+			
+			// aapt resource value: 0x7f070220
+			public const int RateFullAppURL = 2131165728;
+			
+			// aapt resource value: 0x7f070221
+			public const int RateLiteAppAdText = 2131165729;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -6230,6 +6584,9 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f0a002f
 			public const int spinnerDropDownItemStyle = 2131361839;
+			
+			// aapt resource value: 0x7f0a004c
+			public const int Theme_TutorialBubble = 2131361868;
 			
 			static Style()
 			{

@@ -10,5 +10,9 @@ namespace Ibox.Droid
             // Selects the flat white skin.
             this.SkinKey = "flat_white";
         }
+
+        protected override void SetLayout(object obj)
+        {
+        }
     }
 }

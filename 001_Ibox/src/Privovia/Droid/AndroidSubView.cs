@@ -5,7 +5,6 @@ using Android.Views;
 using Android.Widget;
 using Android.Content;
 using Android.Content.PM;
-using Org.Apache.Http.Impl.Client;
 using Ibox.Ads;
 using Ibox.Model;
 
@@ -19,7 +18,7 @@ namespace Privovia.Droid
         #region members
 
         private readonly string TAG = typeof(AndroidSubView).Name;
-        protected Ibox.AdManager _adManager;
+        protected Ibox.Droid.AdManager _adManager;
         protected GenericIbox _ibox;
         #endregion
 
@@ -44,7 +43,7 @@ namespace Privovia.Droid
             base.OnCreate(bundle);
 
             // Get the ad manager instance
-            _adManager = Ibox.AdManager.GetInstance();
+            _adManager = Ibox.Droid.AdManager.GetInstance();
 
             // Retrieving passed ibox object
             if (Parameters != null)
@@ -93,7 +92,7 @@ namespace Privovia.Droid
                     Android.Util.Log.Debug(this.TAG, "this is were we want to display an ad");
 
                     // Start ads activity
-                    Intent intent = new Intent(this, typeof(Ibox.PhoneAdsActivity));
+                    Intent intent = new Intent(this, typeof(Ibox.Droid.PhoneAdsActivity));
                     this.StartActivity(intent);
                 });
 

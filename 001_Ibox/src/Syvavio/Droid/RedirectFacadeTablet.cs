@@ -1,5 +1,6 @@
 using Android.Content;
 using Android.Util;
+using Ibox.Droid;
 
 namespace Syvavio.Droid
 {

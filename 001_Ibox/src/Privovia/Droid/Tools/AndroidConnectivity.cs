@@ -20,7 +20,7 @@ namespace Privovia.Droid.Tools
         /// </summary>
         private readonly string TAG = typeof(AndroidConnectivity).Name;
 
-        private const string PING_ADDRESS = "http://ping.service.example";
+        public static string PING_ADDRESS = "http://ping.service.example";
 
         Context Ctx;
 

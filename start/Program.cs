@@ -1,0 +1,52 @@
+// Does Android's part to start the app here: the stand-in host as a phone or tablet, the app's
+// Application, then its launcher activity; prints the screen and takes commands from standard input.
+//   dotnet run --project start -- [phone|tablet]
+using System;
+using System.Threading;
+using Android.Host;
+
+var tablet = args.Length > 0 && args[0] == "tablet";
+if (Environment.GetEnvironmentVariable("IBOX_LOG") == "1")
+    AndroidHost.Log = Console.Error;
+
+// Discovery broadcasts stay on this machine.
+Ibox.IboxUdpDiscoveryHelper.BroadcastAddress = System.Net.IPAddress.Loopback;
+
+AndroidHost.Start(tablet);
+AndroidHost.CreateApplication(typeof(Ibox.Droid.DaldavoApplication));
+AndroidHost.StartActivity(typeof(Ibox.Droid.Main));
+
+var toastsShown = 0;
+Print();
+string line;
+while ((line = Console.ReadLine()) != null) {
+    var words = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+    if (words.Length == 0)
+        continue;
+    try {
+        switch (words[0]) {
+        case "quit": return;
+        case "screen": break;
+        case "click": AndroidHost.Click(words[1]); break;
+        case "type": AndroidHost.Type(words[1], words.Length > 2 ? words[2] : ""); break;
+        case "item": AndroidHost.Item(words[1], int.Parse(words[2])); break;
+        case "back": AndroidHost.Back(); break;
+        case "wait": Thread.Sleep(int.Parse(words[1])); break;
+        default:
+            Console.WriteLine("commands: screen | click <id> | type <id> <text> | item <id> <position> | back | wait <ms> | quit");
+            continue;
+        }
+    } catch (Exception e) {
+        Console.WriteLine("error: " + e.GetType().Name + ": " + e.Message);
+    }
+    AndroidHost.WaitIdle();
+    Print();
+}
+
+void Print()
+{
+    var toasts = AndroidHost.Toasts;
+    for (; toastsShown < toasts.Count; toastsShown++)
+        Console.WriteLine("[toast] " + toasts[toastsShown]);
+    Console.Write(AndroidHost.Screen());
+}

@@ -1,0 +1,599 @@
+// Stand-in for Mono.Android's Android.App: activities on one stack with their lifecycle run on the UI
+// thread, the Application, and dialogs (Dialog, AlertDialog, ProgressDialog, date/time pickers) that
+// record that they are showing.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Android.Content;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.OS;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.App
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ApplicationAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public bool MainLauncher { get; set; }
+        public bool NoHistory { get; set; }
+        public ScreenOrientation ScreenOrientation { get; set; }
+        public string Theme { get; set; }
+    }
+
+    public enum Result
+    {
+        Canceled = 0,
+        Ok = -1
+    }
+
+    public class Application : ContextWrapper
+    {
+        internal static Application Current;
+
+        public Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        /// <summary>The app's Application (a plain one until the host creates the app's).</summary>
+        public static Context Context => Current ??= new Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+
+        public virtual void OnCreate() { }
+
+        public virtual void OnTerminate() { }
+    }
+
+    public class Activity : ContextThemeWrapper
+    {
+        private enum State { New, Created, Started, Resumed, Stopped, Destroyed }
+
+        private static readonly List<Activity> stack = new List<Activity>();
+
+        /// <summary>The activity the host started first; GetLaunchIntentForPackage names it.</summary>
+        internal static Type Launcher;
+
+        private readonly FrameLayout content;
+        private State state;
+        private Activity resultTo;
+        private int requestCode;
+        private Result resultCode = Result.Canceled;
+        private Intent resultData;
+
+        public Activity()
+        {
+            content = new FrameLayout(this) { IsContentFrame = true };
+        }
+
+        /// <summary>The top of the activity stack, or null.</summary>
+        internal static Activity Top => stack.LastOrDefault();
+
+        internal static void Reset()
+        {
+            stack.Clear();
+            Launcher = null;
+            Application.Current = null;
+        }
+
+        internal View ContentRoot => content;
+
+        public Intent Intent { get; set; }
+
+        public bool IsFinishing { get; private set; }
+
+        public bool IsDestroyed => state == State.Destroyed;
+
+        /// <summary>Activities are never embedded here.</summary>
+        public Activity Parent => null;
+
+        public Application Application => (Application)Application.Context;
+
+        public LayoutInflater LayoutInflater => LayoutInflater.From(this);
+
+        public ScreenOrientation RequestedOrientation { get; set; }
+
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+        protected virtual void OnRestart() { }
+        protected virtual void OnStart() { }
+        protected virtual void OnResume() { }
+        protected virtual void OnPause() { }
+        protected virtual void OnStop() { }
+        protected virtual void OnDestroy() { }
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
+
+        public virtual void OnConfigurationChanged(Configuration newConfig) { }
+
+        public virtual void OnBackPressed() => Finish();
+
+        public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
+
+        public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
+
+        public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+
+        /// <summary>Asked first for each view of a layout being inflated; null lets the inflater make it.</summary>
+        public virtual View OnCreateView(string name, Context context, IAttributeSet attrs) => null;
+
+        public void OpenOptionsMenu() { }
+
+        public bool RequestWindowFeature(WindowFeatures featureId) => true;
+
+        public void SetContentView(int layoutResID)
+        {
+            content.RemoveAllViews();
+            LayoutInflater.Inflate(layoutResID, content, true);
+        }
+
+        public void SetContentView(View view)
+        {
+            content.RemoveAllViews();
+            content.AddView(view);
+        }
+
+        public View FindViewById(int id) => content.FindViewById(id);
+
+        public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
+
+        public void RunOnUiThread(Action action)
+        {
+            if (Looper.MainLooper.IsCurrentThread)
+                action();
+            else
+                Looper.MainLooper.Enqueue(action, 0);
+        }
+
+        public void SetResult(Result resultCode) => SetResult(resultCode, null);
+
+        public void SetResult(Result resultCode, Intent data)
+        {
+            this.resultCode = resultCode;
+            resultData = data;
+        }
+
+        public void StartActivityForResult(Intent intent, int requestCode) => Start(this, intent, requestCode);
+
+        /// <summary>Marks the activity finishing; it is paused, stopped and destroyed after the current message.</summary>
+        public void Finish()
+        {
+            if (IsFinishing)
+                return;
+            IsFinishing = true;
+            Looper.MainLooper.Enqueue(() => Destroy(this), 0);
+        }
+
+        // ---- the activity stack --------------------------------------------------------------------
+
+        internal static void Start(Context from, Intent intent, int requestCode)
+        {
+            var caller = from as Activity;
+            Looper.MainLooper.Enqueue(() => Launch(intent, caller, requestCode), 0);
+        }
+
+        private static void Launch(Intent intent, Activity caller, int requestCode)
+        {
+            var type = intent.Component;
+            if (type == null) {
+                Console.Error.WriteLine("[android] no activity here for " + intent.Action + " " + intent.Data);
+                return;
+            }
+            if ((intent.Flags & ActivityFlags.ClearTop) != 0) {
+                var at = stack.FindLastIndex(a => a.GetType() == type);
+                if (at >= 0)
+                    foreach (var a in stack.Skip(at).Reverse().ToList()) {
+                        a.IsFinishing = true;
+                        Destroy(a, resumeNext: false);
+                    }
+            }
+            var prev = Top;
+            if (prev != null && prev.state == State.Resumed)
+                prev.PerformPause();
+
+            var activity = (Activity)Activator.CreateInstance(type);
+            activity.Intent = intent;
+            if (requestCode >= 0) {
+                activity.resultTo = caller;
+                activity.requestCode = requestCode;
+            }
+            stack.Add(activity);
+            activity.state = State.Created;
+            activity.OnCreate(null);
+            activity.DispatchFragments(2);
+            if (activity.IsFinishing)
+                return;
+            activity.PerformStart();
+            activity.PerformResume();
+
+            if (prev != null && prev.state == State.Started) {
+                prev.PerformStop();
+                if (prev.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true)
+                    prev.Finish();
+            }
+        }
+
+        private static void Destroy(Activity a, bool resumeNext = true)
+        {
+            if (a.state == State.Destroyed)
+                return;
+            if (a.state == State.Resumed)
+                a.PerformPause();
+            if (a.state == State.Started)
+                a.PerformStop();
+            a.DispatchFragments(0);
+            a.state = State.Destroyed;
+            a.OnDestroy();
+            stack.Remove(a);
+            Dialog.DismissOwnedBy(a);
+            if (a.resultTo != null && a.resultTo.state != State.Destroyed)
+                a.resultTo.OnActivityResult(a.requestCode, a.resultCode, a.resultData);
+            var top = Top;
+            if (resumeNext && top != null && top.state != State.Resumed && !top.IsFinishing) {
+                top.PerformStart();
+                top.PerformResume();
+            }
+        }
+
+        private void PerformStart()
+        {
+            if (state == State.Started)
+                return;
+            if (state == State.Stopped)
+                OnRestart();
+            state = State.Started;
+            OnStart();
+            DispatchFragments(3);
+        }
+
+        private void PerformResume()
+        {
+            state = State.Resumed;
+            OnResume();
+            DispatchFragments(4);
+        }
+
+        private void PerformPause()
+        {
+            DispatchFragments(3);
+            state = State.Started;
+            OnPause();
+        }
+
+        private void PerformStop()
+        {
+            DispatchFragments(2);
+            state = State.Stopped;
+            OnStop();
+        }
+
+        /// <summary>Brings the activity's fragments to its state (0 gone, 2 created, 3 started, 4 resumed).</summary>
+        internal virtual void DispatchFragments(int fragmentState) { }
+    }
+
+    public class ListActivity : Activity
+    {
+    }
+
+    public class Dialog : Java.Lang.Object, IDialogInterface
+    {
+        /// <summary>The dialogs showing, in the order shown (the top last).</summary>
+        internal static readonly List<Dialog> Showing = new List<Dialog>();
+
+        private readonly FrameLayout content;
+        private bool created, shown;
+        private bool cancelable = true;
+        private IDialogInterfaceOnShowListener onShowListener;
+
+        public Dialog(Context context, int themeResId = 0)
+        {
+            Context = context;
+            content = new FrameLayout(context) { IsContentFrame = true };
+        }
+
+        internal static void Reset() => Showing.Clear();
+
+        /// <summary>Dialogs of a destroyed activity go with it.</summary>
+        internal static void DismissOwnedBy(Activity activity)
+        {
+            foreach (var d in Showing.Where(d => d.Owner == activity).ToList())
+                d.Dismiss();
+        }
+
+        private Activity Owner
+        {
+            get {
+                for (var c = Context; c != null; c = (c as ContextWrapper)?.BaseContext)
+                    if (c is Activity a)
+                        return a;
+                return null;
+            }
+        }
+
+        internal View ContentRoot => content;
+
+        /// <summary>The title set, shown in the screen text.</summary>
+        internal string Title { get; private set; }
+
+        internal Action<Dialog> OnDismissed, OnCanceled;
+
+        public Context Context { get; }
+
+        public bool IsShowing { get; private set; }
+
+        public event EventHandler DismissEvent;
+
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+        protected virtual void OnStart() { }
+        protected virtual void OnStop() { }
+
+        /// <summary>Ensures OnCreate ran (Android's "create" before the first show).</summary>
+        internal void EnsureCreated()
+        {
+            if (created)
+                return;
+            created = true;
+            OnCreate(null);
+        }
+
+        public virtual void Show()
+        {
+            if (IsShowing)
+                return;
+            var restart = shown;
+            EnsureCreated();
+            if (!restart)
+                OnStart();
+            shown = true;
+            IsShowing = true;
+            Showing.Add(this);
+            if (!restart)
+                onShowListener?.OnShow(this);
+        }
+
+        /// <summary>Hides the window; the dialog stays shown (not dismissed) until Dismiss.</summary>
+        public void Hide()
+        {
+            IsShowing = false;
+            Showing.Remove(this);
+        }
+
+        public virtual void Dismiss()
+        {
+            if (!shown)
+                return;
+            shown = false;
+            IsShowing = false;
+            Showing.Remove(this);
+            OnStop();
+            DismissEvent?.Invoke(this, EventArgs.Empty);
+            OnDismissed?.Invoke(this);
+        }
+
+        public void Cancel()
+        {
+            OnCanceled?.Invoke(this);
+            Dismiss();
+        }
+
+        /// <summary>Back cancels a cancelable dialog.</summary>
+        public virtual void OnBackPressed()
+        {
+            if (cancelable)
+                Cancel();
+        }
+
+        public bool RequestWindowFeature(int featureId) => true;
+
+        public void SetCancelable(bool flag) => cancelable = flag;
+
+        public void SetCanceledOnTouchOutside(bool cancel) { }
+
+        public void SetOnShowListener(IDialogInterfaceOnShowListener listener) => onShowListener = listener;
+
+        public virtual void SetTitle(string title) => Title = title;
+
+        public void SetTitle(int titleId) => SetTitle(Context.GetString(titleId));
+
+        public void SetContentView(int layoutResID)
+        {
+            content.RemoveAllViews();
+            LayoutInflater.From(Context).Inflate(layoutResID, content, true);
+        }
+
+        public void SetContentView(View view)
+        {
+            content.RemoveAllViews();
+            content.AddView(view);
+        }
+
+        public View FindViewById(int id) => content.FindViewById(id);
+
+        public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
+    }
+
+    /// <summary>
+    /// Built from its parts when first shown: the message (#android:message), the custom view
+    /// (#android:custom) and the buttons (#android:button1 positive, button2 negative, button3 neutral).
+    /// A button click calls its handler and dismisses the dialog, unless the app set the button's Click.
+    /// </summary>
+    public class AlertDialog : Dialog
+    {
+        private readonly Dictionary<int, (string text, EventHandler<DialogClickEventArgs> handler)> buttons = new Dictionary<int, (string, EventHandler<DialogClickEventArgs>)>();
+        private readonly Dictionary<int, Button> buttonViews = new Dictionary<int, Button>();
+        private string message;
+        private View view;
+        private TextView messageView;
+
+        protected internal AlertDialog(Context context) : base(context) { }
+
+        public ListView ListView => null;
+
+        public void SetMessage(string message)
+        {
+            this.message = message;
+            if (messageView != null)
+                messageView.Text = message;
+        }
+
+        public void SetView(View view) => this.view = view;
+
+        public void SetView(View view, int viewSpacingLeft, int viewSpacingTop, int viewSpacingRight, int viewSpacingBottom) => this.view = view;
+
+        public void SetButton(string text, EventHandler<DialogClickEventArgs> handler) => SetButton((int)DialogButtonType.Positive, text, handler);
+
+        public void SetButton2(string text, EventHandler<DialogClickEventArgs> handler) => SetButton((int)DialogButtonType.Negative, text, handler);
+
+        internal void SetButton(int which, string text, EventHandler<DialogClickEventArgs> handler) => buttons[which] = (text, handler);
+
+        /// <summary>The button (DialogButtonType), or null if it has none or the dialog was not shown yet.</summary>
+        public Button GetButton(int whichButton) => buttonViews.TryGetValue(whichButton, out var b) ? b : null;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            var root = new LinearLayout(Context);
+            if (message != null) {
+                messageView = new TextView(Context) { Id = Android.Resource.Id.Message, Text = message };
+                root.AddView(messageView);
+            }
+            if (view != null) {
+                var custom = new FrameLayout(Context) { Id = Android.Resource.Id.Custom };
+                custom.AddView(view);
+                root.AddView(custom);
+            }
+            var ids = new Dictionary<int, int> {
+                [(int)DialogButtonType.Negative] = Android.Resource.Id.Button2,
+                [(int)DialogButtonType.Neutral] = Android.Resource.Id.Button3,
+                [(int)DialogButtonType.Positive] = Android.Resource.Id.Button1
+            };
+            foreach (var which in ids.Keys) {
+                if (!buttons.TryGetValue(which, out var b))
+                    continue;
+                var button = new Button(Context) { Id = ids[which], Text = b.text };
+                button.ClickListener = v => {
+                    b.handler?.Invoke(this, new DialogClickEventArgs(which));
+                    Dismiss();
+                };
+                buttonViews[which] = button;
+                root.AddView(button);
+            }
+            SetContentView(root);
+        }
+
+        public class Builder : Java.Lang.Object
+        {
+            private readonly Context context;
+            private readonly List<(int which, string text, EventHandler<DialogClickEventArgs> handler)> buttons = new List<(int, string, EventHandler<DialogClickEventArgs>)>();
+            private string title, message;
+            private View view;
+            private bool cancelable = true;
+
+            public Builder(Context context) { this.context = context; }
+
+            public Builder SetTitle(string title) { this.title = title; return this; }
+            public Builder SetTitle(int titleId) => SetTitle(context.GetString(titleId));
+            public Builder SetMessage(string message) { this.message = message; return this; }
+            public Builder SetMessage(int messageId) => SetMessage(context.GetString(messageId));
+            public Builder SetView(View view) { this.view = view; return this; }
+            public Builder SetCancelable(bool cancelable) { this.cancelable = cancelable; return this; }
+
+            private Builder Button(DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler)
+            {
+                buttons.Add(((int)which, text, handler));
+                return this;
+            }
+
+            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Positive, text, handler);
+            public Builder SetPositiveButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetPositiveButton(context.GetString(textId), handler);
+            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Negative, text, handler);
+            public Builder SetNegativeButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetNegativeButton(context.GetString(textId), handler);
+
+            public AlertDialog Create()
+            {
+                var dialog = new AlertDialog(context);
+                if (title != null)
+                    dialog.SetTitle(title);
+                dialog.SetMessage(message);
+                dialog.SetView(view);
+                dialog.SetCancelable(cancelable);
+                foreach (var (which, text, handler) in buttons)
+                    dialog.SetButton(which, text, handler);
+                return dialog;
+            }
+
+            public AlertDialog Show()
+            {
+                var dialog = Create();
+                dialog.Show();
+                return dialog;
+            }
+        }
+    }
+
+    public class ProgressDialog : AlertDialog
+    {
+        private readonly ProgressBar bar;
+
+        public ProgressDialog(Context context) : base(context)
+        {
+            bar = new ProgressBar(context) { Indeterminate = true };
+            SetView(bar);
+        }
+
+        public static ProgressDialog Show(Context context, string title, string message, bool indeterminate = false, bool cancelable = false)
+        {
+            var dialog = new ProgressDialog(context) { Indeterminate = indeterminate };
+            dialog.SetTitle(title);
+            dialog.SetMessage(message);
+            dialog.SetCancelable(cancelable);
+            dialog.Show();
+            return dialog;
+        }
+
+        public bool Indeterminate { get => bar.Indeterminate; set => bar.Indeterminate = value; }
+
+        public int Progress { get => bar.Progress; set => bar.Progress = value; }
+    }
+
+    /// <summary>Shows a DatePicker; its positive button reports the date to the listener.</summary>
+    public class DatePickerDialog : AlertDialog
+    {
+        public interface IOnDateSetListener
+        {
+            void OnDateSet(DatePicker view, int year, int month, int dayOfMonth);
+        }
+
+        public DatePickerDialog(Context context, IOnDateSetListener listener, int year, int month, int dayOfMonth) : base(context)
+        {
+            var picker = new DatePicker(context);
+            picker.UpdateDate(year, month, dayOfMonth);
+            SetView(picker);
+            SetButton((int)DialogButtonType.Positive, "OK", (s, e) => listener?.OnDateSet(picker, picker.Year, picker.Month, picker.DayOfMonth));
+            SetButton((int)DialogButtonType.Negative, "Cancel", null);
+        }
+    }
+
+    /// <summary>Shows a TimePicker; its positive button reports the time to the listener.</summary>
+    public class TimePickerDialog : AlertDialog
+    {
+        public interface IOnTimeSetListener
+        {
+            void OnTimeSet(TimePicker view, int hourOfDay, int minute);
+        }
+
+        public TimePickerDialog(Context context, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView) : base(context)
+        {
+            var picker = new TimePicker(context) { Hour = hourOfDay, Minute = minute };
+            SetView(picker);
+            SetButton((int)DialogButtonType.Positive, "OK", (s, e) => listener?.OnTimeSet(picker, picker.Hour, picker.Minute));
+            SetButton((int)DialogButtonType.Negative, "Cancel", null);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+// Stand-in for Mono.Android's Android.Net: a device on a connected wifi network (this machine).
+namespace Android.Net
+{
+    public abstract class Uri : Java.Lang.Object
+    {
+        private sealed class Parsed : Uri
+        {
+            private readonly string text;
+            public Parsed(string text) { this.text = text; }
+            public override string ToString() => text;
+        }
+
+        public static Uri Parse(string uriString) => new Parsed(uriString);
+    }
+
+    public enum ConnectivityType
+    {
+        Mobile = 0,
+        Wifi = 1
+    }
+
+    public class NetworkInfo : Java.Lang.Object
+    {
+        public bool IsConnected => true;
+        public ConnectivityType Type => ConnectivityType.Wifi;
+    }
+
+    public class ConnectivityManager : Java.Lang.Object
+    {
+        public NetworkInfo ActiveNetworkInfo { get; } = new NetworkInfo();
+    }
+}
+
+namespace Android.Net.Wifi
+{
+    public class WifiInfo : Java.Lang.Object
+    {
+        public string BSSID => "02:00:00:00:00:00";
+        public string SSID => "\"StandIn\"";
+    }
+
+    public class WifiManager : Java.Lang.Object
+    {
+        public WifiInfo ConnectionInfo { get; } = new WifiInfo();
+    }
+}

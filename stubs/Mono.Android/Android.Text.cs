@@ -1,0 +1,58 @@
+// Stand-in for Mono.Android's Android.Text: text attributes as plain values.
+namespace Android.Text
+{
+    public class TextUtils : Java.Lang.Object
+    {
+        public sealed class TruncateAt : Java.Lang.Object
+        {
+            private TruncateAt() { }
+            public static TruncateAt End { get; } = new TruncateAt();
+        }
+    }
+
+    /// <summary>Styled text; here it keeps the plain text.</summary>
+    public interface ISpanned
+    {
+    }
+
+    public class SpannedString : Java.Lang.Object, ISpanned
+    {
+        private readonly string text;
+
+        public SpannedString(string text) { this.text = text ?? ""; }
+
+        public override string ToString() => text;
+    }
+
+    public static class Html
+    {
+        /// <summary>Drops the markup and keeps the text.</summary>
+        public static ISpanned FromHtml(string source) =>
+            new SpannedString(System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(source ?? "", "<[^>]*>", "")));
+    }
+
+    [System.Flags]
+    public enum InputTypes
+    {
+        ClassText = 1
+    }
+}
+
+namespace Android.Text.Method
+{
+    public interface IMovementMethod
+    {
+    }
+
+    public class ScrollingMovementMethod : Java.Lang.Object, IMovementMethod
+    {
+    }
+}
+
+namespace Android.Text.Format
+{
+    public class DateFormat : Java.Lang.Object
+    {
+        public static bool Is24HourFormat(Android.Content.Context context) => true;
+    }
+}

@@ -1,0 +1,575 @@
+// Stand-in for Mono.Android's Android.Widget: widgets that keep their state (text, checked, progress,
+// images), adapter views that build their rows through the adapter, and toasts that are recorded.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Android.Content;
+using Android.Content.Res;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.OS;
+using Android.Text;
+using Android.Text.Method;
+using Android.Util;
+using Android.Views;
+using Android.Views.InputMethods;
+
+namespace Android.Widget
+{
+    public class TextView : View
+    {
+        private string text = "";
+
+        public TextView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public string Text { get => text; set => text = value ?? ""; }
+
+        public string Hint { get; set; }
+
+        public Android.Text.ISpanned TextFormatted { get => new Android.Text.SpannedString(text); set => Text = value?.ToString(); }
+
+        public Typeface Typeface { get; set; }
+
+        public TextUtils.TruncateAt Ellipsize { get; set; }
+
+        public IMovementMethod MovementMethod { get; set; }
+
+        public InputTypes InputType { get; set; }
+
+        public void SetTypeface(Typeface tf, TypefaceStyle style) => Typeface = tf;
+
+        public void SetSingleLine(bool singleLine) { }
+
+        public void SetMaxLines(int maxLines) { }
+
+        public void SetMaxWidth(int maxPixels) { }
+
+        public void SetOnEditorActionListener(IOnEditorActionListener l) { }
+
+        internal override void ApplyAttributes(LayoutAttributes a)
+        {
+            base.ApplyAttributes(a);
+            if (a.Get("text") is string t)
+                Text = a.Text(t);
+            if (a.Get("hint") is string h)
+                Hint = a.Text(h);
+        }
+
+        internal override void DescribeState(StringBuilder sb)
+        {
+            if (Text.Length > 0)
+                sb.Append(" \"").Append(Android.Host.AndroidHost.Escape(Text)).Append('"');
+            else if (!string.IsNullOrEmpty(Hint))
+                sb.Append(" hint=\"").Append(Android.Host.AndroidHost.Escape(Hint)).Append('"');
+        }
+
+        public interface IOnEditorActionListener
+        {
+            bool OnEditorAction(TextView v, ImeAction actionId, KeyEvent e);
+        }
+    }
+
+    public class EditText : TextView
+    {
+        public EditText(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class Button : TextView
+    {
+        public Button(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public abstract class CompoundButton : Button
+    {
+        private bool isChecked;
+
+        protected CompoundButton(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public bool Checked
+        {
+            get => isChecked;
+            set {
+                if (isChecked == value)
+                    return;
+                isChecked = value;
+                CheckedChange?.Invoke(this, new CheckedChangeEventArgs(value));
+            }
+        }
+
+        public event EventHandler<CheckedChangeEventArgs> CheckedChange;
+
+        public void Toggle() => Checked = !Checked;
+
+        /// <summary>A click toggles, then raises Click.</summary>
+        public override bool PerformClick()
+        {
+            Toggle();
+            return base.PerformClick();
+        }
+
+        internal override void ApplyAttributes(LayoutAttributes a)
+        {
+            base.ApplyAttributes(a);
+            if (a.Get("checked") == "true")
+                isChecked = true;
+        }
+
+        internal override void DescribeState(StringBuilder sb)
+        {
+            base.DescribeState(sb);
+            if (Checked)
+                sb.Append(" checked");
+        }
+
+        public class CheckedChangeEventArgs : EventArgs
+        {
+            public CheckedChangeEventArgs(bool isChecked) { IsChecked = isChecked; }
+            public bool IsChecked { get; }
+        }
+    }
+
+    public class CheckBox : CompoundButton
+    {
+        public CheckBox(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class Switch : CompoundButton
+    {
+        public Switch(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class ToggleButton : CompoundButton
+    {
+        public ToggleButton(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class ImageView : View
+    {
+        private int resource;
+        private Bitmap bitmap;
+
+        public ImageView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public Drawable Drawable { get; private set; }
+
+        public void SetImageResource(int resId)
+        {
+            resource = resId;
+            bitmap = null;
+            Drawable = resId == 0 ? null : new Drawable { ResourceId = resId };
+        }
+
+        public void SetImageBitmap(Bitmap bm)
+        {
+            bitmap = bm;
+            resource = 0;
+            Drawable = bm == null ? null : new BitmapDrawable(Resources, bm);
+        }
+
+        public void SetImageDrawable(Drawable drawable)
+        {
+            Drawable = drawable;
+            resource = drawable?.ResourceId ?? 0;
+            bitmap = (drawable as BitmapDrawable)?.Bitmap;
+        }
+
+        public void SetAdjustViewBounds(bool adjustViewBounds) { }
+
+        internal override void ApplyAttributes(LayoutAttributes a)
+        {
+            base.ApplyAttributes(a);
+            if (a.Get("src") is string src && src.StartsWith("@")) {
+                var slash = src.IndexOf('/');
+                var id = ResourceTable.Id(ResourceTable.KindOf(src.Substring(1, slash - 1)), src.Substring(slash + 1));
+                if (id != 0)
+                    SetImageResource(id);
+            }
+        }
+
+        internal override void DescribeState(StringBuilder sb)
+        {
+            if (resource != 0)
+                sb.Append(" src=@drawable/").Append(ResourceTable.Name("Drawable", resource) ?? "0x" + resource.ToString("x"));
+            else if (bitmap != null)
+                sb.Append(" bitmap=").Append(bitmap.Width).Append('x').Append(bitmap.Height);
+        }
+    }
+
+    public class ImageButton : ImageView
+    {
+        public ImageButton(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class ProgressBar : View
+    {
+        private int progress;
+
+        public ProgressBar(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        /// <summary>A plain progress bar spins; one styled horizontal (or a seek bar) shows its progress.</summary>
+        public bool Indeterminate { get; set; } = true;
+
+        public int Max { get; set; } = 100;
+
+        public int Progress
+        {
+            get => progress;
+            set => SetProgress(value, false);
+        }
+
+        internal void SetProgress(int value, bool fromUser)
+        {
+            value = Math.Max(0, Math.Min(Max, value));
+            if (value == progress)
+                return;
+            progress = value;
+            OnProgressSet(fromUser);
+        }
+
+        internal virtual void OnProgressSet(bool fromUser) { }
+
+        internal override void ApplyAttributes(LayoutAttributes a)
+        {
+            base.ApplyAttributes(a);
+            if (a.Get("max") is string max)
+                Max = int.Parse(ResourceTable.Resolve(max));
+            if (a.Get("progress") is string p)
+                progress = int.Parse(ResourceTable.Resolve(p));
+            if (a.Get("style") is string style)
+                Indeterminate = !style.Contains("Horizontal");
+            if (a.Get("indeterminate") is string i)
+                Indeterminate = i == "true";
+        }
+
+        internal override void DescribeState(StringBuilder sb)
+        {
+            if (!Indeterminate)
+                sb.Append(" progress=").Append(Progress).Append('/').Append(Max);
+        }
+    }
+
+    public abstract class AbsSeekBar : ProgressBar
+    {
+        protected AbsSeekBar(Context context, IAttributeSet attrs = null) : base(context, attrs) { Indeterminate = false; }
+    }
+
+    public class SeekBar : AbsSeekBar
+    {
+        public SeekBar(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+
+        /// <summary>As if the user dragged the bar to the value.</summary>
+        internal void SetProgressFromUser(int value) => SetProgress(value, true);
+
+        internal override void OnProgressSet(bool fromUser) =>
+            ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, Progress, fromUser));
+
+        public class ProgressChangedEventArgs : EventArgs
+        {
+            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
+            {
+                SeekBar = seekBar;
+                Progress = progress;
+                FromUser = fromUser;
+            }
+
+            public SeekBar SeekBar { get; }
+            public int Progress { get; }
+            public bool FromUser { get; }
+        }
+    }
+
+    public class FrameLayout : ViewGroup
+    {
+        public FrameLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class ScrollView : FrameLayout
+    {
+        public ScrollView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class LinearLayout : ViewGroup
+    {
+        public LinearLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class RelativeLayout : ViewGroup
+    {
+        public RelativeLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        internal override ViewGroup.LayoutParams CreateLayoutParams(int width, int height) => new LayoutParams(width, height);
+
+        public new class LayoutParams : ViewGroup.MarginLayoutParams
+        {
+            public LayoutParams(int w, int h) : base(w, h) { }
+        }
+    }
+
+    public interface IAdapter
+    {
+        int Count { get; }
+        Java.Lang.Object GetItem(int position);
+        long GetItemId(int position);
+        View GetView(int position, View convertView, ViewGroup parent);
+    }
+
+    public interface IListAdapter : IAdapter
+    {
+    }
+
+    public interface ISpinnerAdapter : IAdapter
+    {
+    }
+
+    public abstract class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter
+    {
+        /// <summary>The adapter views showing this adapter rebuild their rows on it.</summary>
+        internal event Action Changed;
+
+        public abstract int Count { get; }
+
+        public abstract Java.Lang.Object GetItem(int position);
+
+        public abstract long GetItemId(int position);
+
+        public abstract View GetView(int position, View convertView, ViewGroup parent);
+
+        public void NotifyDataSetChanged() => Changed?.Invoke();
+    }
+
+    public abstract class BaseAdapter<T> : BaseAdapter
+    {
+        public abstract T this[int position] { get; }
+
+        public override Java.Lang.Object GetItem(int position) => this[position] as Java.Lang.Object;
+    }
+
+    /// <summary>Shows its adapter's rows as its children (ListView, GridView) or the selected one (Spinner).</summary>
+    public abstract class AdapterView : ViewGroup
+    {
+        private IAdapter adapter;
+        private bool rebuildPosted;
+
+        protected AdapterView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        internal IAdapter RawAdapter
+        {
+            get => adapter;
+            set {
+                if (adapter is BaseAdapter old)
+                    old.Changed -= OnChanged;
+                adapter = value;
+                if (adapter is BaseAdapter b)
+                    b.Changed += OnChanged;
+                Rebuild();
+            }
+        }
+
+        public event EventHandler<ItemClickEventArgs> ItemClick;
+
+        /// <summary>Raises ItemClick; false if nothing handles it.</summary>
+        public bool PerformItemClick(View view, int position, long id)
+        {
+            if (ItemClick == null)
+                return false;
+            ItemClick(this, new ItemClickEventArgs(this, view, position, id));
+            return true;
+        }
+
+        /// <summary>The host's "item" input: a row click here, a selection in a spinner.</summary>
+        internal virtual void PickItem(int position)
+        {
+            if (adapter == null || position < 0 || position >= adapter.Count)
+                throw new ArgumentOutOfRangeException(nameof(position), "No item " + position);
+            PerformItemClick(GetChildAt(position), position, adapter.GetItemId(position));
+        }
+
+        private void OnChanged()
+        {
+            if (Looper.MainLooper.IsCurrentThread) {
+                Rebuild();
+            } else if (!rebuildPosted) {
+                rebuildPosted = true;
+                Looper.MainLooper.Enqueue(() => { rebuildPosted = false; Rebuild(); }, 0);
+            }
+        }
+
+        internal virtual void Rebuild()
+        {
+            RemoveAllViews();
+            if (adapter == null)
+                return;
+            for (var i = 0; i < adapter.Count; i++) {
+                var row = adapter.GetView(i, null, this);
+                if (row != null)
+                    AddView(row);
+            }
+        }
+
+        public class ItemClickEventArgs : EventArgs
+        {
+            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
+            {
+                Parent = parent;
+                View = view;
+                Position = position;
+                Id = id;
+            }
+
+            public AdapterView Parent { get; }
+            public View View { get; }
+            public int Position { get; }
+            public long Id { get; }
+        }
+    }
+
+    public abstract class AbsListView : AdapterView
+    {
+        protected AbsListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        /// <summary>All rows are there; the first shown is the first.</summary>
+        public int FirstVisiblePosition => 0;
+
+        public IParcelable OnSaveInstanceState() => null;
+
+        public void OnRestoreInstanceState(IParcelable state) { }
+    }
+
+    public class ListView : AbsListView
+    {
+        public ListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
+    }
+
+    public class GridView : AbsListView
+    {
+        public GridView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
+    }
+
+    public class Spinner : AdapterView
+    {
+        public Spinner(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public ISpinnerAdapter Adapter { get => (ISpinnerAdapter)RawAdapter; set => RawAdapter = value; }
+
+        public int SelectedItemPosition { get; private set; } = -1;
+
+        public event EventHandler<ItemSelectedEventArgs> ItemSelected;
+
+        /// <summary>Selects the item; ItemSelected follows on the UI thread, as on Android.</summary>
+        public void SetSelection(int position)
+        {
+            if (RawAdapter == null || position < 0 || position >= RawAdapter.Count || position == SelectedItemPosition)
+                return;
+            SelectedItemPosition = position;
+            Rebuild();
+            Looper.MainLooper.Enqueue(() => ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, GetChildAt(0), position, RawAdapter.GetItemId(position))), 0);
+        }
+
+        internal override void PickItem(int position) => SetSelection(position);
+
+        internal override void Rebuild()
+        {
+            RemoveAllViews();
+            if (RawAdapter == null || RawAdapter.Count == 0) {
+                SelectedItemPosition = -1;
+                return;
+            }
+            if (SelectedItemPosition < 0 || SelectedItemPosition >= RawAdapter.Count) {
+                SelectedItemPosition = -1;
+                SetSelection(0);
+                return;
+            }
+            AddView(RawAdapter.GetView(SelectedItemPosition, null, this));
+        }
+
+        public class ItemSelectedEventArgs : EventArgs
+        {
+            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
+            {
+                Parent = parent;
+                View = view;
+                Position = position;
+                Id = id;
+            }
+
+            public AdapterView Parent { get; }
+            public View View { get; }
+            public int Position { get; }
+            public long Id { get; }
+        }
+    }
+
+    /// <summary>Holds a date (month counted from 0, as in Java).</summary>
+    public class DatePicker : FrameLayout
+    {
+        public DatePicker(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public int Year { get; private set; }
+        public int Month { get; private set; }
+        public int DayOfMonth { get; private set; }
+
+        public void UpdateDate(int year, int month, int dayOfMonth)
+        {
+            Year = year;
+            Month = month;
+            DayOfMonth = dayOfMonth;
+        }
+
+        internal override void DescribeState(StringBuilder sb) =>
+            sb.Append(' ').Append(Year.ToString("0000")).Append('-').Append((Month + 1).ToString("00")).Append('-').Append(DayOfMonth.ToString("00"));
+    }
+
+    public class TimePicker : FrameLayout
+    {
+        public TimePicker(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public int Hour { get; set; }
+        public int Minute { get; set; }
+
+        internal override void DescribeState(StringBuilder sb) =>
+            sb.Append(' ').Append(Hour.ToString("00")).Append(':').Append(Minute.ToString("00"));
+    }
+
+    public enum ToastLength
+    {
+        Short = 0,
+        Long = 1
+    }
+
+    /// <summary>Shown toasts are recorded (AndroidHost.Toasts).</summary>
+    public class Toast : Java.Lang.Object
+    {
+        internal static readonly List<string> Shown = new List<string>();
+
+        private readonly string text;
+
+        private Toast(Context context, string text)
+        {
+            this.text = text;
+            View = new TextView(context) { Text = text };
+        }
+
+        internal static void Reset() => Shown.Clear();
+
+        public View View { get; set; }
+
+        public ToastLength Duration { get; set; }
+
+        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(context, text) { Duration = duration };
+
+        public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context.GetString(resId), duration);
+
+        public void Show()
+        {
+            lock (Shown)
+                Shown.Add(text);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Stand-in for Mono.Android's root Android namespace (Manifest, the framework's Resource ids), and
+// empty namespaces that the app only names in using directives.
+namespace Android
+{
+    public sealed class Manifest : Java.Lang.Object
+    {
+        public sealed class Permission : Java.Lang.Object
+        {
+            public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
+        }
+    }
+
+    /// <summary>Android's own ids (android.R.id); the stand-in's dialogs use them too.</summary>
+    public sealed class Resource : Java.Lang.Object
+    {
+        public sealed class Id : Java.Lang.Object
+        {
+            public const int Button1 = 0x01020019;
+            public const int Button2 = 0x0102001a;
+            public const int Button3 = 0x0102001b;
+            public const int Custom = 0x0102002b;
+            public const int Home = 0x0102002c;
+            public const int List = 0x0102000a;
+            public const int Message = 0x0102000b;
+        }
+    }
+}
+
+namespace Android.App.Admin { internal static class Placeholder { } }
+namespace Android.Database { internal static class Placeholder { } }
+namespace Android.Database.Sqlite { internal static class Placeholder { } }
+namespace Android.Provider { internal static class Placeholder { } }
+namespace Android.Telephony { internal static class Placeholder { } }
+namespace Org.Apache.Http.Impl.Client { internal static class Placeholder { } }
+namespace Java.IO { internal static class Placeholder { } }

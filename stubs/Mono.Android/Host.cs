@@ -1,0 +1,271 @@
+// Stand-in host: what the Android system does around an app (start it, show its screens, route input),
+// for an example program or tests. Not part of Mono.Android.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Text;
+using System.Threading;
+using Android.App;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.Host
+{
+    public static class AndroidHost
+    {
+        private static readonly List<System.Exception> errors = new List<System.Exception>();
+
+        /// <summary>True when started as a tablet (1920x1200 at 240 dpi), false for a phone (1080x1920 at 480 dpi).</summary>
+        public static bool IsTablet { get; private set; }
+
+        /// <summary>Where Android.Util.Log writes; null (the default) keeps it quiet.</summary>
+        public static TextWriter Log { get; set; }
+
+        /// <summary>Exceptions that escaped a message on the UI thread, oldest first.</summary>
+        public static IReadOnlyList<System.Exception> Errors { get { lock (errors) return errors.ToList(); } }
+
+        /// <summary>
+        /// Sets the screen (phone or tablet) and the app's Resource class (null: the loaded class named
+        /// "Resource" with a nested "Layout"), resets the stand-in's state and starts the UI thread.
+        /// </summary>
+        public static void Start(bool tablet = false, Type resourceClass = null)
+        {
+            IsTablet = tablet;
+            Android.Content.Res.ResourceTable.Reset(resourceClass);
+            Looper.StartMain(Report);
+            Run(() => {
+                Activity.Reset();
+                Dialog.Reset();
+                Toast.Reset();
+                Android.Content.Context.Reset();
+                lock (errors)
+                    errors.Clear();
+            });
+        }
+
+        /// <summary>Creates the app's Application class through its (IntPtr, JniHandleOwnership) ctor and runs OnCreate.</summary>
+        public static Application CreateApplication(Type applicationType)
+        {
+            Android.Content.Res.ResourceTable.Hint(applicationType.Assembly);
+            return Run(() => {
+                var app = (Application)Activator.CreateInstance(applicationType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+                Application.Current = app;
+                app.OnCreate();
+                return app;
+            });
+        }
+
+        /// <summary>Starts the launcher activity (also what GetLaunchIntentForPackage names) and waits until the UI is idle.</summary>
+        public static void StartActivity(Type activityType)
+        {
+            Android.Content.Res.ResourceTable.Hint(activityType.Assembly);
+            Activity.Launcher = activityType;
+            Run(() => Application.Context.StartActivity(new Android.Content.Intent(Application.Context, activityType)));
+            WaitIdle();
+        }
+
+        public static Activity CurrentActivity => Run(() => Activity.Top);
+
+        /// <summary>The dialogs showing, top first.</summary>
+        public static IReadOnlyList<Dialog> Dialogs => Run(() => Dialog.Showing.AsEnumerable().Reverse().ToList());
+
+        /// <summary>The texts of all toasts shown, oldest first.</summary>
+        public static IReadOnlyList<string> Toasts { get { lock (Toast.Shown) return Toast.Shown.ToList(); } }
+
+        /// <summary>Runs the action on the UI thread and waits for it; its exception is thrown here.</summary>
+        public static void Run(Action action) => Run<object>(() => { action(); return null; });
+
+        public static T Run<T>(Func<T> func)
+        {
+            var looper = Looper.MainLooper ?? throw new InvalidOperationException("AndroidHost.Start first.");
+            if (looper.IsCurrentThread)
+                return func();
+            T result = default;
+            System.Exception error = null;
+            using (var done = new ManualResetEventSlim()) {
+                looper.Enqueue(() => {
+                    try { result = func(); } catch (System.Exception e) { error = e; } finally { done.Set(); }
+                }, 0);
+                done.Wait();
+            }
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+            return result;
+        }
+
+        /// <summary>Waits until no UI message runs or is due (delayed ones count once their time has come).</summary>
+        public static bool WaitIdle(int timeoutMillis = 5000)
+        {
+            if (Looper.MainLooper.IsCurrentThread)
+                throw new InvalidOperationException("WaitIdle cannot run on the UI thread");
+            var end = Looper.Now + timeoutMillis;
+            var idleSince = -1L;
+            while (Looper.Now < end) {
+                if (Looper.MainLooper.IsIdle) {
+                    if (idleSince < 0)
+                        idleSince = Looper.Now;
+                    else if (Looper.Now - idleSince >= 20)
+                        return true;
+                } else {
+                    idleSince = -1;
+                }
+                Thread.Sleep(5);
+            }
+            return false;
+        }
+
+        /// <summary>The back key: the top dialog if one shows, else the current activity.</summary>
+        public static void Back() => Run(() => {
+            var dialog = Dialog.Showing.LastOrDefault();
+            if (dialog != null)
+                dialog.OnBackPressed();
+            else
+                Activity.Top?.OnBackPressed();
+        });
+
+        /// <summary>Clicks the view with that id name (see FindView).</summary>
+        public static void Click(string idName) => Run(() => Require(idName).PerformClick());
+
+        /// <summary>Sets the text of the view with that id name, as typing would.</summary>
+        public static void Type(string idName, string text) => Run(() => {
+            if (!(Require(idName) is TextView view))
+                throw new InvalidOperationException(idName + " is no text view");
+            view.Text = text;
+        });
+
+        /// <summary>Picks the item at the position: a list or grid row click, a spinner or pager selection, a seek bar value.</summary>
+        public static void Item(string idName, int position) => Run(() => {
+            switch (Require(idName)) {
+            case AdapterView list:
+                list.PickItem(position);
+                break;
+            case Android.Support.V4.View.ViewPager pager:
+                pager.CurrentItem = position;
+                break;
+            case SeekBar bar:
+                bar.SetProgressFromUser(position);
+                break;
+            default:
+                throw new InvalidOperationException(idName + " has no items");
+            }
+        });
+
+        /// <summary>
+        /// The visible view with that id name (as in Resource.Id, or "android:name"; with "[n]" the n-th
+        /// match) on the current screen: the top dialog first, then the current activity. Falls back to a
+        /// view showing exactly that text.
+        /// </summary>
+        public static View FindView(string idName) => Run(() => {
+            var index = 0;
+            var open = idName.LastIndexOf('[');
+            if (open > 0 && idName.EndsWith("]") && int.TryParse(idName.Substring(open + 1, idName.Length - open - 2), out index))
+                idName = idName.Substring(0, open);
+            foreach (var root in ScreenRoots()) {
+                var match = Walk(root).Where(v => IdName(v) is string n && (n == idName || n == "android:" + idName)).Skip(index).FirstOrDefault()
+                    ?? Walk(root).Where(v => v is TextView t && t.Text == idName).Skip(index).FirstOrDefault();
+                if (match != null)
+                    return match;
+            }
+            return null;
+        });
+
+        /// <summary>The current screen as text: one view a line, indented by depth (class, #id, "text", state).</summary>
+        public static string Screen() => Run(() => {
+            var sb = new StringBuilder();
+            var dialog = Dialog.Showing.LastOrDefault();
+            var activity = Activity.Top;
+            if (dialog != null) {
+                sb.Append("[dialog ").Append(dialog.GetType().Name);
+                if (!string.IsNullOrEmpty(dialog.Title))
+                    sb.Append(" \"").Append(Escape(dialog.Title)).Append('"');
+                sb.Append(']').AppendLine();
+                Print(sb, dialog.ContentRoot, 0);
+            } else if (activity != null) {
+                sb.Append("[activity ").Append(activity.GetType().Name).Append(']').AppendLine();
+                Print(sb, activity.ContentRoot, 0);
+            } else {
+                sb.AppendLine("[no activity]");
+            }
+            return sb.ToString();
+        });
+
+        private static IEnumerable<View> ScreenRoots()
+        {
+            foreach (var d in Dialog.Showing.AsEnumerable().Reverse())
+                yield return d.ContentRoot;
+            if (Activity.Top != null)
+                yield return Activity.Top.ContentRoot;
+        }
+
+        private static IEnumerable<View> Walk(View v)
+        {
+            if (v.Visibility != ViewStates.Visible)
+                yield break;
+            yield return v;
+            foreach (var child in v.ShownChildren())
+                foreach (var d in Walk(child))
+                    yield return d;
+        }
+
+        private static View Require(string idName) =>
+            FindView(idName) ?? throw new InvalidOperationException("No view '" + idName + "' on the screen");
+
+        internal static string IdName(View v)
+        {
+            if (v.Id == View.NoId)
+                return v.IdName;
+            return Android.Content.Res.ResourceTable.Name("Id", v.Id) ?? v.IdName ?? AndroidIdName(v.Id);
+        }
+
+        /// <summary>Android's own ids (android.R.id) as "android:name".</summary>
+        private static string AndroidIdName(int id)
+        {
+            var f = typeof(Android.Resource.Id).GetFields().FirstOrDefault(x => x.IsLiteral && (int)x.GetRawConstantValue() == id);
+            return f == null ? null : "android:" + char.ToLowerInvariant(f.Name[0]) + f.Name.Substring(1);
+        }
+
+        private static void Print(StringBuilder sb, View v, int depth)
+        {
+            // The content frames are the stand-in's own; their children are the app's views.
+            if (depth == 0 && v.IsContentFrame) {
+                foreach (var child in v.ShownChildren())
+                    Print(sb, child, 0);
+                return;
+            }
+            sb.Append(' ', depth * 2).Append(v.GetType().Name);
+            var id = IdName(v);
+            if (id != null)
+                sb.Append(" #").Append(id);
+            v.Describe(sb);
+            sb.AppendLine();
+            if (v.Visibility != ViewStates.Visible)
+                return;
+            foreach (var child in v.ShownChildren())
+                Print(sb, child, depth + 1);
+        }
+
+        internal static string Escape(string s) => s.Replace("\\", "\\\\").Replace("\n", "\\n").Replace("\"", "\\\"");
+
+        private static void Report(System.Exception e)
+        {
+            int count;
+            lock (errors) {
+                errors.Add(e);
+                count = errors.Count;
+            }
+            Console.Error.WriteLine("[android] unhandled exception on the UI thread: " + e);
+            // The app's handler may restart the app; past a few errors that would only repeat them.
+            if (count <= 3) {
+                try {
+                    AndroidEnvironment.Raise(e);
+                } catch (System.Exception again) {
+                    Console.Error.WriteLine("[android] the unhandled-exception handler failed: " + again);
+                }
+            }
+        }
+    }
+}
