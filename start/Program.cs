@@ -11,6 +11,7 @@ if (Environment.GetEnvironmentVariable("IBOX_LOG") == "1")
 
 // Discovery broadcasts stay on this machine.
 Ibox.IboxUdpDiscoveryHelper.BroadcastAddress = System.Net.IPAddress.Loopback;
+Privovia.Droid.Tools.AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
 
 AndroidHost.Start(tablet);
 AndroidHost.CreateApplication(typeof(Ibox.Droid.DaldavoApplication));

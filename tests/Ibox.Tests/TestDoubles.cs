@@ -114,5 +114,17 @@ namespace Ibox.Tests
             Assert.True(answer.Task.Wait(TimeSpan.FromSeconds(10)), "no answer within 10 s");
             return answer.Task.Result;
         }
+
+        /// <summary>Waits at most 15 s for the condition to hold.</summary>
+        public static bool Until(Func<bool> condition)
+        {
+            var end = DateTime.Now.AddSeconds(15);
+            while (!condition()) {
+                if (DateTime.Now > end)
+                    return false;
+                System.Threading.Thread.Sleep(100);
+            }
+            return true;
+        }
     }
 }
