@@ -54,6 +54,25 @@ namespace Ibox.Droid
 			global::ModernHttpClient.Resource.String.library_name = global::Ibox.Droid.Resource.String.library_name;
 		}
 		
+		public class Anim
+		{
+			
+			// aapt resource value: 0x7f0f0000
+			public const int fade_in = 2131689472;
+			
+			// aapt resource value: 0x7f0f0001
+			public const int fade_out = 2131689473;
+			
+			static Anim()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Anim()
+			{
+			}
+		}
+		
 		public class Animation
 		{
 			
@@ -65,6 +84,21 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f040002
 			public const int fadeResetSlow = 2130968578;
+			
+			// aapt resource value: 0x7f040003
+			public const int fadein = 2130968579;
+			
+			// aapt resource value: 0x7f040004
+			public const int slide_down_in = 2130968580;
+			
+			// aapt resource value: 0x7f040005
+			public const int slide_down_out = 2130968581;
+			
+			// aapt resource value: 0x7f040006
+			public const int slide_in = 2130968582;
+			
+			// aapt resource value: 0x7f040007
+			public const int slide_out = 2130968583;
 			
 			static Animation()
 			{
@@ -350,6 +384,9 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0b0005
 			public const int isphone = 2131427333;
 			
+			// aapt resource value: 0x7f0b0006
+			public const int IsPhone = 2131427334;
+			
 			static Boolean()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -573,6 +610,24 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f090045
 			public const int vpi__light_theme = 2131296325;
 			
+			// aapt resource value: 0x7f090046
+			public const int Transparent = 2131296326;
+			
+			// aapt resource value: 0x7f090047
+			public const int gray = 2131296327;
+			
+			// aapt resource value: 0x7f090048
+			public const int header_bg_color = 2131296328;
+			
+			// aapt resource value: 0x7f090049
+			public const int temp_day = 2131296329;
+			
+			// aapt resource value: 0x7f09004a
+			public const int temp_lo = 2131296330;
+			
+			// aapt resource value: 0x7f09004b
+			public const int temp_night = 2131296331;
+			
 			static Color()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -699,6 +754,15 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f0c0014
 			public const int tab_host_default_height = 2131492884;
+			
+			// aapt resource value: 0x7f0c0026
+			public const int grid_element_padding = 2131492902;
+			
+			// aapt resource value: 0x7f0c0027
+			public const int grid_element_predefined_image_height = 2131492903;
+			
+			// aapt resource value: 0x7f0c0028
+			public const int grid_element_predefined_image_width = 2131492904;
 			
 			static Dimension()
 			{
@@ -2399,6 +2463,210 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f020231
 			public const int text_background_image = 2130838065;
 			
+			// aapt resource value: 0x7f020232
+			public const int Kopieren = 2130838066;
+			
+			// aapt resource value: 0x7f020233
+			public const int Tutorial_Phone_DailyTouch = 2130838067;
+			
+			// aapt resource value: 0x7f020234
+			public const int Tutorial_Phone_DailyTouch_General = 2130838068;
+			
+			// aapt resource value: 0x7f020235
+			public const int Tutorial_Phone_DailyTouch_Managerooms = 2130838069;
+			
+			// aapt resource value: 0x7f020236
+			public const int Tutorial_Phone_DailyTouch_Managescenes = 2130838070;
+			
+			// aapt resource value: 0x7f020237
+			public const int Tutorial_Phone_Discover_e = 2130838071;
+			
+			// aapt resource value: 0x7f020238
+			public const int cam_reinstalldemo = 2130838072;
+			
+			// aapt resource value: 0x7f020239
+			public const int checkable_item_normal_state = 2130838073;
+			
+			// aapt resource value: 0x7f02023a
+			public const int comfort_corner_frame = 2130838074;
+			
+			// aapt resource value: 0x7f02023b
+			public const int corner_bottom_left = 2130838075;
+			
+			// aapt resource value: 0x7f02023c
+			public const int corner_bottom_right = 2130838076;
+			
+			// aapt resource value: 0x7f02023d
+			public const int corner_top_left = 2130838077;
+			
+			// aapt resource value: 0x7f02023e
+			public const int corner_top_right = 2130838078;
+			
+			// aapt resource value: 0x7f02023f
+			public const int customtoast = 2130838079;
+			
+			// aapt resource value: 0x7f020240
+			public const int doubleline = 2130838080;
+			
+			// aapt resource value: 0x7f020241
+			public const int doubleline_l = 2130838081;
+			
+			// aapt resource value: 0x7f020242
+			public const int doubleline_pressed = 2130838082;
+			
+			// aapt resource value: 0x7f020243
+			public const int doubleline_pressed1 = 2130838083;
+			
+			// aapt resource value: 0x7f020244
+			public const int doubleline_pressedl = 2130838084;
+			
+			// aapt resource value: 0x7f020245
+			public const int grid = 2130838085;
+			
+			// aapt resource value: 0x7f020246
+			public const int iboxescape = 2130838086;
+			
+			// aapt resource value: 0x7f020247
+			public const int icon_button_updown = 2130838087;
+			
+			// aapt resource value: 0x7f020248
+			public const int icon_ds_off_boost = 2130838088;
+			
+			// aapt resource value: 0x7f020249
+			public const int icon_ds_off_holiday = 2130838089;
+			
+			// aapt resource value: 0x7f02024a
+			public const int icon_ds_off_leave = 2130838090;
+			
+			// aapt resource value: 0x7f02024b
+			public const int icon_ds_off_party = 2130838091;
+			
+			// aapt resource value: 0x7f02024c
+			public const int icon_ds_off_shower = 2130838092;
+			
+			// aapt resource value: 0x7f02024d
+			public const int icon_ds_off_standby = 2130838093;
+			
+			// aapt resource value: 0x7f02024e
+			public const int icon_ds_on_boost = 2130838094;
+			
+			// aapt resource value: 0x7f02024f
+			public const int icon_ds_on_holiday = 2130838095;
+			
+			// aapt resource value: 0x7f020250
+			public const int icon_ds_on_leave = 2130838096;
+			
+			// aapt resource value: 0x7f020251
+			public const int icon_ds_on_party = 2130838097;
+			
+			// aapt resource value: 0x7f020252
+			public const int icon_ds_on_shower = 2130838098;
+			
+			// aapt resource value: 0x7f020253
+			public const int icon_ds_on_standby = 2130838099;
+			
+			// aapt resource value: 0x7f020254
+			public const int list_entry = 2130838100;
+			
+			// aapt resource value: 0x7f020255
+			public const int list_selector = 2130838101;
+			
+			// aapt resource value: 0x7f020256
+			public const int md_switching_sides = 2130838102;
+			
+			// aapt resource value: 0x7f020257
+			public const int navi_design = 2130838103;
+			
+			// aapt resource value: 0x7f020258
+			public const int navi_devices = 2130838104;
+			
+			// aapt resource value: 0x7f020259
+			public const int navi_gateway = 2130838105;
+			
+			// aapt resource value: 0x7f02025a
+			public const int navi_profile = 2130838106;
+			
+			// aapt resource value: 0x7f02025b
+			public const int navi_rooms = 2130838107;
+			
+			// aapt resource value: 0x7f02025c
+			public const int navi_scenes = 2130838108;
+			
+			// aapt resource value: 0x7f02025d
+			public const int navi_schedule = 2130838109;
+			
+			// aapt resource value: 0x7f02025e
+			public const int navi_statistics = 2130838110;
+			
+			// aapt resource value: 0x7f02025f
+			public const int navi_system = 2130838111;
+			
+			// aapt resource value: 0x7f020260
+			public const int navi_user = 2130838112;
+			
+			// aapt resource value: 0x7f020261
+			public const int new_grey = 2130838113;
+			
+			// aapt resource value: 0x7f020262
+			public const int ok_grey = 2130838114;
+			
+			// aapt resource value: 0x7f020263
+			public const int placeholder_gateway_phone = 2130838115;
+			
+			// aapt resource value: 0x7f020264
+			public const int placeholder_system_phone = 2130838116;
+			
+			// aapt resource value: 0x7f020265
+			public const int problem_grey = 2130838117;
+			
+			// aapt resource value: 0x7f020266
+			public const int radio_activestate = 2130838118;
+			
+			// aapt resource value: 0x7f020267
+			public const int radio_icon = 2130838119;
+			
+			// aapt resource value: 0x7f020268
+			public const int roundtitlebg = 2130838120;
+			
+			// aapt resource value: 0x7f020269
+			public const int seekbar_shower = 2130838121;
+			
+			// aapt resource value: 0x7f02026a
+			public const int statenok = 2130838122;
+			
+			// aapt resource value: 0x7f02026b
+			public const int stateok = 2130838123;
+			
+			// aapt resource value: 0x7f02026c
+			public const int stop_background = 2130838124;
+			
+			// aapt resource value: 0x7f02026d
+			public const int tabwidget_indicator = 2130838125;
+			
+			// aapt resource value: 0x7f02026e
+			public const int temperaturaComfortLoGrafica_android = 2130838126;
+			
+			// aapt resource value: 0x7f02026f
+			public const int temperaturaDiurnaChronoGrafica_android = 2130838127;
+			
+			// aapt resource value: 0x7f020270
+			public const int temperaturaNotturnaChronoGrafica_android = 2130838128;
+			
+			// aapt resource value: 0x7f020271
+			public const int toast_shapeless_background = 2130838129;
+			
+			// aapt resource value: 0x7f020272
+			public const int tooltip_edit_mode = 2130838130;
+			
+			// aapt resource value: 0x7f020273
+			public const int windowclosed = 2130838131;
+			
+			// aapt resource value: 0x7f020274
+			public const int windowopen = 2130838132;
+			
+			// aapt resource value: 0x7f020275
+			public const int zeit_neu = 2130838133;
+			
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -4017,6 +4285,783 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0d0216
 			public const int TxtAdTitle = 2131558934;
 			
+			// aapt resource value: 0x7f0d0217
+			public const int ButtonOpenTutorial = 2131558935;
+			
+			// aapt resource value: 0x7f0d0218
+			public const int CameraPhotoButton = 2131558936;
+			
+			// aapt resource value: 0x7f0d0219
+			public const int ChangeRoomsButton = 2131558937;
+			
+			// aapt resource value: 0x7f0d021a
+			public const int CheckBoxUserSelect = 2131558938;
+			
+			// aapt resource value: 0x7f0d021b
+			public const int CirclePageIndicator = 2131558939;
+			
+			// aapt resource value: 0x7f0d021c
+			public const int CmdImageButton = 2131558940;
+			
+			// aapt resource value: 0x7f0d021d
+			public const int CustomPopupCancel = 2131558941;
+			
+			// aapt resource value: 0x7f0d021e
+			public const int CustomPopupNo = 2131558942;
+			
+			// aapt resource value: 0x7f0d021f
+			public const int CustumPopupMessage = 2131558943;
+			
+			// aapt resource value: 0x7f0d0220
+			public const int DemoImageButton = 2131558944;
+			
+			// aapt resource value: 0x7f0d0221
+			public const int EditDeviceDeleteButton = 2131558945;
+			
+			// aapt resource value: 0x7f0d0222
+			public const int EditDeviceNameTextFieldDialog = 2131558946;
+			
+			// aapt resource value: 0x7f0d0223
+			public const int EditDevicePhonenumberTextFieldDialog = 2131558947;
+			
+			// aapt resource value: 0x7f0d0224
+			public const int EditDevicePhotoView = 2131558948;
+			
+			// aapt resource value: 0x7f0d0225
+			public const int EditSceneCancelButton = 2131558949;
+			
+			// aapt resource value: 0x7f0d0226
+			public const int EditSceneHeaderText = 2131558950;
+			
+			// aapt resource value: 0x7f0d0227
+			public const int EditSceneSaveButton = 2131558951;
+			
+			// aapt resource value: 0x7f0d0228
+			public const int EditUserCancelButton = 2131558952;
+			
+			// aapt resource value: 0x7f0d0229
+			public const int EditUserOkButton = 2131558953;
+			
+			// aapt resource value: 0x7f0d022a
+			public const int EditUserSaveButton = 2131558954;
+			
+			// aapt resource value: 0x7f0d022b
+			public const int ErrorDialogText = 2131558955;
+			
+			// aapt resource value: 0x7f0d022c
+			public const int FirstAssistantRootView = 2131558956;
+			
+			// aapt resource value: 0x7f0d022d
+			public const int FirstAssistantWebView = 2131558957;
+			
+			// aapt resource value: 0x7f0d022e
+			public const int First_Assistant_Txt_Error = 2131558958;
+			
+			// aapt resource value: 0x7f0d022f
+			public const int GalleryPhotoButton = 2131558959;
+			
+			// aapt resource value: 0x7f0d0230
+			public const int Home = 2131558960;
+			
+			// aapt resource value: 0x7f0d0231
+			public const int HotelItemImage = 2131558961;
+			
+			// aapt resource value: 0x7f0d0232
+			public const int HotelItemName = 2131558962;
+			
+			// aapt resource value: 0x7f0d0233
+			public const int IBOXItemPager = 2131558963;
+			
+			// aapt resource value: 0x7f0d0234
+			public const int ImageViewError = 2131558964;
+			
+			// aapt resource value: 0x7f0d0235
+			public const int MOAL_Image = 2131558965;
+			
+			// aapt resource value: 0x7f0d0236
+			public const int MOAL_TextView = 2131558966;
+			
+			// aapt resource value: 0x7f0d0237
+			public const int MainContainer = 2131558967;
+			
+			// aapt resource value: 0x7f0d0238
+			public const int Message = 2131558968;
+			
+			// aapt resource value: 0x7f0d0239
+			public const int OldPWtextFieldDialog = 2131558969;
+			
+			// aapt resource value: 0x7f0d023a
+			public const int PagRooms = 2131558970;
+			
+			// aapt resource value: 0x7f0d023b
+			public const int PagRoomsIndicator = 2131558971;
+			
+			// aapt resource value: 0x7f0d023c
+			public const int Problem_Details = 2131558972;
+			
+			// aapt resource value: 0x7f0d023d
+			public const int Problem_OK = 2131558973;
+			
+			// aapt resource value: 0x7f0d023e
+			public const int PwTextFieldDialog = 2131558974;
+			
+			// aapt resource value: 0x7f0d023f
+			public const int RelativeAig = 2131558975;
+			
+			// aapt resource value: 0x7f0d0240
+			public const int RoomProgessBar = 2131558976;
+			
+			// aapt resource value: 0x7f0d0241
+			public const int SceneSelectPager = 2131558977;
+			
+			// aapt resource value: 0x7f0d0242
+			public const int SceneSelectPagerIndicator = 2131558978;
+			
+			// aapt resource value: 0x7f0d0243
+			public const int SeekbarChronoTemp = 2131558979;
+			
+			// aapt resource value: 0x7f0d0244
+			public const int TagUserId = 2131558980;
+			
+			// aapt resource value: 0x7f0d0245
+			public const int TblSettings = 2131558981;
+			
+			// aapt resource value: 0x7f0d0246
+			public const int Text1 = 2131558982;
+			
+			// aapt resource value: 0x7f0d0247
+			public const int TextTempSeekbarValue = 2131558983;
+			
+			// aapt resource value: 0x7f0d0248
+			public const int TitleText = 2131558984;
+			
+			// aapt resource value: 0x7f0d0249
+			public const int UserPager = 2131558985;
+			
+			// aapt resource value: 0x7f0d024a
+			public const int action_apply = 2131558986;
+			
+			// aapt resource value: 0x7f0d024b
+			public const int action_check = 2131558987;
+			
+			// aapt resource value: 0x7f0d024c
+			public const int action_delete = 2131558988;
+			
+			// aapt resource value: 0x7f0d024d
+			public const int action_edit = 2131558989;
+			
+			// aapt resource value: 0x7f0d024e
+			public const int action_global_cooling = 2131558990;
+			
+			// aapt resource value: 0x7f0d024f
+			public const int addAccessByMail = 2131558991;
+			
+			// aapt resource value: 0x7f0d0250
+			public const int addRemoveEditText = 2131558992;
+			
+			// aapt resource value: 0x7f0d0251
+			public const int backButton = 2131558993;
+			
+			// aapt resource value: 0x7f0d0252
+			public const int bottomTemperature = 2131558994;
+			
+			// aapt resource value: 0x7f0d0253
+			public const int btnCamera = 2131558995;
+			
+			// aapt resource value: 0x7f0d0254
+			public const int btnCropImage = 2131558996;
+			
+			// aapt resource value: 0x7f0d0255
+			public const int btnGallery = 2131558997;
+			
+			// aapt resource value: 0x7f0d0256
+			public const int btnUseUploaded = 2131558998;
+			
+			// aapt resource value: 0x7f0d0257
+			public const int bullet = 2131558999;
+			
+			// aapt resource value: 0x7f0d0258
+			public const int button3 = 2131559000;
+			
+			// aapt resource value: 0x7f0d0259
+			public const int button4 = 2131559001;
+			
+			// aapt resource value: 0x7f0d025a
+			public const int buttonCancel = 2131559002;
+			
+			// aapt resource value: 0x7f0d025b
+			public const int buttonOk = 2131559003;
+			
+			// aapt resource value: 0x7f0d025c
+			public const int buttonPw = 2131559004;
+			
+			// aapt resource value: 0x7f0d025d
+			public const int cb_assign_permanently = 2131559005;
+			
+			// aapt resource value: 0x7f0d025e
+			public const int changerooms_button = 2131559006;
+			
+			// aapt resource value: 0x7f0d025f
+			public const int checkBoxLayout = 2131559007;
+			
+			// aapt resource value: 0x7f0d0260
+			public const int checkbox = 2131559008;
+			
+			// aapt resource value: 0x7f0d0261
+			public const int checkedTextView = 2131559009;
+			
+			// aapt resource value: 0x7f0d0262
+			public const int closedialogbutton = 2131559010;
+			
+			// aapt resource value: 0x7f0d0263
+			public const int confirmPwTextFieldDialog = 2131559011;
+			
+			// aapt resource value: 0x7f0d0264
+			public const int confirmationTextView = 2131559012;
+			
+			// aapt resource value: 0x7f0d0265
+			public const int confirmpass = 2131559013;
+			
+			// aapt resource value: 0x7f0d0266
+			public const int connectionfailed_btn_ok = 2131559014;
+			
+			// aapt resource value: 0x7f0d0267
+			public const int connectionfailed_txt_text = 2131559015;
+			
+			// aapt resource value: 0x7f0d0268
+			public const int container = 2131559016;
+			
+			// aapt resource value: 0x7f0d0269
+			public const int content_relative_layout = 2131559017;
+			
+			// aapt resource value: 0x7f0d026a
+			public const int cooling_btn = 2131559018;
+			
+			// aapt resource value: 0x7f0d026b
+			public const int copyButton = 2131559019;
+			
+			// aapt resource value: 0x7f0d026c
+			public const int daldavodialogbutton = 2131559020;
+			
+			// aapt resource value: 0x7f0d026d
+			public const int dcGridView = 2131559021;
+			
+			// aapt resource value: 0x7f0d026e
+			public const int dcTitle = 2131559022;
+			
+			// aapt resource value: 0x7f0d026f
+			public const int delete = 2131559023;
+			
+			// aapt resource value: 0x7f0d0270
+			public const int deleteImage = 2131559024;
+			
+			// aapt resource value: 0x7f0d0271
+			public const int demoSysMsg = 2131559025;
+			
+			// aapt resource value: 0x7f0d0272
+			public const int device_info2 = 2131559026;
+			
+			// aapt resource value: 0x7f0d0273
+			public const int device_info4 = 2131559027;
+			
+			// aapt resource value: 0x7f0d0274
+			public const int device_info6 = 2131559028;
+			
+			// aapt resource value: 0x7f0d0275
+			public const int dialogHeader = 2131559029;
+			
+			// aapt resource value: 0x7f0d0276
+			public const int dialogText = 2131559030;
+			
+			// aapt resource value: 0x7f0d0277
+			public const int dialog_ImageIcon = 2131559031;
+			
+			// aapt resource value: 0x7f0d0278
+			public const int dialog_box_content = 2131559032;
+			
+			// aapt resource value: 0x7f0d0279
+			public const int dialog_message = 2131559033;
+			
+			// aapt resource value: 0x7f0d027a
+			public const int dialog_roombutton = 2131559034;
+			
+			// aapt resource value: 0x7f0d027b
+			public const int dialog_stopbutton = 2131559035;
+			
+			// aapt resource value: 0x7f0d027c
+			public const int drag_handle = 2131559036;
+			
+			// aapt resource value: 0x7f0d027d
+			public const int duration = 2131559037;
+			
+			// aapt resource value: 0x7f0d027e
+			public const int duration_layout = 2131559038;
+			
+			// aapt resource value: 0x7f0d027f
+			public const int editImage = 2131559039;
+			
+			// aapt resource value: 0x7f0d0280
+			public const int editUserChangePasswordButton = 2131559040;
+			
+			// aapt resource value: 0x7f0d0281
+			public const int editUserEmailEditText = 2131559041;
+			
+			// aapt resource value: 0x7f0d0282
+			public const int editUserFirstNameEditText = 2131559042;
+			
+			// aapt resource value: 0x7f0d0283
+			public const int editUserLastNameEditText = 2131559043;
+			
+			// aapt resource value: 0x7f0d0284
+			public const int editUserPasswordEditText = 2131559044;
+			
+			// aapt resource value: 0x7f0d0285
+			public const int editUserProfileImage = 2131559045;
+			
+			// aapt resource value: 0x7f0d0286
+			public const int editUserRepeatPasswordEditText = 2131559046;
+			
+			// aapt resource value: 0x7f0d0287
+			public const int editUserRoleSpinner = 2131559047;
+			
+			// aapt resource value: 0x7f0d0288
+			public const int editUserSalutationSpinner = 2131559048;
+			
+			// aapt resource value: 0x7f0d0289
+			public const int editUserSelectRoomsButton = 2131559049;
+			
+			// aapt resource value: 0x7f0d028a
+			public const int edittools = 2131559050;
+			
+			// aapt resource value: 0x7f0d028b
+			public const int edituser_cancel_button = 2131559051;
+			
+			// aapt resource value: 0x7f0d028c
+			public const int edituser_changepassword_button = 2131559052;
+			
+			// aapt resource value: 0x7f0d028d
+			public const int edituser_delete_button = 2131559053;
+			
+			// aapt resource value: 0x7f0d028e
+			public const int edituser_email = 2131559054;
+			
+			// aapt resource value: 0x7f0d028f
+			public const int edituser_firstname = 2131559055;
+			
+			// aapt resource value: 0x7f0d0290
+			public const int edituser_global_viewing_message = 2131559056;
+			
+			// aapt resource value: 0x7f0d0291
+			public const int edituser_header = 2131559057;
+			
+			// aapt resource value: 0x7f0d0292
+			public const int edituser_icon = 2131559058;
+			
+			// aapt resource value: 0x7f0d0293
+			public const int edituser_lastname = 2131559059;
+			
+			// aapt resource value: 0x7f0d0294
+			public const int edituser_password = 2131559060;
+			
+			// aapt resource value: 0x7f0d0295
+			public const int edituser_role_spinner = 2131559061;
+			
+			// aapt resource value: 0x7f0d0296
+			public const int edituser_roompager = 2131559062;
+			
+			// aapt resource value: 0x7f0d0297
+			public const int edituser_roompager_circles = 2131559063;
+			
+			// aapt resource value: 0x7f0d0298
+			public const int edituser_salutation_spinner = 2131559064;
+			
+			// aapt resource value: 0x7f0d0299
+			public const int edituser_save_button = 2131559065;
+			
+			// aapt resource value: 0x7f0d029a
+			public const int error_message = 2131559066;
+			
+			// aapt resource value: 0x7f0d029b
+			public const int error_ok_button = 2131559067;
+			
+			// aapt resource value: 0x7f0d029c
+			public const int footer_button_container = 2131559068;
+			
+			// aapt resource value: 0x7f0d029d
+			public const int fotoeinstellenView1 = 2131559069;
+			
+			// aapt resource value: 0x7f0d029e
+			public const int genericButton1 = 2131559070;
+			
+			// aapt resource value: 0x7f0d029f
+			public const int genericButton2 = 2131559071;
+			
+			// aapt resource value: 0x7f0d02a0
+			public const int genericText = 2131559072;
+			
+			// aapt resource value: 0x7f0d02a1
+			public const int globalCoolingCheckbox = 2131559073;
+			
+			// aapt resource value: 0x7f0d02a2
+			public const int gotPassword = 2131559074;
+			
+			// aapt resource value: 0x7f0d02a3
+			public const int gridview = 2131559075;
+			
+			// aapt resource value: 0x7f0d02a4
+			public const int grouplayout_icon = 2131559076;
+			
+			// aapt resource value: 0x7f0d02a5
+			public const int grouptitle = 2131559077;
+			
+			// aapt resource value: 0x7f0d02a6
+			public const int headerImg = 2131559078;
+			
+			// aapt resource value: 0x7f0d02a7
+			public const int headerWeatherTemp = 2131559079;
+			
+			// aapt resource value: 0x7f0d02a8
+			public const int help_image_view = 2131559080;
+			
+			// aapt resource value: 0x7f0d02a9
+			public const int iBoxErrorTextView = 2131559081;
+			
+			// aapt resource value: 0x7f0d02aa
+			public const int id_notification = 2131559082;
+			
+			// aapt resource value: 0x7f0d02ab
+			public const int imageViewArrow = 2131559083;
+			
+			// aapt resource value: 0x7f0d02ac
+			public const int imageViewUser = 2131559084;
+			
+			// aapt resource value: 0x7f0d02ad
+			public const int imageViewUserPassword = 2131559085;
+			
+			// aapt resource value: 0x7f0d02ae
+			public const int imageViewUserPassword2 = 2131559086;
+			
+			// aapt resource value: 0x7f0d02af
+			public const int indicator = 2131559087;
+			
+			// aapt resource value: 0x7f0d02b0
+			public const int itemText = 2131559088;
+			
+			// aapt resource value: 0x7f0d02b1
+			public const int itemlist1 = 2131559089;
+			
+			// aapt resource value: 0x7f0d02b2
+			public const int itemtext = 2131559090;
+			
+			// aapt resource value: 0x7f0d02b3
+			public const int ivQrCode = 2131559091;
+			
+			// aapt resource value: 0x7f0d02b4
+			public const int lblImageButton = 2131559092;
+			
+			// aapt resource value: 0x7f0d02b5
+			public const int linearLayout = 2131559093;
+			
+			// aapt resource value: 0x7f0d02b6
+			public const int linearlayout = 2131559094;
+			
+			// aapt resource value: 0x7f0d02b7
+			public const int list = 2131559095;
+			
+			// aapt resource value: 0x7f0d02b8
+			public const int list_item_help_text = 2131559096;
+			
+			// aapt resource value: 0x7f0d02b9
+			public const int listpager = 2131559097;
+			
+			// aapt resource value: 0x7f0d02ba
+			public const int listsysteminformation = 2131559098;
+			
+			// aapt resource value: 0x7f0d02bb
+			public const int liveview_viewpager = 2131559099;
+			
+			// aapt resource value: 0x7f0d02bc
+			public const int loadingSpinner = 2131559100;
+			
+			// aapt resource value: 0x7f0d02bd
+			public const int main_data_container = 2131559101;
+			
+			// aapt resource value: 0x7f0d02be
+			public const int menu_apply = 2131559102;
+			
+			// aapt resource value: 0x7f0d02bf
+			public const int menu_itemAddRoomgroup = 2131559103;
+			
+			// aapt resource value: 0x7f0d02c0
+			public const int messageTxt = 2131559104;
+			
+			// aapt resource value: 0x7f0d02c1
+			public const int mypager = 2131559105;
+			
+			// aapt resource value: 0x7f0d02c2
+			public const int newpass = 2131559106;
+			
+			// aapt resource value: 0x7f0d02c3
+			public const int nobutton = 2131559107;
+			
+			// aapt resource value: 0x7f0d02c4
+			public const int okButton = 2131559108;
+			
+			// aapt resource value: 0x7f0d02c5
+			public const int ok_button4 = 2131559109;
+			
+			// aapt resource value: 0x7f0d02c6
+			public const int oldpass = 2131559110;
+			
+			// aapt resource value: 0x7f0d02c7
+			public const int oldpass_layout = 2131559111;
+			
+			// aapt resource value: 0x7f0d02c8
+			public const int pager = 2131559112;
+			
+			// aapt resource value: 0x7f0d02c9
+			public const int pager_label_image_button_right = 2131559113;
+			
+			// aapt resource value: 0x7f0d02ca
+			public const int pagerindicator = 2131559114;
+			
+			// aapt resource value: 0x7f0d02cb
+			public const int phoneTutorialButtonOk = 2131559115;
+			
+			// aapt resource value: 0x7f0d02cc
+			public const int phoneTutorialIndicator = 2131559116;
+			
+			// aapt resource value: 0x7f0d02cd
+			public const int phoneTutorialViewpager = 2131559117;
+			
+			// aapt resource value: 0x7f0d02ce
+			public const int preset_boost = 2131559118;
+			
+			// aapt resource value: 0x7f0d02cf
+			public const int preset_energy_mode = 2131559119;
+			
+			// aapt resource value: 0x7f0d02d0
+			public const int preset_leave = 2131559120;
+			
+			// aapt resource value: 0x7f0d02d1
+			public const int preset_party = 2131559121;
+			
+			// aapt resource value: 0x7f0d02d2
+			public const int preset_shower = 2131559122;
+			
+			// aapt resource value: 0x7f0d02d3
+			public const int preset_standby = 2131559123;
+			
+			// aapt resource value: 0x7f0d02d4
+			public const int qrcode = 2131559124;
+			
+			// aapt resource value: 0x7f0d02d5
+			public const int roomName = 2131559125;
+			
+			// aapt resource value: 0x7f0d02d6
+			public const int roomPager = 2131559126;
+			
+			// aapt resource value: 0x7f0d02d7
+			public const int roomRowDraghandle = 2131559127;
+			
+			// aapt resource value: 0x7f0d02d8
+			public const int roomState = 2131559128;
+			
+			// aapt resource value: 0x7f0d02d9
+			public const int room_name = 2131559129;
+			
+			// aapt resource value: 0x7f0d02da
+			public const int roomsetpoint = 2131559130;
+			
+			// aapt resource value: 0x7f0d02db
+			public const int roomstatus = 2131559131;
+			
+			// aapt resource value: 0x7f0d02dc
+			public const int roomtemptext = 2131559132;
+			
+			// aapt resource value: 0x7f0d02dd
+			public const int saveScenePermanentCheckBox = 2131559133;
+			
+			// aapt resource value: 0x7f0d02de
+			public const int savedialogbutton = 2131559134;
+			
+			// aapt resource value: 0x7f0d02df
+			public const int scene_list = 2131559135;
+			
+			// aapt resource value: 0x7f0d02e0
+			public const int scenes_holder = 2131559136;
+			
+			// aapt resource value: 0x7f0d02e1
+			public const int scheduleFridayCheck = 2131559137;
+			
+			// aapt resource value: 0x7f0d02e2
+			public const int scheduleLayout = 2131559138;
+			
+			// aapt resource value: 0x7f0d02e3
+			public const int scheduleMondayCheck = 2131559139;
+			
+			// aapt resource value: 0x7f0d02e4
+			public const int scheduleSaturdayCheck = 2131559140;
+			
+			// aapt resource value: 0x7f0d02e5
+			public const int scheduleSundayCheck = 2131559141;
+			
+			// aapt resource value: 0x7f0d02e6
+			public const int scheduleSurfaceView = 2131559142;
+			
+			// aapt resource value: 0x7f0d02e7
+			public const int scheduleTemperatureBottomLayout = 2131559143;
+			
+			// aapt resource value: 0x7f0d02e8
+			public const int scheduleTemperatureLayout = 2131559144;
+			
+			// aapt resource value: 0x7f0d02e9
+			public const int scheduleTemperatureLowLayout = 2131559145;
+			
+			// aapt resource value: 0x7f0d02ea
+			public const int scheduleTemperatureLowTextView = 2131559146;
+			
+			// aapt resource value: 0x7f0d02eb
+			public const int scheduleTemperatureNightTextView = 2131559147;
+			
+			// aapt resource value: 0x7f0d02ec
+			public const int scheduleTemperatureTextView = 2131559148;
+			
+			// aapt resource value: 0x7f0d02ed
+			public const int scheduleThursdayCheck = 2131559149;
+			
+			// aapt resource value: 0x7f0d02ee
+			public const int scheduleTitle = 2131559150;
+			
+			// aapt resource value: 0x7f0d02ef
+			public const int scheduleTuesdayCheck = 2131559151;
+			
+			// aapt resource value: 0x7f0d02f0
+			public const int scheduleWednesdayCheck = 2131559152;
+			
+			// aapt resource value: 0x7f0d02f1
+			public const int schedule_back = 2131559153;
+			
+			// aapt resource value: 0x7f0d02f2
+			public const int schedule_option_header = 2131559154;
+			
+			// aapt resource value: 0x7f0d02f3
+			public const int schedule_room_copy = 2131559155;
+			
+			// aapt resource value: 0x7f0d02f4
+			public const int schedule_save = 2131559156;
+			
+			// aapt resource value: 0x7f0d02f5
+			public const int schedulecopyCirclePageIndicator = 2131559157;
+			
+			// aapt resource value: 0x7f0d02f6
+			public const int schedulecopyProgressBar = 2131559158;
+			
+			// aapt resource value: 0x7f0d02f7
+			public const int schedulecopyRoomsPager = 2131559159;
+			
+			// aapt resource value: 0x7f0d02f8
+			public const int seekBar = 2131559160;
+			
+			// aapt resource value: 0x7f0d02f9
+			public const int selfArrow = 2131559161;
+			
+			// aapt resource value: 0x7f0d02fa
+			public const int sortDialogCreateRoomGroup = 2131559162;
+			
+			// aapt resource value: 0x7f0d02fb
+			public const int sortDialogDeleteRoomGroupText = 2131559163;
+			
+			// aapt resource value: 0x7f0d02fc
+			public const int sortDialogGroupsScroller = 2131559164;
+			
+			// aapt resource value: 0x7f0d02fd
+			public const int sortDialogRoomScroller = 2131559165;
+			
+			// aapt resource value: 0x7f0d02fe
+			public const int sortDialogTabHost = 2131559166;
+			
+			// aapt resource value: 0x7f0d02ff
+			public const int status_parent = 2131559167;
+			
+			// aapt resource value: 0x7f0d0300
+			public const int surfaceview = 2131559168;
+			
+			// aapt resource value: 0x7f0d0301
+			public const int switching_temperature = 2131559169;
+			
+			// aapt resource value: 0x7f0d0302
+			public const int switching_temperature_comfort_lo = 2131559170;
+			
+			// aapt resource value: 0x7f0d0303
+			public const int switching_temperature_stepback = 2131559171;
+			
+			// aapt resource value: 0x7f0d0304
+			public const int systemWebView = 2131559172;
+			
+			// aapt resource value: 0x7f0d0305
+			public const int systemWebViewContainer = 2131559173;
+			
+			// aapt resource value: 0x7f0d0306
+			public const int systeminformation_itemheader = 2131559174;
+			
+			// aapt resource value: 0x7f0d0307
+			public const int systeminformation_itemtitle = 2131559175;
+			
+			// aapt resource value: 0x7f0d0308
+			public const int systeminformation_itemvalue = 2131559176;
+			
+			// aapt resource value: 0x7f0d0309
+			public const int tablerow_assign_permanently = 2131559177;
+			
+			// aapt resource value: 0x7f0d030a
+			public const int temperature_view = 2131559178;
+			
+			// aapt resource value: 0x7f0d030b
+			public const int textViewUserName = 2131559179;
+			
+			// aapt resource value: 0x7f0d030c
+			public const int textViewUserRole = 2131559180;
+			
+			// aapt resource value: 0x7f0d030d
+			public const int textview = 2131559181;
+			
+			// aapt resource value: 0x7f0d030e
+			public const int userMailView = 2131559182;
+			
+			// aapt resource value: 0x7f0d030f
+			public const int userNameView = 2131559183;
+			
+			// aapt resource value: 0x7f0d0310
+			public const int userPhotoView = 2131559184;
+			
+			// aapt resource value: 0x7f0d0311
+			public const int userStatusView = 2131559185;
+			
+			// aapt resource value: 0x7f0d0312
+			public const int wheel = 2131559186;
+			
+			// aapt resource value: 0x7f0d0313
+			public const int wheel_view = 2131559187;
+			
+			// aapt resource value: 0x7f0d0314
+			public const int windowPosition = 2131559188;
+			
+			// aapt resource value: 0x7f0d0315
+			public const int withEmail = 2131559189;
+			
+			// aapt resource value: 0x7f0d0316
+			public const int xpertview_img_demomovie = 2131559190;
+			
+			// aapt resource value: 0x7f0d0317
+			public const int xpertview_txt_demomovie = 2131559191;
+			
+			// aapt resource value: 0x7f0d0318
+			public const int xpertview_webview_customview = 2131559192;
+			
+			// aapt resource value: 0x7f0d0319
+			public const int yesbutton = 2131559193;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -4119,6 +5164,30 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f08001d
 			public const int icon_width_port = 2131230749;
+			
+			// aapt resource value: 0x7f08001e
+			public const int defaultUserImage_desiredHeightPx = 2131230750;
+			
+			// aapt resource value: 0x7f08001f
+			public const int defaultUserImage_desiredWidthPx = 2131230751;
+			
+			// aapt resource value: 0x7f080020
+			public const int image_cache_height = 2131230752;
+			
+			// aapt resource value: 0x7f080021
+			public const int image_cache_width = 2131230753;
+			
+			// aapt resource value: 0x7f080022
+			public const int scheduleDuplicateSizePhone = 2131230754;
+			
+			// aapt resource value: 0x7f080023
+			public const int scheduleHeightPhone = 2131230755;
+			
+			// aapt resource value: 0x7f080024
+			public const int scheduleNumberHeightPhone = 2131230756;
+			
+			// aapt resource value: 0x7f080025
+			public const int scheduleOverlayFontSize = 2131230757;
 			
 			static Integer()
 			{
@@ -4622,6 +5691,324 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0300a2
 			public const int advertisingTablet = 2130903202;
 			
+			// aapt resource value: 0x7f0300a3
+			public const int AudioSettings = 2130903203;
+			
+			// aapt resource value: 0x7f0300a4
+			public const int BasicMessageDialog = 2130903204;
+			
+			// aapt resource value: 0x7f0300a5
+			public const int ChoosePredefinedImageActivity = 2130903205;
+			
+			// aapt resource value: 0x7f0300a6
+			public const int ConfirmDialogLayout = 2130903206;
+			
+			// aapt resource value: 0x7f0300a7
+			public const int ConnectionFailedView = 2130903207;
+			
+			// aapt resource value: 0x7f0300a8
+			public const int CropImageDialog = 2130903208;
+			
+			// aapt resource value: 0x7f0300a9
+			public const int CustomPopup = 2130903209;
+			
+			// aapt resource value: 0x7f0300aa
+			public const int DailyTouch = 2130903210;
+			
+			// aapt resource value: 0x7f0300ab
+			public const int DemoChooser = 2130903211;
+			
+			// aapt resource value: 0x7f0300ac
+			public const int Design = 2130903212;
+			
+			// aapt resource value: 0x7f0300ad
+			public const int Designpicker = 2130903213;
+			
+			// aapt resource value: 0x7f0300ae
+			public const int DeviceListItem = 2130903214;
+			
+			// aapt resource value: 0x7f0300af
+			public const int EditDeviceDialog = 2130903215;
+			
+			// aapt resource value: 0x7f0300b0
+			public const int EditPasswordDialog = 2130903216;
+			
+			// aapt resource value: 0x7f0300b1
+			public const int EditScene = 2130903217;
+			
+			// aapt resource value: 0x7f0300b2
+			public const int EditScheduleDialogLayout = 2130903218;
+			
+			// aapt resource value: 0x7f0300b3
+			public const int ErrorIboxDialog = 2130903219;
+			
+			// aapt resource value: 0x7f0300b4
+			public const int FirstViewAssistant = 2130903220;
+			
+			// aapt resource value: 0x7f0300b5
+			public const int GenericImageActivity = 2130903221;
+			
+			// aapt resource value: 0x7f0300b6
+			public const int GridUser = 2130903222;
+			
+			// aapt resource value: 0x7f0300b7
+			public const int GroupTitle = 2130903223;
+			
+			// aapt resource value: 0x7f0300b8
+			public const int Grouplist = 2130903224;
+			
+			// aapt resource value: 0x7f0300b9
+			public const int HotelsListViewItem = 2130903225;
+			
+			// aapt resource value: 0x7f0300ba
+			public const int IXGroupListDetailHeaderRow = 2130903226;
+			
+			// aapt resource value: 0x7f0300bb
+			public const int IXGroupListDetailRow = 2130903227;
+			
+			// aapt resource value: 0x7f0300bc
+			public const int ImageChooseDialog = 2130903228;
+			
+			// aapt resource value: 0x7f0300bd
+			public const int ImageCrop = 2130903229;
+			
+			// aapt resource value: 0x7f0300be
+			public const int InviteUserEmailLayout = 2130903230;
+			
+			// aapt resource value: 0x7f0300bf
+			public const int ItemContainer = 2130903231;
+			
+			// aapt resource value: 0x7f0300c0
+			public const int ListDlgSelectableCheckItem = 2130903232;
+			
+			// aapt resource value: 0x7f0300c1
+			public const int ListUser = 2130903233;
+			
+			// aapt resource value: 0x7f0300c2
+			public const int LiveView = 2130903234;
+			
+			// aapt resource value: 0x7f0300c3
+			public const int LytImageButton = 2130903235;
+			
+			// aapt resource value: 0x7f0300c4
+			public const int LytNavigationDirectView = 2130903236;
+			
+			// aapt resource value: 0x7f0300c5
+			public const int LytNavigationPorductivect = 2130903237;
+			
+			// aapt resource value: 0x7f0300c6
+			public const int LytNavigationView = 2130903238;
+			
+			// aapt resource value: 0x7f0300c7
+			public const int LytPagerItemGroup = 2130903239;
+			
+			// aapt resource value: 0x7f0300c8
+			public const int LytRoomPageItem = 2130903240;
+			
+			// aapt resource value: 0x7f0300c9
+			public const int LytSchedule = 2130903241;
+			
+			// aapt resource value: 0x7f0300ca
+			public const int LytTableRow = 2130903242;
+			
+			// aapt resource value: 0x7f0300cb
+			public const int MainFrame = 2130903243;
+			
+			// aapt resource value: 0x7f0300cc
+			public const int MainOverlayNotification = 2130903244;
+			
+			// aapt resource value: 0x7f0300cd
+			public const int MessageView = 2130903245;
+			
+			// aapt resource value: 0x7f0300ce
+			public const int PhoneGlobalCoolingDialog = 2130903246;
+			
+			// aapt resource value: 0x7f0300cf
+			public const int PhoneLiveViewWebview = 2130903247;
+			
+			// aapt resource value: 0x7f0300d0
+			public const int PhoneProgramCustomNum = 2130903248;
+			
+			// aapt resource value: 0x7f0300d1
+			public const int PhoneSmUserInviteActivity = 2130903249;
+			
+			// aapt resource value: 0x7f0300d2
+			public const int PhoneTutorialActivity = 2130903250;
+			
+			// aapt resource value: 0x7f0300d3
+			public const int Problem = 2130903251;
+			
+			// aapt resource value: 0x7f0300d4
+			public const int ProfileView = 2130903252;
+			
+			// aapt resource value: 0x7f0300d5
+			public const int RoomEdit = 2130903253;
+			
+			// aapt resource value: 0x7f0300d6
+			public const int RoomGroupEdit = 2130903254;
+			
+			// aapt resource value: 0x7f0300d7
+			public const int ScheduleCopyDialogLayout = 2130903255;
+			
+			// aapt resource value: 0x7f0300d8
+			public const int ScheduleRoomCopyDialogLayout = 2130903256;
+			
+			// aapt resource value: 0x7f0300d9
+			public const int SimpleSpinnerItem = 2130903257;
+			
+			// aapt resource value: 0x7f0300da
+			public const int SliderLayout = 2130903258;
+			
+			// aapt resource value: 0x7f0300db
+			public const int StandardView = 2130903259;
+			
+			// aapt resource value: 0x7f0300dc
+			public const int UserInviteDialogLayout = 2130903260;
+			
+			// aapt resource value: 0x7f0300dd
+			public const int UserList = 2130903261;
+			
+			// aapt resource value: 0x7f0300de
+			public const int UsersPage = 2130903262;
+			
+			// aapt resource value: 0x7f0300df
+			public const int UsersView = 2130903263;
+			
+			// aapt resource value: 0x7f0300e0
+			public const int View_Devices = 2130903264;
+			
+			// aapt resource value: 0x7f0300e1
+			public const int Webview = 2130903265;
+			
+			// aapt resource value: 0x7f0300e2
+			public const int XpertView = 2130903266;
+			
+			// aapt resource value: 0x7f0300e3
+			public const int activity_choose_image_phone = 2130903267;
+			
+			// aapt resource value: 0x7f0300e4
+			public const int activity_uniroomsselect_phone = 2130903268;
+			
+			// aapt resource value: 0x7f0300e5
+			public const int adapter_group = 2130903269;
+			
+			// aapt resource value: 0x7f0300e6
+			public const int adapter_room = 2130903270;
+			
+			// aapt resource value: 0x7f0300e7
+			public const int change_passwd = 2130903271;
+			
+			// aapt resource value: 0x7f0300e8
+			public const int checkablefield = 2130903272;
+			
+			// aapt resource value: 0x7f0300e9
+			public const int cooling_main = 2130903273;
+			
+			// aapt resource value: 0x7f0300ea
+			public const int dashboard_header = 2130903274;
+			
+			// aapt resource value: 0x7f0300eb
+			public const int dialog_addremove = 2130903275;
+			
+			// aapt resource value: 0x7f0300ec
+			public const int dialog_deleteroomgroup = 2130903276;
+			
+			// aapt resource value: 0x7f0300ed
+			public const int editprofile = 2130903277;
+			
+			// aapt resource value: 0x7f0300ee
+			public const int edituser = 2130903278;
+			
+			// aapt resource value: 0x7f0300ef
+			public const int edituser_roompager_header = 2130903279;
+			
+			// aapt resource value: 0x7f0300f0
+			public const int edituser_roompager_main = 2130903280;
+			
+			// aapt resource value: 0x7f0300f1
+			public const int error = 2130903281;
+			
+			// aapt resource value: 0x7f0300f2
+			public const int fragment_dailytouch_phone = 2130903282;
+			
+			// aapt resource value: 0x7f0300f3
+			public const int fragment_roomslist_phone = 2130903283;
+			
+			// aapt resource value: 0x7f0300f4
+			public const int fragment_scene_phone = 2130903284;
+			
+			// aapt resource value: 0x7f0300f5
+			public const int fragment_scenes = 2130903285;
+			
+			// aapt resource value: 0x7f0300f6
+			public const int gridview_cell = 2130903286;
+			
+			// aapt resource value: 0x7f0300f7
+			public const int gridviewtitle = 2130903287;
+			
+			// aapt resource value: 0x7f0300f8
+			public const int grouppaging = 2130903288;
+			
+			// aapt resource value: 0x7f0300f9
+			public const int ibox_itemgroup = 2130903289;
+			
+			// aapt resource value: 0x7f0300fa
+			public const int ibox_itemgroup_item = 2130903290;
+			
+			// aapt resource value: 0x7f0300fb
+			public const int item = 2130903291;
+			
+			// aapt resource value: 0x7f0300fc
+			public const int list_row_help = 2130903292;
+			
+			// aapt resource value: 0x7f0300fd
+			public const int listrow = 2130903293;
+			
+			// aapt resource value: 0x7f0300fe
+			public const int preset_button = 2130903294;
+			
+			// aapt resource value: 0x7f0300ff
+			public const int properties_dailytouch = 2130903295;
+			
+			// aapt resource value: 0x7f030100
+			public const int room_group_row = 2130903296;
+			
+			// aapt resource value: 0x7f030101
+			public const int room_groups = 2130903297;
+			
+			// aapt resource value: 0x7f030102
+			public const int room_item = 2130903298;
+			
+			// aapt resource value: 0x7f030103
+			public const int roomlist_row = 2130903299;
+			
+			// aapt resource value: 0x7f030104
+			public const int rooms_main_multiple = 2130903300;
+			
+			// aapt resource value: 0x7f030105
+			public const int smuser_spinner_item = 2130903301;
+			
+			// aapt resource value: 0x7f030106
+			public const int smuseredit_screen = 2130903302;
+			
+			// aapt resource value: 0x7f030107
+			public const int sortdialog = 2130903303;
+			
+			// aapt resource value: 0x7f030108
+			public const int switching_settings = 2130903304;
+			
+			// aapt resource value: 0x7f030109
+			public const int systeminfodialog = 2130903305;
+			
+			// aapt resource value: 0x7f03010a
+			public const int systeminfodialog_headeritem = 2130903306;
+			
+			// aapt resource value: 0x7f03010b
+			public const int systeminfodialog_item = 2130903307;
+			
+			// aapt resource value: 0x7f03010c
+			public const int wlan_security_spinner = 2130903308;
+			
 			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -4674,12 +6061,64 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0e000c
 			public const int PhoneUserEditActionBarMenu = 2131623948;
 			
+			// aapt resource value: 0x7f0e000d
+			public const int actionbar_arrowback_and_save = 2131623949;
+			
+			// aapt resource value: 0x7f0e000e
+			public const int actionbar_arrowback_and_save_delete = 2131623950;
+			
+			// aapt resource value: 0x7f0e000f
+			public const int activity_ibox_receiver = 2131623951;
+			
+			// aapt resource value: 0x7f0e0010
+			public const int gtwmenu = 2131623952;
+			
+			// aapt resource value: 0x7f0e0011
+			public const int menu_old_new_new_confirm = 2131623953;
+			
+			// aapt resource value: 0x7f0e0012
+			public const int phone_getsmartmeter_edit = 2131623954;
+			
+			// aapt resource value: 0x7f0e0013
+			public const int phone_userselect = 2131623955;
+			
+			// aapt resource value: 0x7f0e0014
+			public const int room_list_menu = 2131623956;
+			
+			// aapt resource value: 0x7f0e0015
+			public const int webview_actions = 2131623957;
+			
 			static Menu()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
 			private Menu()
+			{
+			}
+		}
+		
+		public class Mipmap
+		{
+			
+			// aapt resource value: 0x7f100000
+			public const int ic_switching_gridbg = 2131755008;
+			
+			// aapt resource value: 0x7f100001
+			public const int ic_switching_numbers = 2131755009;
+			
+			// aapt resource value: 0x7f100002
+			public const int md_switching_left = 2131755010;
+			
+			// aapt resource value: 0x7f100003
+			public const int md_switching_right = 2131755011;
+			
+			static Mipmap()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Mipmap()
 			{
 			}
 		}
@@ -4692,6 +6131,9 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f060001
 			public const int Icon = 2131099649;
+			
+			// aapt resource value: 0x7f060002
+			public const int click5 = 2131099650;
 			
 			static Raw()
 			{
@@ -6344,6 +7786,486 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f070221
 			public const int RateLiteAppAdText = 2131165729;
 			
+			// aapt resource value: 0x7f070222
+			public const int Activate = 2131165730;
+			
+			// aapt resource value: 0x7f070223
+			public const int CameraLoadingMessage = 2131165731;
+			
+			// aapt resource value: 0x7f070224
+			public const int Cancel = 2131165732;
+			
+			// aapt resource value: 0x7f070225
+			public const int ChangePassNoEmptyPass = 2131165733;
+			
+			// aapt resource value: 0x7f070226
+			public const int Comma = 2131165734;
+			
+			// aapt resource value: 0x7f070227
+			public const int Degree_Symbol = 2131165735;
+			
+			// aapt resource value: 0x7f070228
+			public const int DialogIgnore = 2131165736;
+			
+			// aapt resource value: 0x7f070229
+			public const int DialogRemindLater = 2131165737;
+			
+			// aapt resource value: 0x7f07022a
+			public const int DialogUpdateNow = 2131165738;
+			
+			// aapt resource value: 0x7f07022b
+			public const int ErrorRequestParameters = 2131165739;
+			
+			// aapt resource value: 0x7f07022c
+			public const int ErrorTextAlertView = 2131165740;
+			
+			// aapt resource value: 0x7f07022d
+			public const int GenericText_OK = 2131165741;
+			
+			// aapt resource value: 0x7f07022e
+			public const int GenericText_PleaseWait = 2131165742;
+			
+			// aapt resource value: 0x7f07022f
+			public const int Loading = 2131165743;
+			
+			// aapt resource value: 0x7f070230
+			public const int Msg_NewGatewayVersionAvailable = 2131165744;
+			
+			// aapt resource value: 0x7f070231
+			public const int Msg_NewSystemVersionAvailable = 2131165745;
+			
+			// aapt resource value: 0x7f070232
+			public const int Password_Do_Not_Match = 2131165746;
+			
+			// aapt resource value: 0x7f070233
+			public const int ProgressDialogBitteWarten = 2131165747;
+			
+			// aapt resource value: 0x7f070234
+			public const int SelectRoomsMax = 2131165748;
+			
+			// aapt resource value: 0x7f070235
+			public const int SelectRoomsMin = 2131165749;
+			
+			// aapt resource value: 0x7f070236
+			public const int SelectRoomsTitle = 2131165750;
+			
+			// aapt resource value: 0x7f070237
+			public const int SortDialog_Addgroup = 2131165751;
+			
+			// aapt resource value: 0x7f070238
+			public const int SortDialog_Emptyname = 2131165752;
+			
+			// aapt resource value: 0x7f070239
+			public const int SortDialog_Renamegroup = 2131165753;
+			
+			// aapt resource value: 0x7f07023a
+			public const int StatisticsView = 2131165754;
+			
+			// aapt resource value: 0x7f07023b
+			public const int StatisticsViewEnergy = 2131165755;
+			
+			// aapt resource value: 0x7f07023c
+			public const int StatisticsViewErrorBody = 2131165756;
+			
+			// aapt resource value: 0x7f07023d
+			public const int StatisticsViewTemps = 2131165757;
+			
+			// aapt resource value: 0x7f07023e
+			public const int StatisticsViewWarmWater = 2131165758;
+			
+			// aapt resource value: 0x7f07023f
+			public const int StatisticsViewWater = 2131165759;
+			
+			// aapt resource value: 0x7f070240
+			public const int SuccessTextAlertView = 2131165760;
+			
+			// aapt resource value: 0x7f070241
+			public const int TabHost_Groups = 2131165761;
+			
+			// aapt resource value: 0x7f070242
+			public const int TabHost_Room = 2131165762;
+			
+			// aapt resource value: 0x7f070243
+			public const int Update = 2131165763;
+			
+			// aapt resource value: 0x7f070244
+			public const int X_rooms = 2131165764;
+			
+			// aapt resource value: 0x7f070245
+			public const int add_access_by_mail = 2131165765;
+			
+			// aapt resource value: 0x7f070246
+			public const int areyousurediscard = 2131165766;
+			
+			// aapt resource value: 0x7f070247
+			public const int base_integration_finished_dialog_title = 2131165767;
+			
+			// aapt resource value: 0x7f070248
+			public const int box_reset_error = 2131165768;
+			
+			// aapt resource value: 0x7f070249
+			public const int cannot_select_specific_items = 2131165769;
+			
+			// aapt resource value: 0x7f07024a
+			public const int changepassword_toast = 2131165770;
+			
+			// aapt resource value: 0x7f07024b
+			public const int changing_user_image_locked = 2131165771;
+			
+			// aapt resource value: 0x7f07024c
+			public const int checkingwithibox = 2131165772;
+			
+			// aapt resource value: 0x7f07024d
+			public const int copyTo = 2131165773;
+			
+			// aapt resource value: 0x7f07024e
+			public const int dailytouch_base_update_text = 2131165774;
+			
+			// aapt resource value: 0x7f07024f
+			public const int dailytouch_gateway_update_text = 2131165775;
+			
+			// aapt resource value: 0x7f070250
+			public const int daldavo_button_cancel = 2131165776;
+			
+			// aapt resource value: 0x7f070251
+			public const int daldavo_button_ok = 2131165777;
+			
+			// aapt resource value: 0x7f070252
+			public const int daldavo_chrono_temp_comfort_lo = 2131165778;
+			
+			// aapt resource value: 0x7f070253
+			public const int daldavo_chrono_temp_day = 2131165779;
+			
+			// aapt resource value: 0x7f070254
+			public const int daldavo_chrono_temp_night = 2131165780;
+			
+			// aapt resource value: 0x7f070255
+			public const int degree = 2131165781;
+			
+			// aapt resource value: 0x7f070256
+			public const int demo_ibox_error_text = 2131165782;
+			
+			// aapt resource value: 0x7f070257
+			public const int dependable = 2131165783;
+			
+			// aapt resource value: 0x7f070258
+			public const int description_email_to_add_access = 2131165784;
+			
+			// aapt resource value: 0x7f070259
+			public const int desiredTemp_textview_day = 2131165785;
+			
+			// aapt resource value: 0x7f07025a
+			public const int desiredTemp_textview_night = 2131165786;
+			
+			// aapt resource value: 0x7f07025b
+			public const int di = 2131165787;
+			
+			// aapt resource value: 0x7f07025c
+			public const int discard = 2131165788;
+			
+			// aapt resource value: 0x7f07025d
+			public const int don = 2131165789;
+			
+			// aapt resource value: 0x7f07025e
+			public const int edituser_error_incorrectEmail = 2131165790;
+			
+			// aapt resource value: 0x7f07025f
+			public const int edituser_error_incorrectFirstname = 2131165791;
+			
+			// aapt resource value: 0x7f070260
+			public const int edituser_error_incorrectPassword = 2131165792;
+			
+			// aapt resource value: 0x7f070261
+			public const int edituser_exit_message = 2131165793;
+			
+			// aapt resource value: 0x7f070262
+			public const int edituser_invalid_firstname = 2131165794;
+			
+			// aapt resource value: 0x7f070263
+			public const int edituser_invalid_password = 2131165795;
+			
+			// aapt resource value: 0x7f070264
+			public const int edituser_invalid_username = 2131165796;
+			
+			// aapt resource value: 0x7f070265
+			public const int edituser_owner = 2131165797;
+			
+			// aapt resource value: 0x7f070266
+			public const int edituser_technician = 2131165798;
+			
+			// aapt resource value: 0x7f070267
+			public const int edituser_techuser_message = 2131165799;
+			
+			// aapt resource value: 0x7f070268
+			public const int edituser_user = 2131165800;
+			
+			// aapt resource value: 0x7f070269
+			public const int email_to_add_access_sent = 2131165801;
+			
+			// aapt resource value: 0x7f07026a
+			public const int err_no_conn = 2131165802;
+			
+			// aapt resource value: 0x7f07026b
+			public const int err_no_gateway = 2131165803;
+			
+			// aapt resource value: 0x7f07026c
+			public const int err_no_valid_setup = 2131165804;
+			
+			// aapt resource value: 0x7f07026d
+			public const int error = 2131165805;
+			
+			// aapt resource value: 0x7f07026e
+			public const int error_connecting_failed = 2131165806;
+			
+			// aapt resource value: 0x7f07026f
+			public const int error_in_demo_mode = 2131165807;
+			
+			// aapt resource value: 0x7f070270
+			public const int force_delete_schedule = 2131165808;
+			
+			// aapt resource value: 0x7f070271
+			public const int fr = 2131165809;
+			
+			// aapt resource value: 0x7f070272
+			public const int gateway_missing_configuration_from_server_error_message = 2131165810;
+			
+			// aapt resource value: 0x7f070273
+			public const int gateway_no_remote_connecting_available = 2131165811;
+			
+			// aapt resource value: 0x7f070274
+			public const int general_button_abort = 2131165812;
+			
+			// aapt resource value: 0x7f070275
+			public const int general_button_yes = 2131165813;
+			
+			// aapt resource value: 0x7f070276
+			public const int general_notifications_not_for_technician = 2131165814;
+			
+			// aapt resource value: 0x7f070277
+			public const int general_setting_change = 2131165815;
+			
+			// aapt resource value: 0x7f070278
+			public const int genericError = 2131165816;
+			
+			// aapt resource value: 0x7f070279
+			public const int generic_cancel = 2131165817;
+			
+			// aapt resource value: 0x7f07027a
+			public const int generic_loading = 2131165818;
+			
+			// aapt resource value: 0x7f07027b
+			public const int generic_ok = 2131165819;
+			
+			// aapt resource value: 0x7f07027c
+			public const int handReadingDecimalSymbol = 2131165820;
+			
+			// aapt resource value: 0x7f07027d
+			public const int liveviewgroup_boiler = 2131165821;
+			
+			// aapt resource value: 0x7f07027e
+			public const int liveviewgroup_energy = 2131165822;
+			
+			// aapt resource value: 0x7f07027f
+			public const int liveviewgroup_energycounter = 2131165823;
+			
+			// aapt resource value: 0x7f070280
+			public const int liveviewgroup_hotwater = 2131165824;
+			
+			// aapt resource value: 0x7f070281
+			public const int liveviewgroup_rooms = 2131165825;
+			
+			// aapt resource value: 0x7f070282
+			public const int liveviewroom_max = 2131165826;
+			
+			// aapt resource value: 0x7f070283
+			public const int liveviewroom_min = 2131165827;
+			
+			// aapt resource value: 0x7f070284
+			public const int localizationSeparatorSymbol = 2131165828;
+			
+			// aapt resource value: 0x7f070285
+			public const int mi = 2131165829;
+			
+			// aapt resource value: 0x7f070286
+			public const int mo = 2131165830;
+			
+			// aapt resource value: 0x7f070287
+			public const int native_interface_connection_error = 2131165831;
+			
+			// aapt resource value: 0x7f070288
+			public const int navigation_design = 2131165832;
+			
+			// aapt resource value: 0x7f070289
+			public const int navigation_devices = 2131165833;
+			
+			// aapt resource value: 0x7f07028a
+			public const int navigation_profile = 2131165834;
+			
+			// aapt resource value: 0x7f07028b
+			public const int navigation_radiocomponent = 2131165835;
+			
+			// aapt resource value: 0x7f07028c
+			public const int navigation_scenes = 2131165836;
+			
+			// aapt resource value: 0x7f07028d
+			public const int navigation_schedule = 2131165837;
+			
+			// aapt resource value: 0x7f07028e
+			public const int navigation_statistics = 2131165838;
+			
+			// aapt resource value: 0x7f07028f
+			public const int navigation_system = 2131165839;
+			
+			// aapt resource value: 0x7f070290
+			public const int navigation_users = 2131165840;
+			
+			// aapt resource value: 0x7f070291
+			public const int navigation_xpert = 2131165841;
+			
+			// aapt resource value: 0x7f070292
+			public const int newBully_profile_uploading_description_iboxlist = 2131165842;
+			
+			// aapt resource value: 0x7f070293
+			public const int no = 2131165843;
+			
+			// aapt resource value: 0x7f070294
+			public const int no_permission_to_selectimage = 2131165844;
+			
+			// aapt resource value: 0x7f070295
+			public const int no_room_selected = 2131165845;
+			
+			// aapt resource value: 0x7f070296
+			public const int password_different_error = 2131165846;
+			
+			// aapt resource value: 0x7f070297
+			public const int password_length_error = 2131165847;
+			
+			// aapt resource value: 0x7f070298
+			public const int phonesysteminformation_header = 2131165848;
+			
+			// aapt resource value: 0x7f070299
+			public const int phonesysteminformation_systeminformationheader = 2131165849;
+			
+			// aapt resource value: 0x7f07029a
+			public const int photosourcedialog_tooltip_errorprocessing = 2131165850;
+			
+			// aapt resource value: 0x7f07029b
+			public const int pick_from_gallery = 2131165851;
+			
+			// aapt resource value: 0x7f07029c
+			public const int please_select = 2131165852;
+			
+			// aapt resource value: 0x7f07029d
+			public const int profile_menu_owner = 2131165853;
+			
+			// aapt resource value: 0x7f07029e
+			public const int profile_menu_technican = 2131165854;
+			
+			// aapt resource value: 0x7f07029f
+			public const int profile_menu_user = 2131165855;
+			
+			// aapt resource value: 0x7f0702a0
+			public const int profileview_salutation_female = 2131165856;
+			
+			// aapt resource value: 0x7f0702a1
+			public const int profileview_salutation_male = 2131165857;
+			
+			// aapt resource value: 0x7f0702a2
+			public const int randomerror = 2131165858;
+			
+			// aapt resource value: 0x7f0702a3
+			public const int release_to_remove = 2131165859;
+			
+			// aapt resource value: 0x7f0702a4
+			public const int role_formatter_owner = 2131165860;
+			
+			// aapt resource value: 0x7f0702a5
+			public const int role_formatter_technician = 2131165861;
+			
+			// aapt resource value: 0x7f0702a6
+			public const int role_formatter_user = 2131165862;
+			
+			// aapt resource value: 0x7f0702a7
+			public const int room_edit_exception_nameempty = 2131165863;
+			
+			// aapt resource value: 0x7f0702a8
+			public const int room_edit_remove_roomgroup_body = 2131165864;
+			
+			// aapt resource value: 0x7f0702a9
+			public const int room_edit_roomgroup_hint = 2131165865;
+			
+			// aapt resource value: 0x7f0702aa
+			public const int room_edit_roomgroup_title = 2131165866;
+			
+			// aapt resource value: 0x7f0702ab
+			public const int room_edit_roomname_hint = 2131165867;
+			
+			// aapt resource value: 0x7f0702ac
+			public const int rooms_selection_button = 2131165868;
+			
+			// aapt resource value: 0x7f0702ad
+			public const int sa = 2131165869;
+			
+			// aapt resource value: 0x7f0702ae
+			public const int scene_duration_until_fmt = 2131165870;
+			
+			// aapt resource value: 0x7f0702af
+			public const int scene_runtime_left = 2131165871;
+			
+			// aapt resource value: 0x7f0702b0
+			public const int schedule_confirmcancel_text = 2131165872;
+			
+			// aapt resource value: 0x7f0702b1
+			public const int selectimage_imageSourceGalleryHeader = 2131165873;
+			
+			// aapt resource value: 0x7f0702b2
+			public const int send = 2131165874;
+			
+			// aapt resource value: 0x7f0702b3
+			public const int settings_updates_later = 2131165875;
+			
+			// aapt resource value: 0x7f0702b4
+			public const int so = 2131165876;
+			
+			// aapt resource value: 0x7f0702b5
+			public const int splash_loading_please_wait = 2131165877;
+			
+			// aapt resource value: 0x7f0702b6
+			public const int system_information = 2131165878;
+			
+			// aapt resource value: 0x7f0702b7
+			public const int tab_room_edit = 2131165879;
+			
+			// aapt resource value: 0x7f0702b8
+			public const int tab_roomgroup_edit = 2131165880;
+			
+			// aapt resource value: 0x7f0702b9
+			public const int timeout_header = 2131165881;
+			
+			// aapt resource value: 0x7f0702ba
+			public const int tutorialDailyTouchGeneral1 = 2131165882;
+			
+			// aapt resource value: 0x7f0702bb
+			public const int tutorialDailyTouchGeneral2 = 2131165883;
+			
+			// aapt resource value: 0x7f0702bc
+			public const int tutorialDailyTouchRooms = 2131165884;
+			
+			// aapt resource value: 0x7f0702bd
+			public const int tutorialDailyTouchScenes = 2131165885;
+			
+			// aapt resource value: 0x7f0702be
+			public const int tutorialDailyTouchWheel = 2131165886;
+			
+			// aapt resource value: 0x7f0702bf
+			public const int tutorialDiscovery1 = 2131165887;
+			
+			// aapt resource value: 0x7f0702c0
+			public const int unsupported_ibox = 2131165888;
+			
+			// aapt resource value: 0x7f0702c1
+			public const int yes = 2131165889;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -6587,6 +8509,15 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f0a004c
 			public const int Theme_TutorialBubble = 2131361868;
+			
+			// aapt resource value: 0x7f0a004d
+			public const int BoxDialogWhenLarge = 2131361869;
+			
+			// aapt resource value: 0x7f0a004e
+			public const int ThemeHoloLight = 2131361870;
+			
+			// aapt resource value: 0x7f0a004f
+			public const int ThemeLight = 2131361871;
 			
 			static Style()
 			{
