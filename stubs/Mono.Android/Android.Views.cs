@@ -573,4 +573,37 @@ namespace Android.Views
             return (id != 0 ? id : View.NoId, name);
         }
     }
+
+    public abstract class InputEvent : Java.Lang.Object
+    {
+    }
+
+    public enum MotionEventActions
+    {
+        Down = 0,
+        Up = 1,
+        Move = 2,
+        Cancel = 3,
+        Outside = 4
+    }
+
+    /// <summary>A touch at one point; tests and the host make them with Obtain.</summary>
+    public sealed class MotionEvent : InputEvent
+    {
+        private float x, y;
+
+        public MotionEventActions Action { get; set; }
+        public int PointerCount => 1;
+        public int HistorySize => 0;
+
+        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
+        {
+            return new MotionEvent { Action = action, x = x, y = y };
+        }
+
+        public float GetX() => x;
+        public float GetY() => y;
+        public float GetHistoricalX(int pos) => x;
+        public float GetHistoricalY(int pos) => y;
+    }
 }
