@@ -574,10 +574,6 @@ namespace Android.Views
         }
     }
 
-    public abstract class InputEvent : Java.Lang.Object
-    {
-    }
-
     public enum MotionEventActions
     {
         Down = 0,
