@@ -45,6 +45,16 @@ namespace Android.Views
         AtMost = -2147483648
     }
 
+    public enum FocusSearchDirection
+    {
+        Backward = 1,
+        Forward = 2,
+        Left = 17,
+        Up = 33,
+        Right = 66,
+        Down = 130
+    }
+
     public enum SurfaceOrientation
     {
         Rotation0 = 0,
@@ -216,6 +226,13 @@ namespace Android.Views
 
         public event EventHandler<KeyEventArgs> KeyPress;
 
+        /// <summary>Nothing routes input here on its own; the host or a test hands events in.</summary>
+        public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        public virtual bool DispatchKeyEvent(KeyEvent e) => false;
+
+        public virtual bool DispatchUnhandledMove(View focused, FocusSearchDirection direction) => false;
+
         public event EventHandler<LayoutChangeEventArgs> LayoutChange;
 
         public View FindViewById(int id) => id == NoId ? null : FindViewTraversal(id);
@@ -293,6 +310,8 @@ namespace Android.Views
         protected ViewGroup(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
         public int ChildCount => children.Count;
+
+        public virtual bool OnInterceptTouchEvent(MotionEvent ev) => false;
 
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
 

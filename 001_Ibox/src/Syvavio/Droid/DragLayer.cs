@@ -2,6 +2,7 @@ using Android.Content;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
+using Ibox.Droid;
 
 namespace Syvavio.Droid
 {
