@@ -66,7 +66,7 @@ namespace Ibox.Droid
 			LayoutInflater inflater = Application.Context.GetSystemService(Android.Content.Context.LayoutInflaterService) as LayoutInflater;
 			View view = inflater.Inflate(Resource.Layout.fragment_scene_phone, null);
 
-			_dialog = DaldavoDialogs.CreateDialog(Activity, true).SetLeftButton(Resources.GetString(Resource.String.Cancel), HandleCancel);
+			_dialog = DaldavoDialogs.CreateDialog(Activity, true).SetLeftButton(Resources.GetString(Resource.String.cancel), HandleCancel);
 
 			// Towel and Standby scenes get no Activate button while they are active. Every other
 			// type always gets one.
@@ -349,7 +349,7 @@ namespace Ibox.Droid
 
 				if (_sceneItem.Scene.Active)
 				{
-					actionButton.Text = Resources.GetString(Resource.String.Update);
+					actionButton.Text = Resources.GetString(Resource.String.update);
 				}
 				else
 				{
