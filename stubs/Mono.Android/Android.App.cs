@@ -29,6 +29,9 @@ namespace Android.App
         public bool NoHistory { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
         public string Theme { get; set; }
+        public Android.Views.SoftInput WindowSoftInputMode { get; set; }
+        public bool HardwareAccelerated { get; set; }
+        public ConfigChanges ConfigurationChanges { get; set; }
     }
 
     public enum Result

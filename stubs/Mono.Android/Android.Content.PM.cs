@@ -68,6 +68,13 @@ namespace Android.Content.PM
         SensorPortrait = 7
     }
 
+    [Flags]
+    public enum ConfigChanges
+    {
+        Orientation = 128,
+        ScreenSize = 1024
+    }
+
     public enum Permission
     {
         Denied = -1,

@@ -81,6 +81,16 @@ namespace Android.Content.Res
         }
     }
 
+    /// <summary>Styled attributes as the stand-in gives them: none, so each read is its default.</summary>
+    public class TypedArray : Java.Lang.Object
+    {
+        internal TypedArray() { }
+
+        public string GetString(int index) => null;
+
+        public void Recycle() { }
+    }
+
     public sealed class Configuration : Java.Lang.Object
     {
         public Java.Util.Locale Locale { get; set; } = Java.Util.Locale.Default;

@@ -16,6 +16,7 @@ namespace Android.Content
         public const string InputMethodService = "input_method";
         public const string LayoutInflaterService = "layout_inflater";
         public const string WifiService = "wifi";
+        public const string AudioService = "audio";
 
         private static readonly Dictionary<string, SharedPreferences> preferences = new Dictionary<string, SharedPreferences>();
         private static readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
@@ -62,6 +63,7 @@ namespace Android.Content
             case InputMethodService: return new Android.Views.InputMethods.InputMethodManager();
             case LayoutInflaterService: return Android.Views.LayoutInflater.From(this);
             case "window": return new Android.Views.WindowManager();
+            case AudioService: return new Android.Media.AudioManager();
             default: return null;
             }
         }
@@ -70,6 +72,9 @@ namespace Android.Content
         public virtual void StartActivity(Intent intent) => Activity.Start(this, intent, -1);
 
         public virtual void SetTheme(int resid) { }
+
+        /// <summary>Styled attributes are not read here: every value is the caller's default.</summary>
+        public TypedArray ObtainStyledAttributes(Android.Util.IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => new TypedArray();
 
         /// <summary>Preferences are kept in memory, one set per name.</summary>
         public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)

@@ -96,6 +96,40 @@ namespace Android.Graphics
             new Color((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
     }
 
+    public enum Format
+    {
+        Rgba8888 = 1
+    }
+
+    /// <summary>A 3x3 affine transform, row by row as Android keeps it.</summary>
+    public class Matrix : Java.Lang.Object
+    {
+        private float[] v = { 1, 0, 0, 0, 1, 0, 0, 0, 1 };
+
+        public Matrix() { }
+
+        public Matrix(Matrix src) { v = (float[])src.v.Clone(); }
+
+        public void Reset() => v = new float[] { 1, 0, 0, 0, 1, 0, 0, 0, 1 };
+
+        public void GetValues(float[] values) => v.CopyTo(values, 0);
+
+        /// <summary>Rotates by the degrees about the origin after the current transform.</summary>
+        public bool PostRotate(float degrees)
+        {
+            var r = degrees * Math.PI / 180;
+            float c = (float)Math.Cos(r), s = (float)Math.Sin(r);
+            var m = new float[9];
+            for (var col = 0; col < 3; col++) {
+                m[col] = c * v[col] - s * v[3 + col];
+                m[3 + col] = s * v[col] + c * v[3 + col];
+                m[6 + col] = v[6 + col];
+            }
+            v = m;
+            return true;
+        }
+    }
+
     public class PorterDuff : Java.Lang.Object
     {
         public sealed class Mode : Java.Lang.Object
@@ -135,6 +169,8 @@ namespace Android.Graphics.Drawables
     public class Drawable : Java.Lang.Object
     {
         internal int ResourceId;
+
+        public bool SetState(int[] stateSet) => false;
     }
 
     public class BitmapDrawable : Drawable

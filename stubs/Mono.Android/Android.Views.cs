@@ -55,6 +55,12 @@ namespace Android.Views
         Down = 130
     }
 
+    public enum SoftInput
+    {
+        AdjustResize = 16,
+        AdjustPan = 32
+    }
+
     public enum SurfaceOrientation
     {
         Rotation0 = 0,
@@ -171,6 +177,14 @@ namespace Android.Views
 
         public Drawable Background { get; set; }
 
+        public virtual bool Activated { get; set; }
+
+        public bool Pressed { get; set; }
+
+        public bool Clickable { get; set; }
+
+        public bool LongClickable { get; set; }
+
         public bool ScrollbarFadingEnabled { get; set; }
 
         /// <summary>Nothing is laid out here: views have no size.</summary>
@@ -228,6 +242,24 @@ namespace Android.Views
 
         /// <summary>Nothing routes input here on its own; the host or a test hands events in.</summary>
         public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        internal IOnTouchListener TouchListener { get; private set; }
+
+        public void SetOnTouchListener(IOnTouchListener l) => TouchListener = l;
+
+        /// <summary>Runs at once: the animation's end follows on the UI thread.</summary>
+        public void StartAnimation(Android.Views.Animations.Animation animation) => animation.Run(this);
+
+        public void RefreshDrawableState() => OnCreateDrawableState(0);
+
+        protected virtual int[] OnCreateDrawableState(int extraSpace) => new int[extraSpace];
+
+        protected static int[] MergeDrawableStates(int[] baseState, int[] additionalState)
+        {
+            var i = Array.IndexOf(baseState, 0);
+            additionalState.CopyTo(baseState, i < 0 ? 0 : i);
+            return baseState;
+        }
 
         public virtual bool DispatchKeyEvent(KeyEvent e) => false;
 
@@ -300,6 +332,11 @@ namespace Android.Views
         public interface IOnKeyListener
         {
             bool OnKey(View v, Keycode keyCode, KeyEvent e);
+        }
+
+        public interface IOnTouchListener
+        {
+            bool OnTouch(View v, MotionEvent e);
         }
     }
 
@@ -590,6 +627,28 @@ namespace Android.Views
             }
             var id = ResourceTable.Id("Id", name);
             return (id != 0 ? id : View.NoId, name);
+        }
+    }
+
+    public interface ISurfaceHolder
+    {
+        void SetFormat(Format format);
+    }
+
+    /// <summary>No surface is ever made here; the holder only keeps the format asked for.</summary>
+    public class SurfaceView : View
+    {
+        public SurfaceView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public ISurfaceHolder Holder { get; } = new SurfaceHolder();
+
+        public void SetZOrderOnTop(bool onTop) { }
+
+        private sealed class SurfaceHolder : Java.Lang.Object, ISurfaceHolder
+        {
+            public Format Format { get; private set; }
+
+            public void SetFormat(Format format) => Format = format;
         }
     }
 

@@ -308,6 +308,12 @@ namespace Android.Widget
         }
     }
 
+    public interface ICheckable
+    {
+        bool Checked { get; set; }
+        void Toggle();
+    }
+
     public interface IAdapter
     {
         int Count { get; }
@@ -370,6 +376,11 @@ namespace Android.Widget
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
 
+        public event EventHandler<ItemSelectedEventArgs> ItemSelected;
+
+        internal void RaiseItemSelected(int position) =>
+            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, GetChildAt(0), position, RawAdapter.GetItemId(position)));
+
         /// <summary>Raises ItemClick; false if nothing handles it.</summary>
         public bool PerformItemClick(View view, int position, long id)
         {
@@ -424,6 +435,22 @@ namespace Android.Widget
             public int Position { get; }
             public long Id { get; }
         }
+
+        public class ItemSelectedEventArgs : EventArgs
+        {
+            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
+            {
+                Parent = parent;
+                View = view;
+                Position = position;
+                Id = id;
+            }
+
+            public AdapterView Parent { get; }
+            public View View { get; }
+            public int Position { get; }
+            public long Id { get; }
+        }
     }
 
     public abstract class AbsListView : AdapterView
@@ -436,11 +463,18 @@ namespace Android.Widget
         public IParcelable OnSaveInstanceState() => null;
 
         public void OnRestoreInstanceState(IParcelable state) { }
+
+        /// <summary>All rows are shown, so scrolling to one changes nothing.</summary>
+        public void SetSelection(int position) { }
+
+        public void SmoothScrollToPosition(int position) { }
     }
 
     public class ListView : AbsListView
     {
         public ListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public void SetSelectionFromTop(int position, int y) { }
 
         public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
     }
@@ -460,8 +494,6 @@ namespace Android.Widget
 
         public int SelectedItemPosition { get; private set; } = -1;
 
-        public event EventHandler<ItemSelectedEventArgs> ItemSelected;
-
         /// <summary>Selects the item; ItemSelected follows on the UI thread, as on Android.</summary>
         public void SetSelection(int position)
         {
@@ -469,7 +501,7 @@ namespace Android.Widget
                 return;
             SelectedItemPosition = position;
             Rebuild();
-            Looper.MainLooper.Enqueue(() => ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, GetChildAt(0), position, RawAdapter.GetItemId(position))), 0);
+            Looper.MainLooper.Enqueue(() => RaiseItemSelected(position), 0);
         }
 
         internal override void PickItem(int position) => SetSelection(position);
@@ -487,22 +519,6 @@ namespace Android.Widget
                 return;
             }
             AddView(RawAdapter.GetView(SelectedItemPosition, null, this));
-        }
-
-        public class ItemSelectedEventArgs : EventArgs
-        {
-            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-
-            public AdapterView Parent { get; }
-            public View View { get; }
-            public int Position { get; }
-            public long Id { get; }
         }
     }
 

@@ -23,6 +23,11 @@ namespace Android
             public const int List = 0x0102000a;
             public const int Message = 0x0102000b;
         }
+
+        public sealed class Attribute : Java.Lang.Object
+        {
+            public const int Checked = 0x01010106;
+        }
     }
 }
 
@@ -33,3 +38,9 @@ namespace Android.Provider { internal static class Placeholder { } }
 namespace Android.Telephony { internal static class Placeholder { } }
 namespace Org.Apache.Http.Impl.Client { internal static class Placeholder { } }
 namespace Java.IO { internal static class Placeholder { } }
+namespace Java.Text { internal static class Placeholder { } }
+namespace Android.Animation { internal static class Placeholder { } }
+namespace Android.Locations { internal static class Placeholder { } }
+namespace Android.Support.V4.Graphics.Drawable { internal static class Placeholder { } }
+namespace Android.Support.V4.Widget { internal static class Placeholder { } }
+namespace Android.Support.V7.Widget { internal static class Placeholder { } }

@@ -32,6 +32,12 @@ namespace Java.Util
         public override string ToString() => Country.Length > 0 ? Language + "_" + Country : Language;
     }
 
+    /// <summary>Scheduled through a java.util.Timer, which the app here never makes.</summary>
+    public abstract class TimerTask : Java.Lang.Object, Java.Lang.IRunnable
+    {
+        public abstract void Run();
+    }
+
     public sealed class UUID : Java.Lang.Object
     {
         private readonly Guid value;

@@ -4,7 +4,7 @@ namespace Ibox.Droid
 {
 	/// <summary>
 	/// The view classes behind the view names of IboxViews; a phone shows the main screen as
-	/// PhoneMainActivity.
+	/// PhoneMainActivity, a tablet as DailyTouchBase with its parts in the panes of its layout.
 	/// </summary>
 	public class AndroidViewTable : ViewTypeTable
 	{
@@ -19,6 +19,12 @@ namespace Ibox.Droid
 			AddViewType (IboxViews.IboxIp, typeof(IPIboxModalView));
 			if (ds == DEVICE_SPECIFICATION.PHONE)
 				AddViewType (IboxViews.Frame, typeof(PhoneMainActivity));
+			else
+				AddViewType (IboxViews.Frame, typeof(DailyTouchBase));
+			AddViewType (IboxViews.HeaderImage, typeof(HeaderImageView), Resource.Id.HeaderPane);
+			AddViewType (IboxViews.WeatherStatus, typeof(WeatherStatusView), Resource.Id.WeatherPane);
+			AddViewType (IboxViews.Menu, typeof(MenuView), Resource.Id.MenuPane);
+			AddViewType (IboxViews.DailyTouch, typeof(DailyTouchView), Resource.Id.MainPane);
 		}
 	}
 }

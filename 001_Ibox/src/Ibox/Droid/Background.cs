@@ -12,6 +12,7 @@ using Ibox.Model;
 using Android.Graphics.Drawables;
 using Source.Android.Helpers;
 using Android.Graphics;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {

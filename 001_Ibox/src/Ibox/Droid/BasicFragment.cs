@@ -1,5 +1,4 @@
 using Android.Content;
-using Android.Gms.Common.Apis;
 using Android.OS;
 using Android.Views;
 using Android.Widget;

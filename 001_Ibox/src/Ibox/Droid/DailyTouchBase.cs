@@ -19,13 +19,9 @@ using System.Text;
 using Privovia;
 using Privovia.Tools;
 using Privovia.Droid;
-using RedirectFacadeTablet = Privovia.Droid.RedirectFacade;
-using CastFacadeTablet = Privovia.Droid.CastFacade;
+using RedirectFacadeTablet = Syvavio.Droid.RedirectFacadeTablet;
 using Android.Graphics.Drawables;
-using Ibox.App;
 using Ibox.Model;
-using Ibox.Shared.Common;
-using CastFacade = Privovia.Droid.CastFacade;
 
 namespace Ibox.Droid
 {

@@ -20,11 +20,8 @@ using Android.Widget;
 using Privovia;
 using Privovia.Droid;
 using Privovia.Droid.Helpers;
-using Privovia.Formatters;
 using Privovia.Sentry;
 using Privovia.Helpers;
-using Privovia.Localisation;
-using Privovia.Serialization;
 using Privovia.Tools;
 
 using RestSharp;
@@ -34,14 +31,13 @@ using Ibox.Model;
 using Java.Text;
 using Java.Util;
 using Source.Android.Helpers;
-using Source.Android.Dialogs;
 
 using Exception = System.Exception;
-using TimeZone = Java.Util.TimeZone;
 using Math = System.Math;
 using String = System.String;
 using Attribute = System.Attribute;
 using Android.Support.V4.View;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {

@@ -5,6 +5,7 @@ using Android.Opengl;
 using Javax.Microedition.Khronos.Opengles;
 using Source.Android;
 using Source.Android.Helpers;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {

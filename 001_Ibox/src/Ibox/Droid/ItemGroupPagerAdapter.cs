@@ -14,6 +14,7 @@ using Privovia.Droid;
 using Ibox.Droid;
 using Privovia.Tools;
 using Ibox.Droid.Source.Privovia.Android.Helpers;
+using Syvavio.Droid;
 
 namespace Ibox.Droid 
 {

@@ -12,6 +12,7 @@ using Privovia.Helpers;
 using Privovia.Tools;
 using Source.Privovia.Helpers;
 using static Android.Views.View;
+using Syvavio.Droid;
 
 
 

@@ -13,7 +13,6 @@ using Android.Widget;
 using AndroidHUD;
 using Ibox.Model;
 using Privovia.Droid.Helpers;
-using SharpRaven.Data;
 using Source.Privovia.Helpers;
 using static Ibox.Model.GenericIbox;
 

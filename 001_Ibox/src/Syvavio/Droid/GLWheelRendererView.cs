@@ -7,7 +7,8 @@ using Android.Opengl;
 using Javax.Microedition.Khronos.Opengles;
 using Javax.Microedition.Khronos.Egl;
 using System.Collections.Generic;
-using Syvavio.Model;
+using Ibox.Model;
+using Ibox.Droid;
 using Privovia;
 using Privovia.Helpers;
 using Android.Media;
@@ -522,7 +523,7 @@ namespace Syvavio.Droid
 				midY = (Height - Width) / 2;
 			}
 
-            var imgcache = Container.GetSingleton().Dep.Get<AndroidSyvavioImageCache>("imagecache");
+            var imgcache = Container.GetSingleton().Dep.Get<AndroidIboxImageCache>("imagecache");
 			Func<Bitmap, Bitmap> scale = delegate(Bitmap bitmap) {
 				// Bitmaps are scaled to 512x512, a power of two, as OpenGL ES 1.0 textures
 				// require.
