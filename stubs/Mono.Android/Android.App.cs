@@ -211,6 +211,7 @@ namespace Android.App
                 return;
             activity.PerformStart();
             activity.PerformResume();
+            SurfaceView.OnWindowsChanged();
 
             if (prev != null && prev.state == State.Started) {
                 prev.PerformStop();
@@ -232,6 +233,7 @@ namespace Android.App
             a.OnDestroy();
             stack.Remove(a);
             Dialog.DismissOwnedBy(a);
+            SurfaceView.OnWindowsChanged();
             if (a.resultTo != null && a.resultTo.state != State.Destroyed)
                 a.resultTo.OnActivityResult(a.requestCode, a.resultCode, a.resultData);
             var top = Top;
@@ -355,6 +357,7 @@ namespace Android.App
             Showing.Add(this);
             if (!restart)
                 onShowListener?.OnShow(this);
+            SurfaceView.OnWindowsChanged();
         }
 
         /// <summary>Hides the window; the dialog stays shown (not dismissed) until Dismiss.</summary>
@@ -362,6 +365,7 @@ namespace Android.App
         {
             IsShowing = false;
             Showing.Remove(this);
+            SurfaceView.OnWindowsChanged();
         }
 
         public virtual void Dismiss()
@@ -371,6 +375,7 @@ namespace Android.App
             shown = false;
             IsShowing = false;
             Showing.Remove(this);
+            SurfaceView.OnWindowsChanged();
             OnStop();
             DismissEvent?.Invoke(this, EventArgs.Empty);
             OnDismissed?.Invoke(this);

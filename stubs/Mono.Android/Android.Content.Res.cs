@@ -64,12 +64,12 @@ namespace Android.Content.Res
             return size != 0 || px == 0 ? size : (px > 0 ? 1 : -1);
         }
 
-        /// <summary>Drawables are not read; the drawable only knows its resource id.</summary>
+        /// <summary>Drawables are not read; the drawable only knows its resource id (a nine-patch for a .9.png file).</summary>
         public Drawable GetDrawable(int id)
         {
             if (ResourceTable.Name("Drawable", id) == null && ResourceTable.Name("Color", id) == null)
                 throw new NotFoundException("Drawable resource ID #0x" + id.ToString("x"));
-            return new Drawable { ResourceId = id };
+            return ResourceTable.IsNinePatch(id) ? new NinePatchDrawable { ResourceId = id } : new Drawable { ResourceId = id };
         }
 
         /// <summary>The app's resources by name; the Android framework's own ("android" package) are not here.</summary>
@@ -298,6 +298,12 @@ namespace Android.Content.Res
                     return file;
             }
             throw new Resources.NotFoundException("No file for " + TypeOf(kind) + "/" + name + " under " + Root);
+        }
+
+        internal static bool IsNinePatch(int drawableId)
+        {
+            var name = Name("Drawable", drawableId);
+            return name != null && Folders("drawable").Any(dir => System.IO.File.Exists(System.IO.Path.Combine(dir, name + ".9.png")));
         }
 
         // ---- values --------------------------------------------------------------------------------

@@ -38,11 +38,26 @@ namespace Android.Graphics
     {
         /// <summary>Drawables are not read: a decoded resource is a 1x1 bitmap.</summary>
         public static Bitmap DecodeResource(Resources res, int id) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
+
+        public static Bitmap DecodeResource(Resources res, int id, Options opts) => DecodeResource(res, id);
+
+        public class Options : Java.Lang.Object
+        {
+            public bool InScaled { get; set; }
+        }
     }
 
     public class Canvas : Java.Lang.Object
     {
+        public Canvas() { }
+
         public Canvas(Bitmap bitmap) { }
+
+        public void Translate(float dx, float dy) { }
+        public void DrawColor(Color color) { }
+        public void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) { }
+        public void DrawText(string text, float x, float y, Paint paint) { }
+        public void DrawRect(RectF rect, Paint paint) { }
 
         public void DrawARGB(int a, int r, int g, int b) { }
         public void DrawBitmap(Bitmap bitmap, Rect src, Rect dst, Paint paint) { }
@@ -50,16 +65,80 @@ namespace Android.Graphics
         public void DrawRoundRect(RectF rect, float rx, float ry, Paint paint) { }
     }
 
+    [Flags]
+    public enum PaintFlags
+    {
+        AntiAlias = 1,
+        FilterBitmap = 2
+    }
+
+    public enum Format
+    {
+        Rgba8888 = 1
+    }
+
+    /// <summary>Keeps its settings; text is measured as half the text size a character.</summary>
     public class Paint : Java.Lang.Object
     {
+        public Paint() { }
+
+        public Paint(PaintFlags flags) { AntiAlias = flags.HasFlag(PaintFlags.AntiAlias); }
+
         public bool AntiAlias { get; set; }
         public Color Color { get; set; }
+        public int Alpha { get; set; } = 255;
+        public bool Dither { get; set; }
+        public float StrokeWidth { get; set; }
+        public float TextSize { get; set; } = 12;
+        public float TextScaleX { get; set; } = 1;
+        public Align TextAlign { get; set; }
+
+        public void SetStyle(Style style) { }
+
+        public Typeface SetTypeface(Typeface typeface) => typeface;
+
+        public float MeasureText(string text) => text.Length * TextSize / 2 * TextScaleX;
+
+        public void GetTextBounds(string text, int start, int end, Rect bounds)
+        {
+            bounds.Left = 0;
+            bounds.Top = (int)-TextSize;
+            bounds.Right = (int)MeasureText(text.Substring(start, end - start));
+            bounds.Bottom = 0;
+        }
+
+        public sealed class Style : Java.Lang.Object
+        {
+            private Style() { }
+            public static Style Fill { get; } = new Style();
+        }
+
+        public sealed class Align : Java.Lang.Object
+        {
+            private Align() { }
+            public static Align Center { get; } = new Align();
+        }
 
         public Xfermode SetXfermode(Xfermode xfermode) => xfermode;
     }
 
+    public class PointF : Java.Lang.Object
+    {
+        public PointF(float x, float y)
+        {
+            X = x;
+            Y = y;
+        }
+
+        public float X, Y;
+    }
+
     public sealed class Rect : Java.Lang.Object
     {
+        public Rect() { }
+
+        public int Height() => Bottom - Top;
+
         public Rect(int left, int top, int right, int bottom)
         {
             Left = left;
@@ -73,6 +152,18 @@ namespace Android.Graphics
 
     public class RectF : Java.Lang.Object
     {
+        public RectF(float left, float top, float right, float bottom)
+        {
+            Left = left;
+            Top = top;
+            Right = right;
+            Bottom = bottom;
+        }
+
+        public float Width() => Right - Left;
+
+        public float Height() => Bottom - Top;
+
         public RectF(Rect r)
         {
             Left = r.Left;
@@ -91,6 +182,12 @@ namespace Android.Graphics
         public Color(int argb) { this.argb = argb; }
 
         public int ToArgb() => argb;
+
+        public static Color White => new Color(unchecked((int)0xffffffff));
+
+        public static Color Black => new Color(unchecked((int)0xff000000));
+
+        public static Color ParseColor(string colorString) => new Color(ResourceTable.ParseColor(colorString));
 
         public static Color Argb(int alpha, int red, int green, int blue) =>
             new Color((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
@@ -125,6 +222,8 @@ namespace Android.Graphics
     {
         private Typeface() { }
 
+        public static Typeface DefaultBold { get; } = new Typeface();
+
         public static Typeface CreateFromAsset(AssetManager mgr, string path) => new Typeface();
     }
 }
@@ -135,6 +234,25 @@ namespace Android.Graphics.Drawables
     public class Drawable : Java.Lang.Object
     {
         internal int ResourceId;
+
+        public Rect Bounds { get; } = new Rect();
+
+        public void SetBounds(int left, int top, int right, int bottom)
+        {
+            Bounds.Left = left;
+            Bounds.Top = top;
+            Bounds.Right = right;
+            Bounds.Bottom = bottom;
+        }
+
+        public virtual void SetAlpha(int alpha) { }
+
+        public void Draw(Canvas canvas) { }
+    }
+
+    /// <summary>What Resources.GetDrawable gives for a drawable/&lt;name&gt;.9.png file.</summary>
+    public class NinePatchDrawable : Drawable
+    {
     }
 
     public class BitmapDrawable : Drawable

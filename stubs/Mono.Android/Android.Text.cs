@@ -24,6 +24,15 @@ namespace Android.Text
         public override string ToString() => text;
     }
 
+    public interface IInputFilter
+    {
+        Java.Lang.ICharSequence FilterFormatted(Java.Lang.ICharSequence source, int start, int end, ISpanned dest, int dstart, int dend);
+    }
+
+    public class TextPaint : Android.Graphics.Paint
+    {
+    }
+
     public static class Html
     {
         /// <summary>Drops the markup and keeps the text.</summary>

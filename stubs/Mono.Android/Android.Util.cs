@@ -32,6 +32,13 @@ namespace Android.Util
         public static int Error(string tag, Java.Lang.Throwable tr, string msg) => Write("E", tag, msg, tr);
     }
 
+    public enum ComplexUnitType
+    {
+        Px = 0,
+        Dip = 1,
+        Sp = 2
+    }
+
     public enum DisplayMetricsDensity
     {
         Ldpi = 120,

@@ -35,6 +35,13 @@ namespace Android.Views
         Menu = 82
     }
 
+    [Flags]
+    public enum GravityFlags
+    {
+        Left = 3,
+        Center = 17
+    }
+
     public enum KeyEventActions
     {
         Down = 0
@@ -176,6 +183,8 @@ namespace Android.Views
 
         public void SetBackgroundResource(int resid) => Background = resid == 0 ? null : new Drawable { ResourceId = resid };
 
+        public void SetBackgroundDrawable(Drawable d) => Background = d;
+
         public void SetPadding(int left, int top, int right, int bottom) { }
 
         public void Invalidate() { }
@@ -214,11 +223,16 @@ namespace Android.Views
             return true;
         }
 
+        public virtual bool OnTouchEvent(MotionEvent e) => false;
+
         public event EventHandler<KeyEventArgs> KeyPress;
 
         public event EventHandler<LayoutChangeEventArgs> LayoutChange;
 
         public View FindViewById(int id) => id == NoId ? null : FindViewTraversal(id);
+
+        public View FindViewWithTag(Java.Lang.Object tag) => Tag != null && Tag.ToString() == tag?.ToString() ? this
+            : ShownChildren().Select(c => c.FindViewWithTag(tag)).FirstOrDefault(v => v != null);
 
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
@@ -389,6 +403,143 @@ namespace Android.Views
             public int TopMargin { get; set; }
             public int RightMargin { get; set; }
             public int BottomMargin { get; set; }
+        }
+    }
+
+    public interface ISurfaceHolderCallback
+    {
+        void SurfaceChanged(ISurfaceHolder holder, Format format, int width, int height);
+        void SurfaceCreated(ISurfaceHolder holder);
+        void SurfaceDestroyed(ISurfaceHolder holder);
+    }
+
+    public interface ISurfaceHolder
+    {
+        void AddCallback(ISurfaceHolderCallback callback);
+        void SetFormat(Format format);
+        Canvas LockCanvas();
+        void UnlockCanvasAndPost(Canvas canvas);
+    }
+
+    /// <summary>
+    /// Its surface exists while the view is in a window that shows (the current activity or a showing
+    /// dialog): the callbacks hear of it on the UI thread. Nothing is laid out here, so the surface
+    /// takes the screen's size. Its canvas draws nothing.
+    /// </summary>
+    public class SurfaceView : View
+    {
+        internal static event Action WindowsChanged;
+
+        private readonly SurfaceHolder holder;
+
+        public SurfaceView(Context context, IAttributeSet attrs = null) : base(context, attrs)
+        {
+            holder = new SurfaceHolder(this);
+        }
+
+        public ISurfaceHolder Holder => holder;
+
+        /// <summary>An activity or dialog came or went: surfaces follow after the current message.</summary>
+        internal static void OnWindowsChanged() => Looper.MainLooper.Enqueue(() => WindowsChanged?.Invoke(), 0);
+
+        private bool IsInShownWindow()
+        {
+            View root = this;
+            while (root.ParentGroup != null)
+                root = root.ParentGroup;
+            return root == Activity.Top?.ContentRoot || Dialog.Showing.Any(d => d.ContentRoot == root);
+        }
+
+        private sealed class SurfaceHolder : Java.Lang.Object, ISurfaceHolder
+        {
+            private readonly SurfaceView view;
+            private readonly List<ISurfaceHolderCallback> callbacks = new List<ISurfaceHolderCallback>();
+            private volatile bool valid;
+
+            public SurfaceHolder(SurfaceView view)
+            {
+                this.view = view;
+                WindowsChanged += Update;
+                Looper.MainLooper.Enqueue(Update, 0);
+            }
+
+            private void Update()
+            {
+                var shown = view.IsInShownWindow();
+                if (shown == valid)
+                    return;
+                valid = shown;
+                var metrics = view.Resources.DisplayMetrics;
+                foreach (var c in callbacks.ToList()) {
+                    if (shown) {
+                        c.SurfaceCreated(this);
+                        c.SurfaceChanged(this, Format.Rgba8888, metrics.WidthPixels, metrics.HeightPixels);
+                    } else {
+                        c.SurfaceDestroyed(this);
+                    }
+                }
+                if (!shown)
+                    WindowsChanged -= Update;
+            }
+
+            public void AddCallback(ISurfaceHolderCallback callback) => callbacks.Add(callback);
+
+            public void SetFormat(Format format) { }
+
+            public Canvas LockCanvas() => valid ? new Canvas() : null;
+
+            public void UnlockCanvasAndPost(Canvas canvas) { }
+        }
+    }
+
+    /// <summary>Tells a down and up with little movement (a tap) from a drag (scrolls), as Android does.</summary>
+    public class GestureDetector : Java.Lang.Object
+    {
+        private const float TouchSlop = 8;
+
+        private readonly IOnGestureListener listener;
+        private MotionEvent down, last;
+        private bool scrolling;
+
+        public GestureDetector(IOnGestureListener listener)
+        {
+            this.listener = listener;
+        }
+
+        public bool OnTouchEvent(MotionEvent e)
+        {
+            switch (e.Action) {
+            case MotionEventActions.Down:
+                down = last = e;
+                scrolling = false;
+                return listener.OnDown(e);
+            case MotionEventActions.Move:
+                if (down == null)
+                    return false;
+                if (!scrolling && Math.Abs(e.GetX() - down.GetX()) <= TouchSlop && Math.Abs(e.GetY() - down.GetY()) <= TouchSlop)
+                    return false;
+                scrolling = true;
+                var handled = listener.OnScroll(down, e, last.GetX() - e.GetX(), last.GetY() - e.GetY());
+                last = e;
+                return handled;
+            case MotionEventActions.Up:
+                var tap = down != null && !scrolling;
+                down = null;
+                return tap && listener.OnSingleTapUp(e);
+            default:
+                down = null;
+                return false;
+            }
+        }
+
+        public interface IOnGestureListener
+        {
+            bool OnDown(MotionEvent e);
+            bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
+            void OnLongPress(MotionEvent e);
+            bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
+            void OnShowPress(MotionEvent e);
+            bool OnSingleTapUp(MotionEvent e);
         }
     }
 

@@ -39,6 +39,16 @@ namespace Android.Widget
 
         public void SetTypeface(Typeface tf, TypefaceStyle style) => Typeface = tf;
 
+        public GravityFlags Gravity { get; set; }
+
+        public float TextSize { get; private set; }
+
+        public Color CurrentTextColor { get; private set; }
+
+        public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
+
+        public void SetTextColor(Color color) => CurrentTextColor = color;
+
         public void SetSingleLine(bool singleLine) { }
 
         public void SetMaxLines(int maxLines) { }
@@ -296,6 +306,76 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
     }
 
+    public class TableLayout : LinearLayout
+    {
+        public TableLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class TableRow : LinearLayout
+    {
+        public TableRow(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class TabWidget : LinearLayout
+    {
+        public TabWidget(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    /// <summary>
+    /// Each tab's indicator is a text (#android:title) in the TabWidget (#android:tabs) that selects the
+    /// tab when clicked; only the current tab's content shows.
+    /// </summary>
+    public class TabHost : FrameLayout
+    {
+        private readonly List<TabSpec> tabs = new List<TabSpec>();
+        private int current = -1;
+
+        public TabHost(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public TabWidget TabWidget { get; private set; }
+
+        public void Setup()
+        {
+            TabWidget = FindViewById<TabWidget>(Android.Resource.Id.Tabs)
+                ?? throw new Java.Lang.RuntimeException("Your TabHost must have a TabWidget whose id attribute is 'android.R.id.tabs'");
+        }
+
+        public TabSpec NewTabSpec(string tag) => new TabSpec();
+
+        public void AddTab(TabSpec tabSpec)
+        {
+            var index = tabs.Count;
+            var indicator = new TextView(Context) { Id = Android.Resource.Id.Title, Text = tabSpec.Label };
+            indicator.Click += (sender, e) => CurrentTab = index;
+            TabWidget.AddView(indicator);
+            tabs.Add(tabSpec);
+            if (current < 0)
+                CurrentTab = 0;
+            else
+                FindViewById(tabSpec.ContentId).Visibility = ViewStates.Gone;
+        }
+
+        public int CurrentTab
+        {
+            get => current;
+            set {
+                current = value;
+                for (var i = 0; i < tabs.Count; i++)
+                    FindViewById(tabs[i].ContentId).Visibility = i == value ? ViewStates.Visible : ViewStates.Gone;
+            }
+        }
+
+        public class TabSpec : Java.Lang.Object
+        {
+            internal int ContentId;
+            internal string Label;
+
+            public TabSpec SetContent(int viewId) { ContentId = viewId; return this; }
+
+            public TabSpec SetIndicator(string label) { Label = label; return this; }
+        }
+    }
+
     public class RelativeLayout : ViewGroup
     {
         public RelativeLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
@@ -345,6 +425,41 @@ namespace Android.Widget
         public abstract T this[int position] { get; }
 
         public override Java.Lang.Object GetItem(int position) => this[position] as Java.Lang.Object;
+    }
+
+    /// <summary>Keeps its own list of the items, as the Java list behind it does; items that are no Java objects are wrapped.</summary>
+    public class ArrayAdapter : BaseAdapter
+    {
+        private readonly Context context;
+        private readonly int resource;
+        private readonly List<Java.Lang.Object> items;
+
+        public ArrayAdapter(Context context, int textViewResourceId, System.Collections.IList objects)
+        {
+            this.context = context;
+            resource = textViewResourceId;
+            items = objects.Cast<object>().Select(o => o as Java.Lang.Object ?? new Java.Lang.Boxed(o)).ToList();
+        }
+
+        public override int Count => items.Count;
+
+        public override Java.Lang.Object GetItem(int position) => items[position];
+
+        public override long GetItemId(int position) => position;
+
+        public void Remove(Java.Lang.Object @object)
+        {
+            items.Remove(@object);
+            NotifyDataSetChanged();
+        }
+
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var view = convertView ?? LayoutInflater.From(context).Inflate(resource, parent, false);
+            if (view is TextView text)
+                text.Text = items[position].ToString();
+            return view;
+        }
     }
 
     /// <summary>Shows its adapter's rows as its children (ListView, GridView) or the selected one (Spinner).</summary>

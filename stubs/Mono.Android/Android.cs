@@ -22,6 +22,15 @@ namespace Android
             public const int Home = 0x0102002c;
             public const int List = 0x0102000a;
             public const int Message = 0x0102000b;
+            public const int Tabcontent = 0x01020011;
+            public const int Tabs = 0x01020013;
+            public const int Text1 = 0x01020014;
+            public const int Title = 0x01020016;
+        }
+
+        public sealed class Layout : Java.Lang.Object
+        {
+            public const int SimpleSpinnerDropDownItem = 0x01090009;
         }
     }
 }

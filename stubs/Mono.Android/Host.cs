@@ -42,6 +42,7 @@ namespace Android.Host
                 Dialog.Reset();
                 Toast.Reset();
                 Android.Content.Context.Reset();
+                SurfaceView.OnWindowsChanged();
                 lock (errors)
                     errors.Clear();
             });

@@ -96,6 +96,25 @@ namespace Java.Lang
         }
     }
 
+    public interface ICharSequence
+    {
+    }
+
+    public sealed class String : Object, ICharSequence
+    {
+        private readonly string value;
+
+        public String(string value) { this.value = value; }
+
+        public override string ToString() => value;
+    }
+
+    public sealed class Math : Object
+    {
+        public static int Round(float a) => (int)System.Math.Floor(a + 0.5f);
+        public static float Abs(float a) => System.Math.Abs(a);
+    }
+
     public sealed class JavaSystem : Object
     {
         public static long CurrentTimeMillis() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();

@@ -6,7 +6,6 @@ using Ibox.Model;
 using Android.App;
 using AndroidHUD;
 using Source.Privovia.Helpers;
-using IboxApi;
 
 namespace Ibox.Droid
 {
@@ -93,7 +92,7 @@ namespace Ibox.Droid
 		{
 			(MyContext as Activity).RunOnUiThread(() =>
 			{
-				var local = Privovia.Dep.Get<Privovia.Tools.Local>("local");
+				var local = Dep.Get<Privovia.Tools.Local>("local");
 				var dialog = new AlertDialog.Builder(InnerView.Context);
 				dialog.SetTitle(local.GetTxt("general_error"));
 				dialog.SetMessage(local.GetTxt(message));

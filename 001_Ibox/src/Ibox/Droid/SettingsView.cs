@@ -4,8 +4,6 @@ using Android.Content;
 using Android.Graphics;
 using Android.OS;
 using Android.Support.V4.View;
-using Android.Support.V4.Widget;
-using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 using Privovia;
@@ -13,9 +11,7 @@ using Privovia.Droid;
 using Privovia.Tools;
 using Ibox.Model;
 using Android.Runtime;
-using Source.Android.Helpers;
 using Privovia.Droid.Helpers;
-using Source.Android;
 
 namespace Ibox.Droid
 {
@@ -145,7 +141,7 @@ namespace Ibox.Droid
 				var foundUserInList = false;
 				// The role is taken only from the entry whose Id matches MyIbox.UserId; if none
 				// matches, no buttons are built.
-				foreach (var iboxUser in usergroup.Item)
+				foreach (IboxUser iboxUser in usergroup.Item)
 				{
 					if (MyIbox.UserId != iboxUser.Id)
 						continue;

@@ -2,8 +2,6 @@ using System;
 using Android.OS;
 using Android.Views;
 using System.Threading;
-using Source.Droid.Lib.Api;
-using Source.Android.Helpers;
 using Android.Graphics;
 using Char = System.Char;
 using Thread = System.Threading.Thread;

@@ -2,7 +2,8 @@ using System;
 using Android.Widget;
 using Android.Views;
 using Android.Content;
-using Syvavio.Model;
+using Ibox.Model;
+using Ibox.Droid;
 using System.Collections.Generic;
 
 namespace Syvavio.Droid
@@ -14,11 +15,11 @@ namespace Syvavio.Droid
 	public class CustomGroupAdapter : ArrayAdapter
 	{
 		Context Context;
-		List<SyvavioRoomGroup> Values;
+		List<IboxRoomGroup> Values;
 		Action<int?> EditAction;
 		Action<int> RemoveAction;
 
-		public CustomGroupAdapter(Context ctx, List<SyvavioRoomGroup> values, Action<int?> editAction, Action<int> removeAction) : base(ctx, Resource.Layout.adapter_group, values)
+		public CustomGroupAdapter(Context ctx, List<IboxRoomGroup> values, Action<int?> editAction, Action<int> removeAction) : base(ctx, Resource.Layout.adapter_group, values)
 		{
 			Context = ctx;
 			Values = values;

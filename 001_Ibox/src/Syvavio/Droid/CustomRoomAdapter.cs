@@ -2,7 +2,8 @@ using System.Collections.Generic;
 using Android.Widget;
 using Android.Views;
 using Android.Content;
-using Syvavio.Model;
+using Ibox.Model;
+using Ibox.Droid;
 using Android.Util;
 using Android.Graphics;
 using Android.Runtime;
@@ -10,7 +11,7 @@ using Android.Runtime;
 namespace Syvavio.Droid
 {
    /// <summary>
-   /// Shows a mixed list of rooms and room groups; any item that is not a SyvavioRoom is treated
+   /// Shows a mixed list of rooms and room groups; any item that is not an IboxRoom is treated
    /// as a group header.
    /// </summary>
    public class CustomRoomAdapter : ArrayAdapter
@@ -38,10 +39,10 @@ namespace Syvavio.Droid
 			TextView itemName = view.FindViewById<TextView>(Resource.Id.itemText);
 			ImageView arrow = view.FindViewById<ImageView>(Resource.Id.selfArrow);
 
-			if(Values[position] is SyvavioRoom)
+			if(Values[position] is IboxRoom)
 			{
 				itemName.SetTextSize(Android.Util.ComplexUnitType.Sp, 20);
-				itemName.Text = (Values[position] as SyvavioRoom).Title;
+				itemName.Text = (Values[position] as IboxRoom).Title;
 				itemName.SetTextColor(Android.Graphics.Color.Black);
 			}
 			else
@@ -50,7 +51,7 @@ namespace Syvavio.Droid
 				itemName.SetTextSize(Android.Util.ComplexUnitType.Sp, 24);
 			    // An item that is neither a room nor a group makes the cast yield null, and
 			    // reading Title then throws.
-			    itemName.Text = (Values[position] as SyvavioRoomGroup).Title;
+			    itemName.Text = (Values[position] as IboxRoomGroup).Title;
 				itemName.SetBackgroundDrawable(Context.Resources.GetDrawable(Resource.Color.header_bg_color));
 				itemName.Gravity = GravityFlags.Left;
 				itemName.SetPadding(0, 5, 0, 5);

@@ -4,6 +4,7 @@ using Android.Content;
 using Syvavio;
 using Privovia.Droid;
 using Syvavio.Droid;
+using Ibox.Droid;
 using Android.Graphics;
 using Android.App;
 
@@ -18,7 +19,7 @@ namespace Syvavio.Droid
 
         public string[] Items { get; set; }
         Activity Context = null;
-        AndroidSyvavioImageCache Imagecache = null;
+        AndroidIboxImageCache Imagecache = null;
 
         public IconIdAdapter(Activity context, string[] items)
         {
@@ -28,7 +29,7 @@ namespace Syvavio.Droid
             // stays null and rows show no image.
             if (this.Context is AndroidView)
             {
-                Imagecache = (this.Context as AndroidView).Dep.Get<AndroidSyvavioImageCache>("imagecache");
+                Imagecache = (this.Context as AndroidView).Dep.Get<AndroidIboxImageCache>("imagecache");
             }
         }
 

@@ -11,6 +11,7 @@ using Android.Util;
 using Android.Views;
 using Java.Lang;
 using Math = Java.Lang.Math;
+using Ibox.Droid;
 
 namespace Syvavio.Droid
 {

@@ -8,11 +8,15 @@ namespace Privovia.Droid.Helpers
     public static class UIThreadHelper
     {
         /// <summary>
-        /// Posts the action to the UI thread of the context's application.
+        /// Runs the action on the UI thread of the context's application: at once when called there,
+        /// else posted to it.
         /// </summary>
         public static void RunOnUIThread(Context context, Action action)
         {
-            new Handler(context.MainLooper).Post(action);
+            if (Looper.MyLooper() == context.MainLooper)
+                action();
+            else
+                new Handler(context.MainLooper).Post(action);
         }
     }
 }
