@@ -185,6 +185,10 @@ namespace Android.Views
 
         public int Height => 0;
 
+        public int Left => 0;
+
+        public int Top => 0;
+
         public IBinder WindowToken => null;
 
         public Java.Lang.Object GetTag(int key) => keyedTags != null && keyedTags.TryGetValue(key, out var tag) ? tag : null;
@@ -232,8 +236,6 @@ namespace Android.Views
             click(this, EventArgs.Empty);
             return true;
         }
-
-        public virtual bool OnTouchEvent(MotionEvent e) => false;
 
         public event EventHandler<KeyEventArgs> KeyPress;
 
