@@ -147,6 +147,47 @@ namespace Ibox.Droid
 		}
 
 		/// <summary>
+		/// A dialog around one edit field (its GetView), with a cancel and an ok button; each runs its
+		/// action, if any, and closes the dialog.
+		/// </summary>
+		public static DaldavoDialog CreateEditDialog(Context ctx, Action positiveAction, Action negativeAction, int title, int positiveText, int negativeText, int hint, int inputType)
+		{
+			var dialog = CreateEditDialog(ctx, positiveAction, negativeAction, title, hint, positiveText, inputType);
+			dialog.SetLeftButton(ctx.GetString(negativeText), (a, b) =>
+			{
+				if (negativeAction != null)
+				{
+					negativeAction();
+				}
+				dialog.Dismiss();
+			});
+			return dialog;
+		}
+
+		/// <summary>
+		/// The same with the ok button only; an input type of -1 keeps plain text.
+		/// </summary>
+		public static DaldavoDialog CreateEditDialog(Context ctx, Action positiveAction, Action negativeAction, int title, int hint, int positiveText, int inputType)
+		{
+			var editText = new EditText(ctx);
+			editText.Hint = ctx.GetString(hint);
+			if (inputType != -1)
+			{
+				editText.InputType = (InputTypes)inputType;
+			}
+			var dialog = CreateDialog(ctx).SetTitle(ctx.GetString(title)).SetView(editText);
+			dialog.SetRightButton(ctx.GetString(positiveText), (a, b) =>
+			{
+				if (positiveAction != null)
+				{
+					positiveAction();
+				}
+				dialog.Dismiss();
+			});
+			return dialog;
+		}
+
+		/// <summary>
 		/// shows loading spinner
 		/// </summary>
 		public static void ShowLoadingSpinner(Activity activity)
