@@ -102,6 +102,10 @@ namespace Android.App
 
         public ScreenOrientation RequestedOrientation { get; set; }
 
+        public string Title { get; set; }
+
+        public ActionBar ActionBar { get; } = new ActionBar();
+
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnRestart() { }
         protected virtual void OnStart() { }
@@ -214,6 +218,7 @@ namespace Android.App
                 return;
             activity.PerformStart();
             activity.PerformResume();
+            SurfaceView.OnWindowsChanged();
 
             if (prev != null && prev.state == State.Started) {
                 prev.PerformStop();
@@ -235,6 +240,7 @@ namespace Android.App
             a.OnDestroy();
             stack.Remove(a);
             Dialog.DismissOwnedBy(a);
+            SurfaceView.OnWindowsChanged();
             if (a.resultTo != null && a.resultTo.state != State.Destroyed)
                 a.resultTo.OnActivityResult(a.requestCode, a.resultCode, a.resultData);
             var top = Top;
@@ -278,6 +284,14 @@ namespace Android.App
 
         /// <summary>Brings the activity's fragments to its state (0 gone, 2 created, 3 started, 4 resumed).</summary>
         internal virtual void DispatchFragments(int fragmentState) { }
+    }
+
+    /// <summary>The action bar is not drawn here; it keeps what it is told.</summary>
+    public class ActionBar : Java.Lang.Object
+    {
+        public bool DisplayHomeAsUp { get; private set; }
+
+        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => DisplayHomeAsUp = showHomeAsUp;
     }
 
     public class ListActivity : Activity
@@ -358,6 +372,7 @@ namespace Android.App
             Showing.Add(this);
             if (!restart)
                 onShowListener?.OnShow(this);
+            SurfaceView.OnWindowsChanged();
         }
 
         /// <summary>Hides the window; the dialog stays shown (not dismissed) until Dismiss.</summary>
@@ -365,6 +380,7 @@ namespace Android.App
         {
             IsShowing = false;
             Showing.Remove(this);
+            SurfaceView.OnWindowsChanged();
         }
 
         public virtual void Dismiss()
@@ -374,6 +390,7 @@ namespace Android.App
             shown = false;
             IsShowing = false;
             Showing.Remove(this);
+            SurfaceView.OnWindowsChanged();
             OnStop();
             DismissEvent?.Invoke(this, EventArgs.Empty);
             OnDismissed?.Invoke(this);
@@ -517,6 +534,7 @@ namespace Android.App
             public Builder SetPositiveButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetPositiveButton(context.GetString(textId), handler);
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Negative, text, handler);
             public Builder SetNegativeButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetNegativeButton(context.GetString(textId), handler);
+            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Neutral, text, handler);
 
             public AlertDialog Create()
             {
@@ -557,6 +575,13 @@ namespace Android.App
             dialog.SetMessage(message);
             dialog.SetCancelable(cancelable);
             dialog.Show();
+            return dialog;
+        }
+
+        public static ProgressDialog Show(Context context, string title, string message, bool indeterminate, bool cancelable, EventHandler cancelListener)
+        {
+            var dialog = Show(context, title, message, indeterminate, cancelable);
+            dialog.OnCanceled = d => cancelListener?.Invoke(d, EventArgs.Empty);
             return dialog;
         }
 

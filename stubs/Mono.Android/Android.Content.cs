@@ -183,6 +183,8 @@ namespace Android.Content
 
         public string GetStringExtra(string name) => extras?.GetString(name);
         public int GetIntExtra(string name, int defaultValue) => extras != null ? extras.GetInt(name, defaultValue) : defaultValue;
+        public Intent PutExtra(string name, Bundle value) => Put(name, value);
+        public Bundle GetBundleExtra(string name) => extras?.Values.GetValueOrDefault(name) as Bundle;
         public bool GetBooleanExtra(string name, bool defaultValue) => extras != null ? extras.GetBoolean(name, defaultValue) : defaultValue;
     }
 

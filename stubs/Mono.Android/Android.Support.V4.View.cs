@@ -31,9 +31,13 @@ namespace Android.Support.V4.View
         public virtual void DestroyItem(Android.Views.View container, int position, Java.Lang.Object @object) =>
             throw new NotSupportedException("Required method destroyItem was not overridden");
 
-        public virtual void StartUpdate(ViewGroup container) { }
+        public virtual void StartUpdate(ViewGroup container) => StartUpdate((Android.Views.View)container);
 
-        public virtual void FinishUpdate(ViewGroup container) { }
+        public virtual void StartUpdate(Android.Views.View container) { }
+
+        public virtual void FinishUpdate(ViewGroup container) => FinishUpdate((Android.Views.View)container);
+
+        public virtual void FinishUpdate(Android.Views.View container) { }
 
         public virtual int GetItemPosition(Java.Lang.Object @object) => PositionUnchanged;
 

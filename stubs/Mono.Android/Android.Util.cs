@@ -32,6 +32,13 @@ namespace Android.Util
         public static int Error(string tag, Java.Lang.Throwable tr, string msg) => Write("E", tag, msg, tr);
     }
 
+    public enum ComplexUnitType
+    {
+        Px = 0,
+        Dip = 1,
+        Sp = 2
+    }
+
     public enum DisplayMetricsDensity
     {
         Ldpi = 120,
@@ -43,6 +50,8 @@ namespace Android.Util
 
     public class DisplayMetrics : Java.Lang.Object
     {
+        public const int DensityDefault = 160;
+
         public float Density { get; set; }
         public DisplayMetricsDensity DensityDpi { get; set; }
         public int HeightPixels { get; set; }

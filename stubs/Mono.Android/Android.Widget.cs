@@ -39,6 +39,16 @@ namespace Android.Widget
 
         public void SetTypeface(Typeface tf, TypefaceStyle style) => Typeface = tf;
 
+        public GravityFlags Gravity { get; set; }
+
+        public float TextSize { get; private set; }
+
+        public Color CurrentTextColor { get; private set; }
+
+        public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
+
+        public void SetTextColor(Color color) => CurrentTextColor = color;
+
         public void SetSingleLine(bool singleLine) { }
 
         public void SetMaxLines(int maxLines) { }
@@ -176,6 +186,17 @@ namespace Android.Widget
 
         public void SetAdjustViewBounds(bool adjustViewBounds) { }
 
+        public void SetScaleType(ScaleType scaleType) { }
+
+        public void SetAlpha(int alpha) { }
+
+        public sealed class ScaleType : Java.Lang.Object
+        {
+            private ScaleType() { }
+            public static ScaleType CenterCrop { get; } = new ScaleType();
+            public static ScaleType FitStart { get; } = new ScaleType();
+        }
+
         internal override void ApplyAttributes(LayoutAttributes a)
         {
             base.ApplyAttributes(a);
@@ -199,6 +220,8 @@ namespace Android.Widget
     public class ImageButton : ImageView
     {
         public ImageButton(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public ImageButton(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs) { }
     }
 
     public class ProgressBar : View
@@ -211,6 +234,8 @@ namespace Android.Widget
         public bool Indeterminate { get; set; } = true;
 
         public int Max { get; set; } = 100;
+
+        public Drawable ProgressDrawable { get; set; }
 
         public int Progress
         {
@@ -296,6 +321,76 @@ namespace Android.Widget
         public LinearLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
     }
 
+    public class TableLayout : LinearLayout
+    {
+        public TableLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class TableRow : LinearLayout
+    {
+        public TableRow(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    public class TabWidget : LinearLayout
+    {
+        public TabWidget(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+    }
+
+    /// <summary>
+    /// Each tab's indicator is a text (#android:title) in the TabWidget (#android:tabs) that selects the
+    /// tab when clicked; only the current tab's content shows.
+    /// </summary>
+    public class TabHost : FrameLayout
+    {
+        private readonly List<TabSpec> tabs = new List<TabSpec>();
+        private int current = -1;
+
+        public TabHost(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public TabWidget TabWidget { get; private set; }
+
+        public void Setup()
+        {
+            TabWidget = FindViewById<TabWidget>(Android.Resource.Id.Tabs)
+                ?? throw new Java.Lang.RuntimeException("Your TabHost must have a TabWidget whose id attribute is 'android.R.id.tabs'");
+        }
+
+        public TabSpec NewTabSpec(string tag) => new TabSpec();
+
+        public void AddTab(TabSpec tabSpec)
+        {
+            var index = tabs.Count;
+            var indicator = new TextView(Context) { Id = Android.Resource.Id.Title, Text = tabSpec.Label };
+            indicator.Click += (sender, e) => CurrentTab = index;
+            TabWidget.AddView(indicator);
+            tabs.Add(tabSpec);
+            if (current < 0)
+                CurrentTab = 0;
+            else
+                FindViewById(tabSpec.ContentId).Visibility = ViewStates.Gone;
+        }
+
+        public int CurrentTab
+        {
+            get => current;
+            set {
+                current = value;
+                for (var i = 0; i < tabs.Count; i++)
+                    FindViewById(tabs[i].ContentId).Visibility = i == value ? ViewStates.Visible : ViewStates.Gone;
+            }
+        }
+
+        public class TabSpec : Java.Lang.Object
+        {
+            internal int ContentId;
+            internal string Label;
+
+            public TabSpec SetContent(int viewId) { ContentId = viewId; return this; }
+
+            public TabSpec SetIndicator(string label) { Label = label; return this; }
+        }
+    }
+
     public class RelativeLayout : ViewGroup
     {
         public RelativeLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
@@ -351,6 +446,41 @@ namespace Android.Widget
         public abstract T this[int position] { get; }
 
         public override Java.Lang.Object GetItem(int position) => this[position] as Java.Lang.Object;
+    }
+
+    /// <summary>Keeps its own list of the items, as the Java list behind it does; items that are no Java objects are wrapped.</summary>
+    public class ArrayAdapter : BaseAdapter
+    {
+        private readonly Context context;
+        private readonly int resource;
+        private readonly List<Java.Lang.Object> items;
+
+        public ArrayAdapter(Context context, int textViewResourceId, System.Collections.IList objects)
+        {
+            this.context = context;
+            resource = textViewResourceId;
+            items = objects.Cast<object>().Select(o => o as Java.Lang.Object ?? new Java.Lang.Boxed(o)).ToList();
+        }
+
+        public override int Count => items.Count;
+
+        public override Java.Lang.Object GetItem(int position) => items[position];
+
+        public override long GetItemId(int position) => position;
+
+        public void Remove(Java.Lang.Object @object)
+        {
+            items.Remove(@object);
+            NotifyDataSetChanged();
+        }
+
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var view = convertView ?? LayoutInflater.From(context).Inflate(resource, parent, false);
+            if (view is TextView text)
+                text.Text = items[position].ToString();
+            return view;
+        }
     }
 
     /// <summary>Shows its adapter's rows as its children (ListView, GridView) or the selected one (Spinner).</summary>
@@ -457,12 +587,10 @@ namespace Android.Widget
     {
         protected AbsListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
+        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
+
         /// <summary>All rows are there; the first shown is the first.</summary>
         public int FirstVisiblePosition => 0;
-
-        public IParcelable OnSaveInstanceState() => null;
-
-        public void OnRestoreInstanceState(IParcelable state) { }
 
         /// <summary>All rows are shown, so scrolling to one changes nothing.</summary>
         public void SetSelection(int position) { }
@@ -475,15 +603,11 @@ namespace Android.Widget
         public ListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
         public void SetSelectionFromTop(int position, int y) { }
-
-        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
     }
 
     public class GridView : AbsListView
     {
         public GridView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
-
-        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
     }
 
     public class Spinner : AdapterView
@@ -572,6 +696,14 @@ namespace Android.Widget
             View = new TextView(context) { Text = text };
         }
 
+        /// <summary>A toast whose View the app sets; it is recorded with the texts that view shows.</summary>
+        public Toast(Context context) { }
+
+        public void SetGravity(GravityFlags gravity, int xOffset, int yOffset) { }
+
+        private static IEnumerable<string> Texts(View v) =>
+            (v is TextView t ? new[] { t.Text } : Enumerable.Empty<string>()).Concat(v.ShownChildren().SelectMany(Texts));
+
         internal static void Reset() => Shown.Clear();
 
         public View View { get; set; }
@@ -585,7 +717,7 @@ namespace Android.Widget
         public void Show()
         {
             lock (Shown)
-                Shown.Add(text);
+                Shown.Add(text ?? string.Join(" ", Texts(View)));
         }
     }
 }

@@ -18,6 +18,7 @@ using System.Linq;
 using System.Text;
 using Privovia;
 using Privovia.Tools;
+using Syvavio.Droid;
 using Privovia.Droid;
 using RedirectFacadeTablet = Syvavio.Droid.RedirectFacadeTablet;
 using Android.Graphics.Drawables;

@@ -3,6 +3,7 @@ using Android.Views;
 using Android.Widget;
 using System;
 using Ibox.Model;
+using Ibox.Droid;
 
 namespace Source.Android.Helpers
 {
