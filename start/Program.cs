@@ -12,6 +12,8 @@ if (Environment.GetEnvironmentVariable("IBOX_LOG") == "1")
 // Discovery broadcasts stay on this machine.
 Ibox.IboxUdpDiscoveryHelper.BroadcastAddress = System.Net.IPAddress.Loopback;
 Privovia.Droid.Tools.AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
+// The portal is the portal stand-in (stubs/Box).
+Ibox.IboxApi.ConnectUrl = "https://127.0.0.1:8091";
 
 AndroidHost.Start(tablet);
 AndroidHost.CreateApplication(typeof(Ibox.Droid.DaldavoApplication));

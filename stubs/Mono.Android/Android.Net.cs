@@ -35,7 +35,10 @@ namespace Android.Net.Wifi
 {
     public class WifiInfo : Java.Lang.Object
     {
-        public string BSSID => "02:00:00:00:00:00";
+        /// <summary>The access point this device is connected to (what the app reads as its Wi-Fi); a setting.</summary>
+        public static string ConnectedBSSID = "02:00:00:00:00:00";
+
+        public string BSSID => ConnectedBSSID;
         public string SSID => "\"StandIn\"";
     }
 

@@ -14,11 +14,12 @@ namespace Ibox.Tests
     [Collection("container")]
     public class StartTests
     {
-        static void StartApp(bool tablet)
+        internal static void StartApp(bool tablet)
         {
             typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
             AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
+            IboxApi.ConnectUrl = "https://127.0.0.1:9";
             AndroidHost.Start(tablet);
             AndroidHost.CreateApplication(typeof(DaldavoApplication));
             AndroidHost.StartActivity(typeof(Main));

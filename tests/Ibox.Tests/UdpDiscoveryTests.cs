@@ -7,13 +7,15 @@ using Xunit;
 
 namespace Ibox.Tests
 {
+    [Collection("container")]
     public class UdpDiscoveryTests
     {
         [Fact]
         public async Task ReplyOfTheServiceBecomesABoxAndOtherServicesAreIgnored()
         {
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
-            using var box = new UdpClient(new IPEndPoint(IPAddress.Loopback, 33333));
+            using var box = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            IboxUdpDiscoveryHelper.BroadcastPort = ((IPEndPoint)box.Client.LocalEndPoint).Port;
             var helper = new IboxUdpDiscoveryHelper("controlbox-server");
             var list = new TaskCompletionSource<IboxDiscoveryHelper.IboxService[]>(TaskCreationOptions.RunContinuationsAsynchronously);
             helper.OnListUpdate = boxes => { if (boxes.Length > 0) list.TrySetResult(boxes); };

@@ -134,6 +134,11 @@ namespace Ibox
         }
 
         /// <summary>
+        /// The portal's connect lookup; a setting, this one unless it names another.
+        /// </summary>
+        public static string ConnectUrl = "https://connect.portal.example:8090";
+
+        /// <summary>
         /// Asks the portal which connect server serves a box. The request is authenticated by an
         /// MD5 of the box id plus a fixed key. Any failure, including a timeout after 15 s, yields
         /// null.
@@ -144,7 +149,7 @@ namespace Ibox
 
                 String key = "<CONNECT_SERVER_KEY>";
                 String hash = Crypto.GetMd5(boxid + key);
-                String webRequestUrl = "https://connect.portal.example:8090";
+                String webRequestUrl = ConnectUrl;
                 // Path.Combine is used to join URL segments. On Android the separator is '/', so
                 // this produces ".../portal/getConnectServerForBoxHashed?...".
                 webRequestUrl = Path.Combine(webRequestUrl, "portal");

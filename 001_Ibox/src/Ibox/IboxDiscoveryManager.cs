@@ -653,11 +653,11 @@ namespace Ibox
 			}
 
 			var pi = Dep.Get<ProgressIndicator>("progressindicator");
-			pi.ShowIndicator(Con.GetCurrentView(), ip + ":" + 80, Dep.Get<Local>("local").GetTxt("login_connecttoibox"), true);
+			pi.ShowIndicator(Con.GetCurrentView(), ip + ":" + port, Dep.Get<Local>("local").GetTxt("login_connecttoibox"), true);
 
 			ICThreadPool.InvokeAsync(delegate {
 
-				var ibox = new IPIbox(Dep, ip, "", ip, 80);
+				var ibox = new IPIbox(Dep, ip, "", ip, port);
 				OpenIbox(ibox, openFirstAssistant);
 			});
 		}

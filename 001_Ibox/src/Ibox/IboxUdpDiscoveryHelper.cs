@@ -35,6 +35,11 @@ namespace Ibox {
         /// </summary>
         public static IPAddress BroadcastAddress = IPAddress.Broadcast;
 
+        /// <summary>
+        /// The port the discovery request is sent to; 33333 unless a setting names another.
+        /// </summary>
+        public static int BroadcastPort = 33333;
+
         private const char BaseNameIdDelimiter = '[';
         private Dictionary<int, IboxEndpoint> IboxEndpoints = new Dictionary<int, IboxEndpoint>();
         private bool shouldReceiveSocketData = true;
@@ -214,7 +219,7 @@ namespace Ibox {
             this.UdpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             this.UdpSocket.EnableBroadcast = true;
             this.UdpBroadcastIPAddress = BroadcastAddress;
-            this.UdpIPEndPoint = new IPEndPoint(this.UdpBroadcastIPAddress, 33333);
+            this.UdpIPEndPoint = new IPEndPoint(this.UdpBroadcastIPAddress, BroadcastPort);
 			// Guards against starting a second receive loop on restart.
 			if (shouldReceiveSocketData == true)
 			{   

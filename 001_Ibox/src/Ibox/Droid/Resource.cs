@@ -7792,9 +7792,6 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f070223
 			public const int CameraLoadingMessage = 2131165731;
 			
-			// aapt resource value: 0x7f070224
-			public const int Cancel = 2131165732;
-			
 			// aapt resource value: 0x7f070225
 			public const int ChangePassNoEmptyPass = 2131165733;
 			
@@ -7884,9 +7881,6 @@ namespace Ibox.Droid
 			
 			// aapt resource value: 0x7f070242
 			public const int TabHost_Room = 2131165762;
-			
-			// aapt resource value: 0x7f070243
-			public const int Update = 2131165763;
 			
 			// aapt resource value: 0x7f070244
 			public const int X_rooms = 2131165764;

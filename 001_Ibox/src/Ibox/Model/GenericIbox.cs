@@ -372,6 +372,11 @@ namespace Ibox.Model
         private bool TcpUpdateIsActive = false;
         private bool DestroyTcpUpdateLifecycle = false;
 
+        /// <summary>
+        /// The port of the push channel; 8090 unless a setting names another.
+        /// </summary>
+        public static int TcpUpdatePort = 8090;
+
         public void TcpUpdateTrigger()
         {
             // Only local units get the push socket; remote ones depend on the 30-second refresh
@@ -396,7 +401,7 @@ namespace Ibox.Model
 
                         // Pushes arrive on port 8090 of the same host the REST API uses, whatever
                         // port the API itself is on.
-                        System.Net.IPEndPoint ipPoint = new System.Net.IPEndPoint(System.Net.IPAddress.Parse(targetIp), 8090);
+                        System.Net.IPEndPoint ipPoint = new System.Net.IPEndPoint(System.Net.IPAddress.Parse(targetIp), TcpUpdatePort);
                         Socket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                         Socket.Connect(ipPoint);
 
