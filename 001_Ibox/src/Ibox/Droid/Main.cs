@@ -29,7 +29,7 @@ namespace Ibox.Droid
 			}
 
 			if (DaldavoApplication.IsPhone) {
-				StartActivity (new Intent (this, typeof(PhoneDiscoveryActivity)));
+				StartActivity (new Intent (this, typeof(PhoneDiscoveryActivity)).PutExtra ("appstart", true));
 			} else {
 				var p = new Parameters ();
 				p.Put ("appstart", true);

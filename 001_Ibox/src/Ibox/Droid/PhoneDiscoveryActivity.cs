@@ -40,8 +40,8 @@ namespace Ibox.Droid
 			var listManager = container.Redirect (IboxRouting.IboxDiscovery).Model.Get<IboxDiscoveryManager> ("discoverymanager");
 
 			_manager = new PhoneDiscoveryManager (this);
-			// At the start the last box is opened again when it is found on the same Wi-Fi.
-			_manager.AutoConnectEnabled = true;
+			// At the app's start the last box is opened again when it is found on the same Wi-Fi.
+			_manager.AutoConnectEnabled = Intent.GetBooleanExtra ("appstart", false);
 			_adapter = new PhoneIboxAdapter (this, new List<KeyValuePair<int>> (), listManager);
 			var list = FindViewById<ListView> (Resource.Id.iboxListView);
 			list.Adapter = _adapter;
