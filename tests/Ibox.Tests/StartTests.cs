@@ -37,7 +37,7 @@ namespace Ibox.Tests
         }
 
         [Fact]
-        public void TabletStartsAtDiscoveryAndDemoAsksForTheMainRoute()
+        public void TabletStartsAtDiscoveryAndDemoOpensTheMainScreen()
         {
             StartApp(tablet: true);
             Assert.IsType<DiscoveryListTabletView>(AndroidHost.CurrentActivity);
@@ -46,9 +46,9 @@ namespace Ibox.Tests
             AndroidHost.Click("toeAccept");
             // Without a box to connect to, autoconnect gives up and the list is shown.
             Assert.True(Wait.Until(() => AndroidHost.Screen().Contains("#demo_button")));
-            // The tablet's main screen is not in the view table yet: the demo asks for its route.
-            var e = Assert.Throws<ArgumentException>(() => AndroidHost.Click("demo_button"));
-            Assert.Contains("'dailyTouchBase/display'", e.Message);
+            AndroidHost.Click("demo_button");
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is DailyTouchBase));
+            Assert.IsType<DemoIbox>(((DailyTouchBase)AndroidHost.CurrentActivity).MyIbox);
         }
 
         [Fact]
