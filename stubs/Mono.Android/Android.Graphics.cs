@@ -34,6 +34,12 @@ namespace Android.Graphics
         public void Recycle() { }
     }
 
+    public class Point : Java.Lang.Object
+    {
+        public int X { get; set; }
+        public int Y { get; set; }
+    }
+
     public class BitmapFactory : Java.Lang.Object
     {
         /// <summary>Drawables are not read: a decoded resource is a 1x1 bitmap.</summary>

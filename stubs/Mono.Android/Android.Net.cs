@@ -37,6 +37,8 @@ namespace Android.Net.Wifi
     {
         public string BSSID => "02:00:00:00:00:00";
         public string SSID => "\"StandIn\"";
+        /// <summary>This machine, 127.0.0.1, low byte first.</summary>
+        public int IpAddress => 0x0100007f;
     }
 
     public class WifiManager : Java.Lang.Object

@@ -55,4 +55,11 @@ namespace Android.Text.Format
     {
         public static bool Is24HourFormat(Android.Content.Context context) => true;
     }
+
+    public sealed class Formatter : Java.Lang.Object
+    {
+        /// <summary>An IPv4 address held low byte first, as WifiInfo gives it, in dotted form.</summary>
+        public static string FormatIpAddress(int ipv4Address) =>
+            (ipv4Address & 0xff) + "." + ((ipv4Address >> 8) & 0xff) + "." + ((ipv4Address >> 16) & 0xff) + "." + ((ipv4Address >> 24) & 0xff);
+    }
 }

@@ -12,6 +12,7 @@ using Android.Content.Res;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
+using Android.Runtime;
 using Android.Util;
 using Android.Widget;
 
@@ -300,6 +301,11 @@ namespace Android.Views
         public interface IOnKeyListener
         {
             bool OnKey(View v, Keycode keyCode, KeyEvent e);
+        }
+
+        public interface IOnTouchListener : IJavaObject
+        {
+            bool OnTouch(View v, MotionEvent e);
         }
     }
 
@@ -590,6 +596,20 @@ namespace Android.Views
             }
             var id = ResourceTable.Id("Id", name);
             return (id != 0 ? id : View.NoId, name);
+        }
+    }
+
+    /// <summary>Only its listener interface is used here; no gestures are detected.</summary>
+    public class GestureDetector : Java.Lang.Object
+    {
+        public interface IOnGestureListener : IJavaObject
+        {
+            bool OnDown(MotionEvent e);
+            bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
+            void OnLongPress(MotionEvent e);
+            bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
+            void OnShowPress(MotionEvent e);
+            bool OnSingleTapUp(MotionEvent e);
         }
     }
 

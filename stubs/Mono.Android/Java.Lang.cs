@@ -5,7 +5,7 @@ using Android.Runtime;
 
 namespace Java.Lang
 {
-    public class Object : IDisposable, IJavaObject
+    public class Object : IDisposable, IJavaObject, Java.Interop.IJavaPeerable
     {
         public IntPtr Handle { get; protected set; }
 
@@ -15,6 +15,22 @@ namespace Java.Lang
         {
             Handle = handle;
         }
+
+        public virtual Java.Interop.JniPeerMembers JniPeerMembers => null;
+
+        protected virtual IntPtr ThresholdClass => IntPtr.Zero;
+
+        protected virtual Type ThresholdType => typeof(Object);
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            Handle = value;
+        }
+
+        /// <summary>No Java object stands behind a handle here, so there is none to wrap.</summary>
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => null;
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => null;
 
         /// <summary>There is no Java class behind the object; its fields are never found.</summary>
         public Class Class => new Class();
@@ -52,10 +68,27 @@ namespace Java.Lang
         void Run();
     }
 
-    public class Throwable : System.Exception
+    public interface ICloneable : IJavaObject
+    {
+    }
+
+    public abstract class Enum : Object
+    {
+        protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public sealed class StringBuilder : Object
+    {
+    }
+
+    public class Throwable : System.Exception, IJavaObject
     {
         public Throwable() { }
         public Throwable(string message) : base(message) { }
+
+        public IntPtr Handle => IntPtr.Zero;
+
+        public void Dispose() { }
 
         public void PrintStackTrace()
         {

@@ -1,6 +1,7 @@
-// Stand-in for Mono.Android's Java.Util: Locale and UUID as plain values.
+// Stand-in for Mono.Android's Java.Util: Locale and UUID as plain values; the types the bindings name.
 using System;
 using System.Globalization;
+using Android.Runtime;
 
 namespace Java.Util
 {
@@ -38,5 +39,33 @@ namespace Java.Util
         private UUID(Guid value) { this.value = value; }
         public static UUID RandomUUID() => new UUID(Guid.NewGuid());
         public override string ToString() => value.ToString("D");
+    }
+
+    public interface IEventListener : IJavaObject
+    {
+    }
+
+    public interface IEnumeration : IJavaObject
+    {
+    }
+
+    public class EventObject : Java.Lang.Object
+    {
+        protected EventObject(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public class Random : Java.Lang.Object
+    {
+    }
+
+    public class Timer : Java.Lang.Object
+    {
+    }
+
+    public abstract class TimerTask : Java.Lang.Object, Java.Lang.IRunnable
+    {
+        protected TimerTask(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public abstract void Run();
     }
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Javax.Jmdns.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='javax.jmdns.impl']/class[@name='NetworkTopologyDiscoveryImpl']"
 	[global::Android.Runtime.RegisterAttribute ("javax/jmdns/impl/NetworkTopologyDiscoveryImpl", DoNotGenerateAcw=true)]
-	public class NetworkTopologyDiscoveryImpl : global::Java.Lang.Object, global::Javax.Jmdns.Impl.INetworkTopologyDiscovery {
+	public class NetworkTopologyDiscoveryImpl : global::Java.Lang.Object, global::Javax.Jmdns.INetworkTopologyDiscovery {
 
 		/// <summary>
 		/// Cached JNI class reference, filled on first use by FindClass.

@@ -55,7 +55,7 @@ namespace Javax.Jmdns.Impl.Tasks.State {
 				// through CreateInstance on the runtime type and not as a plain Prober.
 				if (GetType () != typeof (Prober)) {
 					SetHandle (
-							JNIEnv.CreateInstance (GetType (), "(Ljavax/jmdns/impl/JmDNSImpl;)V", __args),
+							JNIEnv.CreateInstance (GetType (), "(Ljavax/jmdns/impl/JmDNSImpl;)V", new JValue (p0)),
 							JniHandleOwnership.TransferLocalRef);
 					return;
 				}
