@@ -752,20 +752,6 @@ namespace Android.Views
         }
     }
 
-    /// <summary>Only its listener interface is used here; no gestures are detected.</summary>
-    public class GestureDetector : Java.Lang.Object
-    {
-        public interface IOnGestureListener : IJavaObject
-        {
-            bool OnDown(MotionEvent e);
-            bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
-            void OnLongPress(MotionEvent e);
-            bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
-            void OnShowPress(MotionEvent e);
-            bool OnSingleTapUp(MotionEvent e);
-        }
-    }
-
     public enum MotionEventActions
     {
         Down = 0,
