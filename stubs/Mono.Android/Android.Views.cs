@@ -12,6 +12,7 @@ using Android.Content.Res;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
+using Android.Runtime;
 using Android.Util;
 using Android.Widget;
 
@@ -357,7 +358,7 @@ namespace Android.Views
             bool OnKey(View v, Keycode keyCode, KeyEvent e);
         }
 
-        public interface IOnTouchListener
+        public interface IOnTouchListener : IJavaObject
         {
             bool OnTouch(View v, MotionEvent e);
         }
