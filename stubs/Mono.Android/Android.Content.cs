@@ -26,13 +26,15 @@ namespace Android.Content
 
         protected Context(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
 
-        /// <summary>Forgets preferences, app files and resources (for a new start of the host).</summary>
-        internal static void Reset()
+        /// <summary>Forgets preferences and app files (unless kept) and resources (for a new start of the host).</summary>
+        internal static void Reset(bool keepData = false)
         {
-            lock (preferences)
-                preferences.Clear();
-            lock (files)
-                files.Clear();
+            if (!keepData) {
+                lock (preferences)
+                    preferences.Clear();
+                lock (files)
+                    files.Clear();
+            }
             resources = null;
         }
 

@@ -49,6 +49,9 @@ namespace Android.Runtime
         /// <summary>Raised for an exception that escapes a message on the UI thread.</summary>
         public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
 
+        /// <summary>A new start of the host has no handlers of the last.</summary>
+        internal static void Reset() => UnhandledExceptionRaiser = null;
+
         internal static bool Raise(Exception e)
         {
             var handler = UnhandledExceptionRaiser;

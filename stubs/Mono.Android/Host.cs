@@ -31,8 +31,9 @@ namespace Android.Host
         /// <summary>
         /// Sets the screen (phone or tablet) and the app's Resource class (null: the loaded class named
         /// "Resource" with a nested "Layout"), resets the stand-in's state and starts the UI thread.
+        /// With keepData, the app's preferences and files stay, as when its process starts again.
         /// </summary>
-        public static void Start(bool tablet = false, Type resourceClass = null)
+        public static void Start(bool tablet = false, Type resourceClass = null, bool keepData = false)
         {
             IsTablet = tablet;
             Android.Content.Res.ResourceTable.Reset(resourceClass);
@@ -41,7 +42,8 @@ namespace Android.Host
                 Activity.Reset();
                 Dialog.Reset();
                 Toast.Reset();
-                Android.Content.Context.Reset();
+                Android.Content.Context.Reset(keepData);
+                AndroidEnvironment.Reset();
                 SurfaceView.OnWindowsChanged();
                 lock (errors)
                     errors.Clear();

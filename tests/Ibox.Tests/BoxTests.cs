@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using Android.Host;
 using BoxStandIn;
 using Ibox.Droid;
@@ -36,13 +35,6 @@ namespace Ibox.Tests
 
         private static SettingsStore Settings => Container.GetSingleton().Dep.Get<SettingsStore>("settings");
 
-        /// <summary>Started again as Android restarts it, with what it stored kept.</summary>
-        private static void Relaunch()
-        {
-            typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            AndroidHost.StartActivity(typeof(Main));
-        }
-
         private static bool Shows(string text) => Wait.Until(() => AndroidHost.Screen().Contains(text));
 
         private void PhoneOpenBox()
@@ -66,6 +58,33 @@ namespace Ibox.Tests
             Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneMainActivity));
         }
 
+        private static void StartTablet()
+        {
+            StartTests.StartApp(tablet: true);
+            AndroidHost.Click("toeAccept");
+        }
+
+        private void TabletOpenBox()
+        {
+            Assert.True(Shows("#txtIboxIP \"" + box.Name));
+            AndroidHost.Click("btnLogin");
+            Assert.True(Shows("#EditTextPassword"));
+        }
+
+        private static void TabletLogin(string password)
+        {
+            AndroidHost.Type("EditTextLogin", "owner");
+            AndroidHost.Type("EditTextPassword", password);
+            AndroidHost.Click("ButtonOk");
+        }
+
+        private void TabletLogInToTheBox()
+        {
+            TabletOpenBox();
+            TabletLogin(Password);
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is DailyTouchBase));
+        }
+
         [Fact]
         public void PhoneFindsTheBoxAndLogsInAfterAWrongPasswordIsRefused()
         {
@@ -84,23 +103,26 @@ namespace Ibox.Tests
         }
 
         [Fact]
-        public void TabletFindsTheBoxAndOpensItsLogin()
+        public void TabletFindsTheBoxAndLogsInAfterAWrongPasswordIsRefused()
         {
-            StartTests.StartApp(tablet: true);
-            AndroidHost.Click("toeAccept");
-            Assert.True(Shows("#txtIboxIP \"" + box.Name));
-            AndroidHost.Click("btnLogin");
+            StartTablet();
+            TabletOpenBox();
+            TabletLogin("wrong");
+            Assert.True(Shows("The user name or the password is wrong."));
+            Assert.Empty(box.Sessions);
 
-            Assert.True(Shows("#EditTextPassword"));
-            Assert.Equal(box.UniqueId, Settings.Get("autoconnect.uniqueid"));
+            AndroidHost.Back();
+            TabletLogin(Password);
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is DailyTouchBase));
+            var session = Assert.Single(box.Sessions).Value;
+            Assert.Equal(session.UserId.ToString(), Settings.Get("login.userid." + box.UniqueId));
         }
 
         [Fact]
         public void TabletAddsTheBoxByItsAddressAndPort()
         {
             box.Discoverable = false;
-            StartTests.StartApp(tablet: true);
-            AndroidHost.Click("toeAccept");
+            StartTablet();
             Assert.True(Shows("#edit_button"));
             AndroidHost.Click("edit_button");
             AndroidHost.Type("ip_input", "127.0.0.1:" + box.HttpPort);
@@ -133,7 +155,7 @@ namespace Ibox.Tests
             Settings.Set("iboxes", box.UniqueId + ";");
             Settings.Set("login.name." + box.UniqueId, "Away");
             Settings.Set("login.portalsignature." + box.UniqueId, box.PortalSignature);
-            Relaunch();
+            StartTests.StartApp(tablet: false, keepData: true);
             Assert.True(Shows("#txViewIboxName \"Away"));
             AndroidHost.Click("btnLogoutIbox");
             AndroidHost.Click("dialog_buttonright");
@@ -151,28 +173,35 @@ namespace Ibox.Tests
             var first = AndroidHost.CurrentActivity;
 
             Android.Net.Wifi.WifiInfo.ConnectedBSSID = "02:00:00:00:00:01";
-            Relaunch();
+            StartTests.StartApp(tablet: false, keepData: true);
             Assert.True(Shows("#txViewIboxName \"" + box.Name));
             AndroidHost.WaitIdle();
             Assert.IsType<PhoneDiscoveryActivity>(AndroidHost.CurrentActivity);
 
             Android.Net.Wifi.WifiInfo.ConnectedBSSID = "02:00:00:00:00:00";
-            Relaunch();
+            StartTests.StartApp(tablet: false, keepData: true);
             Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneMainActivity && AndroidHost.CurrentActivity != first));
             Assert.Equal(box.UniqueId, GenericStore.Singleton.Get<GenericIbox>("ibox").UniqueId);
         }
 
         [Fact]
-        public void PhoneHearsOfAChangeOnTheBoxThroughItsTcpChannel()
+        public void TabletAutoconnectsToTheLastBox()
         {
-            StartTests.StartApp(tablet: false);
-            PhoneLogInToTheBox();
+            StartTablet();
+            TabletLogInToTheBox();
+            var first = AndroidHost.CurrentActivity;
+
+            StartTests.StartApp(tablet: true, keepData: true);
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is DailyTouchBase && AndroidHost.CurrentActivity != first));
+            Assert.Equal(box.UniqueId, GenericStore.Singleton.Get<GenericIbox>("ibox").UniqueId);
+        }
+
+        [Fact]
+        public void TabletHearsOfAChangeOnTheBoxThroughItsTcpChannel()
+        {
+            StartTablet();
+            TabletLogInToTheBox();
             var ibox = GenericStore.Singleton.Get<GenericIbox>("ibox");
-            // What the main screen does: it waits for the box to be usable.
-            ibox.RegisterOnUsable(usable => { });
-            ibox.TriggerRoomGroupsUpdate();
-            ibox.TriggerSceneStatusUpdate();
-            ibox.TriggerUserGroupsUpdate();
             Assert.True(Wait.Until(() => box.Subscribers > 0));
 
             // Another device sets room 2 to 23.5 degrees; the app polls only every 30 s.
@@ -189,12 +218,12 @@ namespace Ibox.Tests
                 certificate?.GetCertHashString() == portal.Certificate.GetCertHashString();
             try {
                 StartTests.StartApp(tablet: false);
-                IboxApi.ConnectUrl = portal.Url;
                 // What the app stored when it last had the box on its own network.
                 Settings.Set("iboxes", box.UniqueId + ";");
                 Settings.Set("login.name." + box.UniqueId, "Away");
                 Settings.Set("login.portalsignature." + box.UniqueId, box.PortalSignature);
-                Relaunch();
+                StartTests.StartApp(tablet: false, keepData: true);
+                IboxApi.ConnectUrl = portal.Url;
                 Assert.True(Shows("#txViewIboxName \"Away"));
                 AndroidHost.Item("iboxListView", 0);
                 Assert.True(Shows("#PhoneLoginDialog_password"));

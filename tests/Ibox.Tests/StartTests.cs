@@ -6,6 +6,7 @@ using Ibox.Droid;
 using Ibox.Model;
 using Privovia;
 using Privovia.Droid.Tools;
+using Source.Privovia.Helpers;
 using Xunit;
 
 namespace Ibox.Tests
@@ -14,13 +15,31 @@ namespace Ibox.Tests
     [Collection("container")]
     public class StartTests
     {
-        internal static void StartApp(bool tablet)
+        /// <summary>
+        /// Starts the app in a new process (keepData: with the preferences and files of the last),
+        /// its Application, then the launcher. What the last start left running, its open box and
+        /// its discovery, stops as it would with its process.
+        /// </summary>
+        internal static void StartApp(bool tablet, bool keepData = false)
         {
+            var last = Container.GetSingleton() as IboxAndroidContainer;
             typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            // The apps started here keep pool threads blocked on their sockets while the process runs.
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
             AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
             IboxApi.ConnectUrl = "https://127.0.0.1:9";
-            AndroidHost.Start(tablet);
+            AndroidHost.Start(tablet, keepData: keepData);
+            if (last != null) {
+                last.Dep.Get<IboxDiscoveryHelper>("iboxdiscoveryhelper").StopScan();
+                // Silenced rather than destroyed: its threads may still be loading.
+                if (GenericStore.Singleton.Contains("ibox") && GenericStore.Singleton.Get<GenericIbox>("ibox") is GenericIbox ibox) {
+                    ibox.SuspendedEvents = true;
+                    ibox.PauseRefreshTimer();
+                    GenericStore.Singleton.Put<GenericIbox>("ibox", null);
+                }
+                AndroidHost.WaitIdle();
+            }
             AndroidHost.CreateApplication(typeof(DaldavoApplication));
             AndroidHost.StartActivity(typeof(Main));
         }

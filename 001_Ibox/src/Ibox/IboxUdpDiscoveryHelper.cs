@@ -120,7 +120,7 @@ namespace Ibox {
                         String receivedData = Encoding.Default.GetString(receivedBytes);
                         // The buffer is zero-padded, so everything after the last closing brace is
                         // cut off before parsing.
-                        receivedData = receivedData.Substring(0, receivedData.LastIndexOf("}") + 1);
+                        receivedData = receivedData.Substring(0, receivedData.LastIndexOf('}') + 1);
                         IboxEndpoint ibox = JsonConvert.DeserializeObject<IboxEndpoint>(receivedData, IboxApi.SerializerSettings);
                         // The hex Id is the dictionary key, so two replies with the same Id update
                         // one entry.
