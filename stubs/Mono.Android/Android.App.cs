@@ -28,6 +28,7 @@ namespace Android.App
         public bool MainLauncher { get; set; }
         public bool NoHistory { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
+        public LaunchMode LaunchMode { get; set; }
         public string Theme { get; set; }
         public Android.Views.SoftInput WindowSoftInputMode { get; set; }
         public bool HardwareAccelerated { get; set; }
@@ -132,6 +133,24 @@ namespace Android.App
 
         public void OpenOptionsMenu() { }
 
+        public MenuInflater MenuInflater => new MenuInflater();
+
+        /// <summary>The options menu, made after the first resume as the action bar would (null if the activity has none).</summary>
+        internal Menu OptionsMenu { get; private set; }
+
+        internal void CreateOptionsMenu()
+        {
+            var menu = new Menu();
+            OptionsMenu = OnCreateOptionsMenu(menu) ? menu : null;
+        }
+
+        /// <summary>The menu is made again after the current message.</summary>
+        public void InvalidateOptionsMenu()
+        {
+            if (OptionsMenu != null)
+                Looper.MainLooper.Enqueue(() => { if (!IsDestroyed) CreateOptionsMenu(); }, 0);
+        }
+
         public bool RequestWindowFeature(WindowFeatures featureId) => true;
 
         public void SetContentView(int layoutResID)
@@ -218,6 +237,8 @@ namespace Android.App
                 return;
             activity.PerformStart();
             activity.PerformResume();
+            if (!activity.IsFinishing)
+                activity.CreateOptionsMenu();
             SurfaceView.OnWindowsChanged();
 
             if (prev != null && prev.state == State.Started) {
@@ -286,12 +307,91 @@ namespace Android.App
         internal virtual void DispatchFragments(int fragmentState) { }
     }
 
-    /// <summary>The action bar is not drawn here; it keeps what it is told.</summary>
+    public enum ActionBarNavigationMode
+    {
+        Standard = 0,
+        Tabs = 2
+    }
+
+    /// <summary>The action bar is not drawn here; it keeps what it is told and tells its tab listeners.</summary>
     public class ActionBar : Java.Lang.Object
     {
+        private readonly List<Tab> tabs = new List<Tab>();
+        private Tab selected;
+
         public bool DisplayHomeAsUp { get; private set; }
 
+        public bool IsShowing { get; private set; } = true;
+
+        public ActionBarNavigationMode NavigationMode { get; set; }
+
         public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => DisplayHomeAsUp = showHomeAsUp;
+
+        public void Hide() => IsShowing = false;
+
+        public Tab NewTab() => new Tab();
+
+        /// <summary>The first tab added is selected.</summary>
+        public void AddTab(Tab tab)
+        {
+            tab.Position = tabs.Count;
+            tabs.Add(tab);
+            if (selected == null)
+                Select(tab);
+        }
+
+        public void SetSelectedNavigationItem(int position) => Select(tabs[position]);
+
+        private void Select(Tab tab)
+        {
+            if (tab == selected) {
+                tab.Listener?.OnTabReselected(tab, null);
+                return;
+            }
+            var old = selected;
+            selected = tab;
+            if (old != null)
+                old.Listener?.OnTabUnselected(old, null);
+            tab.Listener?.OnTabSelected(tab, null);
+        }
+
+        public class Tab : Java.Lang.Object
+        {
+            internal ITabListener Listener;
+
+            public int Position { get; internal set; } = -1;
+
+            public string Text { get; private set; }
+
+            public Tab SetText(string text)
+            {
+                Text = text;
+                return this;
+            }
+
+            public Tab SetTabListener(ITabListener listener)
+            {
+                Listener = listener;
+                return this;
+            }
+        }
+
+        public interface ITabListener
+        {
+            void OnTabReselected(Tab tab, FragmentTransaction ft);
+            void OnTabSelected(Tab tab, FragmentTransaction ft);
+            void OnTabUnselected(Tab tab, FragmentTransaction ft);
+        }
+    }
+
+    /// <summary>android.app's fragment transaction: no listener gets one here (they are passed null).</summary>
+    public class FragmentTransaction : Java.Lang.Object
+    {
+    }
+
+    /// <summary>android.app's DialogFragment: here the support library's, run by the activity's one fragment manager.</summary>
+    public class DialogFragment : Android.Support.V4.App.DialogFragment
+    {
     }
 
     public class ListActivity : Activity

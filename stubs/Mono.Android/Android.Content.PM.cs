@@ -68,6 +68,12 @@ namespace Android.Content.PM
         SensorPortrait = 7
     }
 
+    public enum LaunchMode
+    {
+        Multiple = 0,
+        SingleTop = 1
+    }
+
     [Flags]
     public enum ConfigChanges
     {

@@ -67,7 +67,7 @@ namespace Android.Content.Res
         /// <summary>Drawables are not read; the drawable only knows its resource id (a nine-patch for a .9.png file).</summary>
         public Drawable GetDrawable(int id)
         {
-            if (ResourceTable.Name("Drawable", id) == null && ResourceTable.Name("Color", id) == null)
+            if (ResourceTable.Name("Drawable", id) == null && ResourceTable.Name("Mipmap", id) == null && ResourceTable.Name("Color", id) == null)
                 throw new NotFoundException("Drawable resource ID #0x" + id.ToString("x"));
             return ResourceTable.IsNinePatch(id) ? new NinePatchDrawable { ResourceId = id } : new Drawable { ResourceId = id };
         }
@@ -310,11 +310,8 @@ namespace Android.Content.Res
             throw new Resources.NotFoundException("No file for " + TypeOf(kind) + "/" + name + " under " + Root);
         }
 
-        internal static bool IsNinePatch(int drawableId)
-        {
-            var name = Name("Drawable", drawableId);
-            return name != null && Folders("drawable").Any(dir => System.IO.File.Exists(System.IO.Path.Combine(dir, name + ".9.png")));
-        }
+        internal static bool IsNinePatch(int drawableId) => new[] { "Drawable", "Mipmap" }.Any(kind =>
+            Name(kind, drawableId) is string name && Folders(TypeOf(kind)).Any(dir => System.IO.File.Exists(System.IO.Path.Combine(dir, name + ".9.png"))));
 
         // ---- values --------------------------------------------------------------------------------
 

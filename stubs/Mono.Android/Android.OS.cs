@@ -250,6 +250,7 @@ namespace Android.OS
             return value as Java.Lang.Object ?? new Java.Lang.Boxed(value);
         }
 
+        public int GetInt(string key) => GetInt(key, 0);
         public int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
         public string GetString(string key) => GetString(key, null);
         public string GetString(string key, string defaultValue) => Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;

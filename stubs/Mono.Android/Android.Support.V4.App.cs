@@ -22,6 +22,9 @@ namespace Android.Support.V4.App
 
         public FragmentManager SupportFragmentManager => fragments ??= new FragmentManager(this);
 
+        /// <summary>android.app's fragment manager: the same one here.</summary>
+        public FragmentManager FragmentManager => SupportFragmentManager;
+
         internal override void DispatchFragments(int fragmentState) => fragments?.MoveAll(fragmentState);
     }
 

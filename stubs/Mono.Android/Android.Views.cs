@@ -66,6 +66,7 @@ namespace Android.Views
 
     public enum SoftInput
     {
+        StateHidden = 2,
         AdjustResize = 16,
         AdjustPan = 32
     }
@@ -99,11 +100,51 @@ namespace Android.Views
 
     public interface IMenu
     {
+        IMenuItem FindItem(int id);
     }
 
     public interface IMenuItem
     {
         int ItemId { get; }
+        IMenuItem SetVisible(bool visible);
+    }
+
+    /// <summary>An options menu: not drawn; the host lists its visible items and picks them.</summary>
+    internal sealed class Menu : Java.Lang.Object, IMenu
+    {
+        internal readonly List<MenuItem> Items = new List<MenuItem>();
+
+        public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
+    }
+
+    internal sealed class MenuItem : Java.Lang.Object, IMenuItem
+    {
+        public int ItemId { get; internal set; }
+        internal string IdName, Title;
+        internal bool Visible = true;
+
+        public IMenuItem SetVisible(bool visible)
+        {
+            Visible = visible;
+            return this;
+        }
+    }
+
+    /// <summary>Reads the items of Resources/menu/&lt;name&gt;.xml (those of sub-menus too) into a menu.</summary>
+    public class MenuInflater : Java.Lang.Object
+    {
+        public void Inflate(int menuRes, IMenu menu)
+        {
+            foreach (var e in XDocument.Load(ResourceTable.File("Menu", menuRes)).Root.Descendants().Where(e => e.Name.LocalName == "item")) {
+                var attrs = new LayoutAttributes(e);
+                var (id, name) = attrs.Get("id") is string i ? LayoutAttributes.ParseId(i) : (0, null);
+                ((Menu)menu).Items.Add(new MenuItem {
+                    ItemId = id, IdName = name,
+                    Title = attrs.Get("title") is string t ? attrs.Text(t) : null,
+                    Visible = attrs.Get("visible") != "false"
+                });
+            }
+        }
     }
 
     public class InflateException : Java.Lang.RuntimeException

@@ -603,6 +603,9 @@ namespace Android.Widget
         public ListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
         public void SetSelectionFromTop(int position, int y) { }
+
+        /// <summary>Rows are not drawn checked here; their own check boxes show it.</summary>
+        public void SetItemChecked(int position, bool value) { }
     }
 
     public class GridView : AbsListView

@@ -131,6 +131,18 @@ namespace Android.Host
         /// <summary>Clicks the view with that id name (see FindView).</summary>
         public static void Click(string idName) => Run(() => Require(idName).PerformClick());
 
+        /// <summary>
+        /// Picks an item of the current activity's options menu by id name or title, as a tap on the action
+        /// bar would; "home" is the action bar's up button.
+        /// </summary>
+        public static void MenuItem(string idName) => Run(() => {
+            var activity = Activity.Top ?? throw new InvalidOperationException("No activity");
+            var item = idName == "home" ? new Android.Views.MenuItem { ItemId = Android.Resource.Id.Home }
+                : activity.OptionsMenu?.Items.FirstOrDefault(i => i.Visible && (i.IdName == idName || i.Title == idName))
+                ?? throw new InvalidOperationException("No menu item '" + idName + "' on the screen");
+            activity.OnOptionsItemSelected(item);
+        });
+
         /// <summary>Sets the text of the view with that id name, as typing would.</summary>
         public static void Type(string idName, string text) => Run(() => {
             if (!(Require(idName) is TextView view))
@@ -186,7 +198,10 @@ namespace Android.Host
                 sb.Append(']').AppendLine();
                 Print(sb, dialog.ContentRoot, 0);
             } else if (activity != null) {
-                sb.Append("[activity ").Append(activity.GetType().Name).Append(']').AppendLine();
+                sb.Append("[activity ").Append(activity.GetType().Name).Append(']');
+                foreach (var item in activity.OptionsMenu?.Items.Where(i => i.Visible) ?? Enumerable.Empty<Android.Views.MenuItem>())
+                    sb.Append(" menu #").Append(item.IdName).Append(item.Title != null ? " \"" + Escape(item.Title) + "\"" : "");
+                sb.AppendLine();
                 Print(sb, activity.ContentRoot, 0);
             } else {
                 sb.AppendLine("[no activity]");

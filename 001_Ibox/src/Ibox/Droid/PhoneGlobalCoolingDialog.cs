@@ -9,7 +9,6 @@ using Android.OS;
 using Android.Content.Res;
 using Source.Privovia.Helpers;
 using Ibox.Model;
-using IboxApi;
 using Android.Content.PM;
 using AndroidHUD;
 

@@ -19,6 +19,7 @@ using Ibox;
 using Ibox.Droid;
 using Ibox.Model;
 using Source.Privovia.Helpers;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {

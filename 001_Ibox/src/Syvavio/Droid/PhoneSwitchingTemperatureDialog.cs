@@ -5,7 +5,8 @@ using Android.Widget;
 using Android.Content.PM;
 using Android.Views;
 using Syvavio.Droid;
-using Syvavio.Model;
+using Ibox.Droid;
+using Ibox.Model;
 using Source.Privovia.Helpers;
 
 namespace Syvavio.Droid
@@ -13,8 +14,8 @@ namespace Syvavio.Droid
     [Activity(Theme = "@style/Theme.Daldavo", ScreenOrientation = ScreenOrientation.Portrait)]
     public class PhoneSwitchingTemperatureDialog : DialogFragment
     {
-        GenericSyvavio _syvavio;
-        SyvavioRoom _currentRoom;
+        GenericIbox _syvavio;
+        IboxRoom _currentRoom;
         TextView _temperature;
         SeekBar _seekbar;
         readonly int _mode;
@@ -32,11 +33,11 @@ namespace Syvavio.Droid
 
         GenericStore _store = GenericStore.Singleton;
 
-        public PhoneSwitchingTemperatureDialog(int mode, SyvavioRoom room, Action<float, bool> callback)
+        public PhoneSwitchingTemperatureDialog(int mode, IboxRoom room, Action<float, bool> callback)
         {
             _mode = mode;
             _callback = callback;
-            _syvavio = _store.Get<GenericSyvavio>("syvavio");
+            _syvavio = _store.Get<GenericIbox>("ibox");
 
             _currentRoom = room;
 
