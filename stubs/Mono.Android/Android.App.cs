@@ -99,6 +99,10 @@ namespace Android.App
 
         public ScreenOrientation RequestedOrientation { get; set; }
 
+        public Window Window { get; } = new Window();
+
+        public IWindowManager WindowManager => (IWindowManager)GetSystemService("window");
+
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnRestart() { }
         protected virtual void OnStart() { }
@@ -328,6 +332,8 @@ namespace Android.App
         public Context Context { get; }
 
         public bool IsShowing { get; private set; }
+
+        public Window Window { get; } = new Window();
 
         public event EventHandler DismissEvent;
 

@@ -24,6 +24,36 @@ namespace Android.Graphics
 
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height);
 
+        public static Bitmap CreateBitmap(Bitmap src) => new Bitmap(src.Width, src.Height);
+
+        public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height)
+        {
+            if (x < 0 || y < 0 || width <= 0 || height <= 0 || x + width > source.Width || y + height > source.Height)
+                throw new Java.Lang.IllegalArgumentException("x, y, width and height must lie within the source bitmap");
+            return new Bitmap(width, height);
+        }
+
+        public Bitmap Copy(Config config, bool isMutable) => new Bitmap(Width, Height);
+
+        public Config GetConfig() => Config.Argb8888;
+
+        /// <summary>Writes a PNG header that carries the size (no pixels), which BitmapFactory reads back.</summary>
+        public bool Compress(CompressFormat format, int quality, System.IO.Stream stream)
+        {
+            var header = new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R', 0, 0, 0, 0, 0, 0, 0, 0 };
+            System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian(header.AsSpan(16), Width);
+            System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian(header.AsSpan(20), Height);
+            stream.Write(header, 0, header.Length);
+            return true;
+        }
+
+        public sealed class CompressFormat : Java.Lang.Object
+        {
+            private CompressFormat() { }
+            public static CompressFormat Jpeg { get; } = new CompressFormat();
+            public static CompressFormat Png { get; } = new CompressFormat();
+        }
+
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
         {
             if (dstWidth <= 0 || dstHeight <= 0)
@@ -40,6 +70,24 @@ namespace Android.Graphics
         public static Bitmap DecodeResource(Resources res, int id) => Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
 
         public static Bitmap DecodeResource(Resources res, int id, Options opts) => DecodeResource(res, id);
+
+        /// <summary>Only a PNG's size is read (from its header); other data does not decode (null).</summary>
+        public static Bitmap DecodeByteArray(byte[] data, int offset, int length)
+        {
+            var png = new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' };
+            if (data == null || length < 24 || !data.AsSpan(offset, 4).SequenceEqual(png))
+                return null;
+            var width = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(offset + 16));
+            var height = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(offset + 20));
+            return width > 0 && height > 0 ? Bitmap.CreateBitmap(width, height, Bitmap.Config.Argb8888) : null;
+        }
+
+        public static Bitmap DecodeStream(System.IO.Stream stream, Rect outPadding, Options opts)
+        {
+            var data = new System.IO.MemoryStream();
+            stream.CopyTo(data);
+            return DecodeByteArray(data.ToArray(), 0, (int)data.Length);
+        }
 
         public class Options : Java.Lang.Object
         {
@@ -63,6 +111,11 @@ namespace Android.Graphics
         public void DrawBitmap(Bitmap bitmap, Rect src, Rect dst, Paint paint) { }
         public void DrawRect(Rect r, Paint paint) { }
         public void DrawRoundRect(RectF rect, float rx, float ry, Paint paint) { }
+        public void DrawRect(float left, float top, float right, float bottom, Paint paint) { }
+
+        public int Save() => 1;
+        public void Restore() { }
+        public bool ClipRect(Rect rect) => true;
     }
 
     [Flags]
@@ -111,6 +164,7 @@ namespace Android.Graphics
         {
             private Style() { }
             public static Style Fill { get; } = new Style();
+            public static Style Stroke { get; } = new Style();
         }
 
         public sealed class Align : Java.Lang.Object
@@ -253,6 +307,13 @@ namespace Android.Graphics.Drawables
     /// <summary>What Resources.GetDrawable gives for a drawable/&lt;name&gt;.9.png file.</summary>
     public class NinePatchDrawable : Drawable
     {
+    }
+
+    public class ColorDrawable : Drawable
+    {
+        public ColorDrawable(Color color) { Color = color; }
+
+        public Color Color { get; }
     }
 
     public class BitmapDrawable : Drawable

@@ -1,4 +1,5 @@
 // Stand-in for Mono.Android's Android.Text: text attributes as plain values.
+using System;
 namespace Android.Text
 {
     public class TextUtils : Java.Lang.Object
@@ -30,6 +31,17 @@ namespace Android.Text
     }
 
     public class TextPaint : Android.Graphics.Paint
+    {
+    }
+
+    public class AfterTextChangedEventArgs : EventArgs
+    {
+        public AfterTextChangedEventArgs(IEditable editable) { Editable = editable; }
+
+        public IEditable Editable { get; }
+    }
+
+    public interface IEditable : Java.Lang.ICharSequence
     {
     }
 

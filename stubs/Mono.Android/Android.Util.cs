@@ -50,6 +50,8 @@ namespace Android.Util
 
     public class DisplayMetrics : Java.Lang.Object
     {
+        public const int DensityDefault = 160;
+
         public float Density { get; set; }
         public DisplayMetricsDensity DensityDpi { get; set; }
         public int HeightPixels { get; set; }
@@ -72,6 +74,22 @@ namespace Android.Util
                 ScaledDensity = dpi / 160f
             };
         }
+    }
+
+    public class TypedValue : Java.Lang.Object
+    {
+        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) =>
+            unit == ComplexUnitType.Dip ? value * metrics.Density : unit == ComplexUnitType.Sp ? value * metrics.ScaledDensity : value;
+    }
+
+    public enum Base64Flags
+    {
+        Default = 0
+    }
+
+    public class Base64 : Java.Lang.Object
+    {
+        public static byte[] Decode(string str, Base64Flags flags) => Convert.FromBase64String(str);
     }
 
     /// <summary>The attributes of a view's layout XML element.</summary>

@@ -62,6 +62,13 @@ namespace Android.Views
         Down = 130
     }
 
+    public enum LayerType
+    {
+        None = 0,
+        Software = 1,
+        Hardware = 2
+    }
+
     public enum SurfaceOrientation
     {
         Rotation0 = 0,
@@ -110,6 +117,27 @@ namespace Android.Views
         protected ContextThemeWrapper() { }
     }
 
+    [Flags]
+    public enum WindowManagerFlags
+    {
+        Fullscreen = 1024,
+        HardwareAccelerated = 16777216
+    }
+
+    /// <summary>An activity's or dialog's window: it keeps its flags and background.</summary>
+    public class Window : Java.Lang.Object
+    {
+        public WindowManagerFlags Flags { get; private set; }
+
+        public int BackgroundResource { get; private set; }
+
+        public void AddFlags(WindowManagerFlags flags) => Flags |= flags;
+
+        public void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
+
+        public void SetBackgroundDrawableResource(int resId) => BackgroundResource = resId;
+    }
+
     /// <summary>The Java-side hack target of BaseActivity; its fields do not exist here.</summary>
     public class ViewConfiguration : Java.Lang.Object
     {
@@ -130,6 +158,18 @@ namespace Android.Views
     public class Display : Java.Lang.Object
     {
         public SurfaceOrientation Rotation => SurfaceOrientation.Rotation0;
+
+        public void GetMetrics(DisplayMetrics outMetrics)
+        {
+            var m = DisplayMetrics.ForScreen(Android.Host.AndroidHost.IsTablet);
+            outMetrics.WidthPixels = m.WidthPixels;
+            outMetrics.HeightPixels = m.HeightPixels;
+            outMetrics.Density = m.Density;
+            outMetrics.DensityDpi = m.DensityDpi;
+            outMetrics.ScaledDensity = m.ScaledDensity;
+            outMetrics.Xdpi = m.Xdpi;
+            outMetrics.Ydpi = m.Ydpi;
+        }
     }
 
     public class View : Java.Lang.Object
@@ -180,6 +220,16 @@ namespace Android.Views
 
         public bool ScrollbarFadingEnabled { get; set; }
 
+        public bool VerticalScrollBarEnabled { get; set; }
+
+        public bool HorizontalScrollBarEnabled { get; set; }
+
+        public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
+
+        public void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
+
+        public void SetLayerType(LayerType layerType, Paint paint) { }
+
         /// <summary>Nothing is laid out here: views have no size.</summary>
         public int Width => 0;
 
@@ -190,6 +240,13 @@ namespace Android.Views
         public int Top => 0;
 
         public IBinder WindowToken => null;
+
+        public int ScrollY => 0;
+
+        /// <summary>Nothing scrolls or leaves a window on its own here; these are for subclasses.</summary>
+        protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt) { }
+
+        protected virtual void OnDetachedFromWindow() { }
 
         public Java.Lang.Object GetTag(int key) => keyedTags != null && keyedTags.TryGetValue(key, out var tag) ? tag : null;
 
@@ -316,6 +373,19 @@ namespace Android.Views
         public interface IOnKeyListener
         {
             bool OnKey(View v, Keycode keyCode, KeyEvent e);
+        }
+    }
+
+    /// <summary>Nothing is laid out here, so no layout pass is ever reported.</summary>
+    public sealed class ViewTreeObserver : Java.Lang.Object
+    {
+        public bool IsAlive => true;
+
+        public void AddOnGlobalLayoutListener(IOnGlobalLayoutListener listener) { }
+
+        public interface IOnGlobalLayoutListener
+        {
+            void OnGlobalLayout();
         }
     }
 
@@ -561,6 +631,37 @@ namespace Android.Views
             bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
             void OnShowPress(MotionEvent e);
             bool OnSingleTapUp(MotionEvent e);
+        }
+    }
+
+    /// <summary>A pinch needs two pointers; the stand-in's touches have one, so no scale gesture starts.</summary>
+    public class ScaleGestureDetector : Java.Lang.Object
+    {
+        private readonly IOnScaleGestureListener listener;
+
+        public ScaleGestureDetector(Context context, IOnScaleGestureListener listener)
+        {
+            this.listener = listener;
+        }
+
+        public bool IsInProgress => false;
+
+        public float ScaleFactor => 1f;
+
+        public bool OnTouchEvent(MotionEvent e) => e.PointerCount > 1 && listener.OnScale(this);
+
+        public interface IOnScaleGestureListener
+        {
+            bool OnScale(ScaleGestureDetector detector);
+            bool OnScaleBegin(ScaleGestureDetector detector);
+            void OnScaleEnd(ScaleGestureDetector detector);
+        }
+
+        public class SimpleOnScaleGestureListener : Java.Lang.Object, IOnScaleGestureListener
+        {
+            public virtual bool OnScale(ScaleGestureDetector detector) => false;
+            public virtual bool OnScaleBegin(ScaleGestureDetector detector) => true;
+            public virtual void OnScaleEnd(ScaleGestureDetector detector) { }
         }
     }
 

@@ -23,7 +23,16 @@ namespace Android.Widget
 
         public TextView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
-        public string Text { get => text; set => text = value ?? ""; }
+        public string Text
+        {
+            get => text;
+            set {
+                text = value ?? "";
+                AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs(null));
+            }
+        }
+
+        public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
 
         public string Hint { get; set; }
 

@@ -52,6 +52,22 @@ namespace Java.Lang
         void Run();
     }
 
+    /// <summary>Runs Run on a background thread of its own.</summary>
+    public class Thread : Object, IRunnable
+    {
+        private System.Threading.Thread thread;
+
+        public virtual void Run() { }
+
+        public void Start()
+        {
+            thread = new System.Threading.Thread(Run) { IsBackground = true };
+            thread.Start();
+        }
+
+        public void Join() => thread?.Join();
+    }
+
     public class Throwable : System.Exception
     {
         public Throwable() { }

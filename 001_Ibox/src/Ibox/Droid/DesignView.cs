@@ -8,7 +8,6 @@ using Android.Support.V4.View;
 
 using Ibox;
 using Ibox.Model;
-using Ibox.Droid.Html;
 
 using Privovia;
 using Privovia.Droid;

@@ -5,10 +5,8 @@ using Android.Support.V4.View;
 using Android.Views;
 
 using Ibox.Model;
-using Org.Json;
 using Android.Runtime;
 using Android.Widget;
-using Ibox.Droid.Source.Privovia.Tools;
 
 namespace Ibox.Droid
 {

@@ -23,7 +23,6 @@ using System.Runtime.CompilerServices;
 using Android.Graphics.Drawables;
 using Java.IO;
 using Ibox.Model;
-using Android.Hardware;
 using Android.Support.V4.App;
 using Javax.Microedition.Khronos.Opengles;
 

@@ -35,6 +35,8 @@ namespace Ibox.Droid
 		}
 	}
 
+	public delegate void ScrollChangedEventHandler(object sender, ScrollChangedEventArgs e);
+
 	/// <summary>
 	/// Event args for the Scroll Changed event
 	/// </summary>

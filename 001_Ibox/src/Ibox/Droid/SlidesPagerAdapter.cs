@@ -7,13 +7,11 @@ using Java.Lang;
 using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Graphics;
-using Android.Graphics.Drawables.Shapes;
 using Android.Runtime;
 
 using Ibox.Model;
 
 using Privovia;
-using Privovia.Data;
 using Privovia.Droid;
 using Privovia.Tools;
 using Source.Android.Helpers;

@@ -33,8 +33,6 @@ using Privovia.Droid.Helpers;
 using Source.Android.Helpers;
 using Source.Android.Views;
 using Android.Views.Animations;
-using Source.Android.Models;
-using Android.Graphics.Drawables.Shapes;
 
 namespace Ibox.Droid
 {

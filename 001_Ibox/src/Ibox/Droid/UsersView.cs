@@ -13,13 +13,10 @@ using Source.Android.Views.Settings.Users;
 using Source.Android.Helpers;
 using Android.Net;
 using Android.Webkit;
-using Net;
 using Android.Runtime;
-using Org.Json;
 using Android.Text;
 using Android.Support.V4.App;
 using Android.Graphics;
-using Android.Speech;
 using Android.Content.PM;
 
 using System.Linq;

@@ -17,8 +17,6 @@ using Privovia.Tools;
 
 using Ibox.Droid.Source.Privovia.Android.Helpers;
 using Ibox.Model;
-using Ibox.Proxy;
-using global::Source.Privovia.Android.Activities;
 using global::Source.Android.Views.Settings.WebViews;
 
 namespace Ibox.Droid {

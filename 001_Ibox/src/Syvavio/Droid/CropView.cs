@@ -9,6 +9,7 @@ using Android.OS;
 using Java.Lang;
 using System.Linq;
 using System.Diagnostics;
+using Ibox.Droid;
 
 namespace Syvavio.Droid
 {

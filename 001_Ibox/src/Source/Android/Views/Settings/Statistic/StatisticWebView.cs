@@ -16,7 +16,7 @@ using AndroidHUD;
 using Android.OS;
 using Ibox.Droid;
 using Ibox.Model;
-using Ibox.IboxApi;
+using static Ibox.IboxApi;
 
 namespace Source.Android.Views.Settings.Statistic
 {

@@ -1,12 +1,13 @@
 using System;
 using Android.Graphics;
 using Ibox.Model;
+using Ibox.Droid;
 using Android.App;
 using Android.Content;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Ibox.IboxApi;
+using static Ibox.IboxApi;
 
 namespace Source.Android.Views.Settings.Users
 {
