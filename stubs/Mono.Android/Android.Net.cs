@@ -40,6 +40,8 @@ namespace Android.Net.Wifi
 
         public string BSSID => ConnectedBSSID;
         public string SSID => "\"StandIn\"";
+        /// <summary>This machine, 127.0.0.1, low byte first.</summary>
+        public int IpAddress => 0x0100007f;
     }
 
     public class WifiManager : Java.Lang.Object

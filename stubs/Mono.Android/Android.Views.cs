@@ -12,6 +12,7 @@ using Android.Content.Res;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
+using Android.Runtime;
 using Android.Util;
 using Android.Widget;
 
@@ -373,6 +374,11 @@ namespace Android.Views
         public interface IOnKeyListener
         {
             bool OnKey(View v, Keycode keyCode, KeyEvent e);
+        }
+
+        public interface IOnTouchListener : IJavaObject
+        {
+            bool OnTouch(View v, MotionEvent e);
         }
     }
 
