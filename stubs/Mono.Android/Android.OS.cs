@@ -255,6 +255,8 @@ namespace Android.OS
         public string GetString(string key, string defaultValue) => Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
         public bool GetBoolean(string key, bool defaultValue) => Values.TryGetValue(key, out var v) && v is bool b ? b : defaultValue;
         public void PutString(string key, string value) => Values[key] = value;
+        public void PutIntArray(string key, int[] value) => Values[key] = value;
+        public int[] GetIntArray(string key) => Values.TryGetValue(key, out var v) ? v as int[] : null;
     }
 
     public sealed class Bundle : BaseBundle

@@ -51,6 +51,8 @@ namespace Android.Support.V4.App
 
         public string GetString(int resId) => Resources.GetString(resId);
 
+        public void StartActivity(Intent intent) => Activity.StartActivity(intent);
+
         public virtual void OnAttach(Android.App.Activity activity) { }
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
@@ -107,6 +109,12 @@ namespace Android.Support.V4.App
         {
             dismissed = false;
             manager.BeginTransaction().Add(this, tag).Commit();
+        }
+
+        public int Show(FragmentTransaction transaction, string tag)
+        {
+            dismissed = false;
+            return transaction.Add(this, tag).Commit();
         }
 
         public void Dismiss()

@@ -55,7 +55,8 @@ namespace Android.Text
     [System.Flags]
     public enum InputTypes
     {
-        ClassText = 1
+        ClassText = 1,
+        TextVariationEmailAddress = 32
     }
 }
 

@@ -40,7 +40,8 @@ namespace Android.Views
     public enum GravityFlags
     {
         Left = 3,
-        Center = 17
+        Center = 17,
+        Bottom = 80
     }
 
     public enum KeyEventActions
@@ -68,6 +69,12 @@ namespace Android.Views
         None = 0,
         Software = 1,
         Hardware = 2
+    }
+
+    public enum SoftInput
+    {
+        AdjustResize = 16,
+        AdjustPan = 32
     }
 
     public enum SurfaceOrientation
@@ -219,6 +226,14 @@ namespace Android.Views
 
         public Drawable Background { get; set; }
 
+        public virtual bool Activated { get; set; }
+
+        public bool Pressed { get; set; }
+
+        public bool Clickable { get; set; }
+
+        public bool LongClickable { get; set; }
+
         public bool ScrollbarFadingEnabled { get; set; }
 
         public bool VerticalScrollBarEnabled { get; set; }
@@ -299,6 +314,30 @@ namespace Android.Views
 
         /// <summary>Nothing routes input here on its own; the host or a test hands events in.</summary>
         public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        internal IOnTouchListener TouchListener { get; private set; }
+
+        public void SetOnTouchListener(IOnTouchListener l) => TouchListener = l;
+
+        public static View Inflate(Context context, int resource, ViewGroup root) => LayoutInflater.From(context).Inflate(resource, root);
+
+        public virtual IParcelable OnSaveInstanceState() => null;
+
+        public virtual void OnRestoreInstanceState(IParcelable state) { }
+
+        /// <summary>Runs at once: the animation's end follows on the UI thread.</summary>
+        public void StartAnimation(Android.Views.Animations.Animation animation) => animation.Run(this);
+
+        public void RefreshDrawableState() => OnCreateDrawableState(0);
+
+        protected virtual int[] OnCreateDrawableState(int extraSpace) => new int[extraSpace];
+
+        protected static int[] MergeDrawableStates(int[] baseState, int[] additionalState)
+        {
+            var i = Array.IndexOf(baseState, 0);
+            additionalState.CopyTo(baseState, i < 0 ? 0 : i);
+            return baseState;
+        }
 
         public virtual bool DispatchKeyEvent(KeyEvent e) => false;
 
@@ -535,6 +574,8 @@ namespace Android.Views
         }
 
         public ISurfaceHolder Holder => holder;
+
+        public void SetZOrderOnTop(bool onTop) { }
 
         /// <summary>An activity or dialog came or went: surfaces follow after the current message.</summary>
         internal static void OnWindowsChanged() => Looper.MainLooper.Enqueue(() => WindowsChanged?.Invoke(), 0);

@@ -62,8 +62,11 @@ namespace Java.Util
     {
     }
 
+    /// <summary>Scheduled through a java.util.Timer, which the app here never makes.</summary>
     public abstract class TimerTask : Java.Lang.Object, Java.Lang.IRunnable
     {
+        protected TimerTask() { }
+
         protected TimerTask(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public abstract void Run();

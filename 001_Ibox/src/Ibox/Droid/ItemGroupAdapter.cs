@@ -7,6 +7,7 @@ using Android.Content;
 using Android.Views;
 using Android.Views.Animations;
 using Privovia.Droid;
+using Syvavio.Droid;
 using Android.Widget;
 using Android.Graphics;
 
