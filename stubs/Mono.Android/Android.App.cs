@@ -103,6 +103,10 @@ namespace Android.App
 
         public ScreenOrientation RequestedOrientation { get; set; }
 
+        public Window Window { get; } = new Window();
+
+        public IWindowManager WindowManager => (IWindowManager)GetSystemService("window");
+
         public string Title { get; set; }
 
         public ActionBar ActionBar { get; } = new ActionBar();
@@ -443,6 +447,8 @@ namespace Android.App
         public Context Context { get; }
 
         public bool IsShowing { get; private set; }
+
+        public Window Window { get; } = new Window();
 
         public event EventHandler DismissEvent;
 
