@@ -33,10 +33,11 @@ while ((line = Console.ReadLine()) != null) {
         case "click": AndroidHost.Click(words[1]); break;
         case "type": AndroidHost.Type(words[1], words.Length > 2 ? words[2] : ""); break;
         case "item": AndroidHost.Item(words[1], int.Parse(words[2])); break;
+        case "menu": AndroidHost.MenuItem(words[1]); break;
         case "back": AndroidHost.Back(); break;
         case "wait": Thread.Sleep(int.Parse(words[1])); break;
         default:
-            Console.WriteLine("commands: screen | click <id> | type <id> <text> | item <id> <position> | back | wait <ms> | quit");
+            Console.WriteLine("commands: screen | click <id> | type <id> <text> | item <id> <position> | menu <id> | back | wait <ms> | quit");
             continue;
         }
     } catch (Exception e) {

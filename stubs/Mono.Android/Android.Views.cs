@@ -27,7 +27,8 @@ namespace Android.Views
 
     public enum WindowFeatures
     {
-        NoTitle = 1
+        NoTitle = 1,
+        ActionBar = 8
     }
 
     public enum Keycode
@@ -185,6 +186,8 @@ namespace Android.Views
         public void ClearFlags(WindowManagerFlags flags) => Flags &= ~flags;
 
         public void SetBackgroundDrawableResource(int resId) => BackgroundResource = resId;
+
+        public bool RequestFeature(WindowFeatures featureId) => true;
     }
 
     /// <summary>The Java-side hack target of BaseActivity; its fields do not exist here.</summary>

@@ -7,6 +7,7 @@ using Android.Widget;
 using Ibox.Droid;
 using Ibox.Model;
 using Source.Privovia.Helpers;
+using Syvavio.Droid;
 using Android.OS;
 using Android.Content;
 using Android.Content.Res;
