@@ -15,9 +15,9 @@ using Android.Graphics.Drawables;
 
 using Syvavio.Droid;
 using Com.Selvanor.Android.Dslv;
+using Ibox.Droid;
 
-using Syvavio.Model;
-using Syvavio.Client.Core;
+using Ibox.Model;
 
 namespace Syvavio.Droid
 {
@@ -28,14 +28,14 @@ namespace Syvavio.Droid
 	public class SortDialog : Dialog
 	{
 		/// <summary>
-		/// Holds SyvavioRoomGroup headers, each followed by its SyvavioRoom items, so a row's
+		/// Holds IboxRoomGroup headers, each followed by its IboxRoom items, so a row's
 		/// position decides its group.
 		/// </summary>
 		List<Object> roomList;
-		List<SyvavioRoomGroup> groupList;
+		List<IboxRoomGroup> groupList;
 		CustomRoomAdapter adapter;
 		CustomGroupAdapter groupAdapter;
-		GenericSyvavio MySyvavio;
+		GenericIbox MySyvavio;
 
 		DragSortListView roomListView;
 		DragSortListView groupListView;
@@ -50,7 +50,7 @@ namespace Syvavio.Droid
 		/// </summary>
 		bool LOCK = false;
 
-		public SortDialog(Activity activity, ContextWrapper wrapper, GenericSyvavio syvavio, Action dismissAction):base(wrapper)
+		public SortDialog(Activity activity, ContextWrapper wrapper, GenericIbox syvavio, Action dismissAction):base(wrapper)
 		{
 			MySyvavio = syvavio;
 
@@ -161,7 +161,7 @@ namespace Syvavio.Droid
 			roomListView.DragEnabled = true;
 			tabRoomsLayout.AddView (roomListView, 0);
 
-			groupList = new List<SyvavioRoomGroup>();
+			groupList = new List<IboxRoomGroup>();
 			groupListView = new DragSortListView (_Activity, null);
 
 			groupListView.Activated = true;
@@ -309,7 +309,7 @@ namespace Syvavio.Droid
 		/// </summary>
 		void UpdateRooms(int index)
 		{
-			SyvavioRoomGroup lastGroup = null;
+			IboxRoomGroup lastGroup = null;
 			int index2 = 0;
 
 			progressDialog.Show ();
@@ -317,9 +317,9 @@ namespace Syvavio.Droid
 			for (int i = 0; i < index; i++)
 			{
 				Object o = roomList[i];
-				if (o is SyvavioRoomGroup)
+				if (o is IboxRoomGroup)
 				{
-					lastGroup = o as SyvavioRoomGroup;
+					lastGroup = o as IboxRoomGroup;
 					index2 = index - (i + 1);
 				}
 			}
@@ -331,7 +331,7 @@ namespace Syvavio.Droid
 					Console.WriteLine("Room Update Success: " + success);
 					MySyvavio.TriggerRoomGroupsUpdate(true);
 
-				}, ((SyvavioRoom)roomList[index]).Id, lastGroup.Id, index2);
+				}, ((IboxRoom)roomList[index]).Id, lastGroup.Id, index2);
 			}
 			else
 			{
