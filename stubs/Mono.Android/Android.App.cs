@@ -29,6 +29,9 @@ namespace Android.App
         public bool NoHistory { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
         public string Theme { get; set; }
+        public Android.Views.SoftInput WindowSoftInputMode { get; set; }
+        public bool HardwareAccelerated { get; set; }
+        public ConfigChanges ConfigurationChanges { get; set; }
     }
 
     public enum Result
@@ -98,6 +101,10 @@ namespace Android.App
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
 
         public ScreenOrientation RequestedOrientation { get; set; }
+
+        public string Title { get; set; }
+
+        public ActionBar ActionBar { get; } = new ActionBar();
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnRestart() { }
@@ -277,6 +284,14 @@ namespace Android.App
 
         /// <summary>Brings the activity's fragments to its state (0 gone, 2 created, 3 started, 4 resumed).</summary>
         internal virtual void DispatchFragments(int fragmentState) { }
+    }
+
+    /// <summary>The action bar is not drawn here; it keeps what it is told.</summary>
+    public class ActionBar : Java.Lang.Object
+    {
+        public bool DisplayHomeAsUp { get; private set; }
+
+        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => DisplayHomeAsUp = showHomeAsUp;
     }
 
     public class ListActivity : Activity
@@ -519,6 +534,7 @@ namespace Android.App
             public Builder SetPositiveButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetPositiveButton(context.GetString(textId), handler);
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Negative, text, handler);
             public Builder SetNegativeButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetNegativeButton(context.GetString(textId), handler);
+            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Neutral, text, handler);
 
             public AlertDialog Create()
             {
@@ -559,6 +575,13 @@ namespace Android.App
             dialog.SetMessage(message);
             dialog.SetCancelable(cancelable);
             dialog.Show();
+            return dialog;
+        }
+
+        public static ProgressDialog Show(Context context, string title, string message, bool indeterminate, bool cancelable, EventHandler cancelListener)
+        {
+            var dialog = Show(context, title, message, indeterminate, cancelable);
+            dialog.OnCanceled = d => cancelListener?.Invoke(d, EventArgs.Empty);
             return dialog;
         }
 

@@ -34,6 +34,12 @@ namespace Android.Graphics
         public void Recycle() { }
     }
 
+    public class Point : Java.Lang.Object
+    {
+        public int X { get; set; }
+        public int Y { get; set; }
+    }
+
     public class BitmapFactory : Java.Lang.Object
     {
         /// <summary>Drawables are not read: a decoded resource is a 1x1 bitmap.</summary>
@@ -41,9 +47,14 @@ namespace Android.Graphics
 
         public static Bitmap DecodeResource(Resources res, int id, Options opts) => DecodeResource(res, id);
 
+        /// <summary>Files are not read either: an existing file decodes to a 1x1 bitmap, a missing one to null.</summary>
+        public static Bitmap DecodeFile(string pathName) => System.IO.File.Exists(pathName) ? Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888) : null;
+
         public class Options : Java.Lang.Object
         {
             public bool InScaled { get; set; }
+            public bool InDither { get; set; }
+            public Bitmap.Config InPreferredConfig { get; set; }
         }
     }
 
@@ -164,6 +175,18 @@ namespace Android.Graphics
 
         public float Height() => Bottom - Top;
 
+        public RectF() { }
+
+        public void Set(float left, float top, float right, float bottom)
+        {
+            Left = left;
+            Top = top;
+            Right = right;
+            Bottom = bottom;
+        }
+
+        public bool Contains(float x, float y) => Left < Right && Top < Bottom && x >= Left && x < Right && y >= Top && y < Bottom;
+
         public RectF(Rect r)
         {
             Left = r.Left;
@@ -191,6 +214,35 @@ namespace Android.Graphics
 
         public static Color Argb(int alpha, int red, int green, int blue) =>
             new Color((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
+    }
+
+    /// <summary>A 3x3 affine transform, row by row as Android keeps it.</summary>
+    public class Matrix : Java.Lang.Object
+    {
+        private float[] v = { 1, 0, 0, 0, 1, 0, 0, 0, 1 };
+
+        public Matrix() { }
+
+        public Matrix(Matrix src) { v = (float[])src.v.Clone(); }
+
+        public void Reset() => v = new float[] { 1, 0, 0, 0, 1, 0, 0, 0, 1 };
+
+        public void GetValues(float[] values) => v.CopyTo(values, 0);
+
+        /// <summary>Rotates by the degrees about the origin after the current transform.</summary>
+        public bool PostRotate(float degrees)
+        {
+            var r = degrees * Math.PI / 180;
+            float c = (float)Math.Cos(r), s = (float)Math.Sin(r);
+            var m = new float[9];
+            for (var col = 0; col < 3; col++) {
+                m[col] = c * v[col] - s * v[3 + col];
+                m[3 + col] = s * v[col] + c * v[3 + col];
+                m[6 + col] = v[6 + col];
+            }
+            v = m;
+            return true;
+        }
     }
 
     public class PorterDuff : Java.Lang.Object
@@ -234,6 +286,8 @@ namespace Android.Graphics.Drawables
     public class Drawable : Java.Lang.Object
     {
         internal int ResourceId;
+
+        public bool SetState(int[] stateSet) => false;
 
         public Rect Bounds { get; } = new Rect();
 

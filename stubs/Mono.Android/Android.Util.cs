@@ -50,6 +50,8 @@ namespace Android.Util
 
     public class DisplayMetrics : Java.Lang.Object
     {
+        public const int DensityDefault = 160;
+
         public float Density { get; set; }
         public DisplayMetricsDensity DensityDpi { get; set; }
         public int HeightPixels { get; set; }

@@ -12,6 +12,7 @@ using Android.Content.Res;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
+using Android.Runtime;
 using Android.Util;
 using Android.Widget;
 
@@ -39,7 +40,8 @@ namespace Android.Views
     public enum GravityFlags
     {
         Left = 3,
-        Center = 17
+        Center = 17,
+        Bottom = 80
     }
 
     public enum KeyEventActions
@@ -60,6 +62,12 @@ namespace Android.Views
         Up = 33,
         Right = 66,
         Down = 130
+    }
+
+    public enum SoftInput
+    {
+        AdjustResize = 16,
+        AdjustPan = 32
     }
 
     public enum SurfaceOrientation
@@ -178,6 +186,14 @@ namespace Android.Views
 
         public Drawable Background { get; set; }
 
+        public virtual bool Activated { get; set; }
+
+        public bool Pressed { get; set; }
+
+        public bool Clickable { get; set; }
+
+        public bool LongClickable { get; set; }
+
         public bool ScrollbarFadingEnabled { get; set; }
 
         /// <summary>Nothing is laid out here: views have no size.</summary>
@@ -241,6 +257,30 @@ namespace Android.Views
 
         /// <summary>Nothing routes input here on its own; the host or a test hands events in.</summary>
         public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        internal IOnTouchListener TouchListener { get; private set; }
+
+        public void SetOnTouchListener(IOnTouchListener l) => TouchListener = l;
+
+        public static View Inflate(Context context, int resource, ViewGroup root) => LayoutInflater.From(context).Inflate(resource, root);
+
+        public virtual IParcelable OnSaveInstanceState() => null;
+
+        public virtual void OnRestoreInstanceState(IParcelable state) { }
+
+        /// <summary>Runs at once: the animation's end follows on the UI thread.</summary>
+        public void StartAnimation(Android.Views.Animations.Animation animation) => animation.Run(this);
+
+        public void RefreshDrawableState() => OnCreateDrawableState(0);
+
+        protected virtual int[] OnCreateDrawableState(int extraSpace) => new int[extraSpace];
+
+        protected static int[] MergeDrawableStates(int[] baseState, int[] additionalState)
+        {
+            var i = Array.IndexOf(baseState, 0);
+            additionalState.CopyTo(baseState, i < 0 ? 0 : i);
+            return baseState;
+        }
 
         public virtual bool DispatchKeyEvent(KeyEvent e) => false;
 
@@ -316,6 +356,11 @@ namespace Android.Views
         public interface IOnKeyListener
         {
             bool OnKey(View v, Keycode keyCode, KeyEvent e);
+        }
+
+        public interface IOnTouchListener : IJavaObject
+        {
+            bool OnTouch(View v, MotionEvent e);
         }
     }
 
@@ -459,6 +504,8 @@ namespace Android.Views
         }
 
         public ISurfaceHolder Holder => holder;
+
+        public void SetZOrderOnTop(bool onTop) { }
 
         /// <summary>An activity or dialog came or went: surfaces follow after the current message.</summary>
         internal static void OnWindowsChanged() => Looper.MainLooper.Enqueue(() => WindowsChanged?.Invoke(), 0);

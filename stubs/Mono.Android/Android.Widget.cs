@@ -186,6 +186,17 @@ namespace Android.Widget
 
         public void SetAdjustViewBounds(bool adjustViewBounds) { }
 
+        public void SetScaleType(ScaleType scaleType) { }
+
+        public void SetAlpha(int alpha) { }
+
+        public sealed class ScaleType : Java.Lang.Object
+        {
+            private ScaleType() { }
+            public static ScaleType CenterCrop { get; } = new ScaleType();
+            public static ScaleType FitStart { get; } = new ScaleType();
+        }
+
         internal override void ApplyAttributes(LayoutAttributes a)
         {
             base.ApplyAttributes(a);
@@ -209,6 +220,8 @@ namespace Android.Widget
     public class ImageButton : ImageView
     {
         public ImageButton(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public ImageButton(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs) { }
     }
 
     public class ProgressBar : View
@@ -221,6 +234,8 @@ namespace Android.Widget
         public bool Indeterminate { get; set; } = true;
 
         public int Max { get; set; } = 100;
+
+        public Drawable ProgressDrawable { get; set; }
 
         public int Progress
         {
@@ -388,6 +403,12 @@ namespace Android.Widget
         }
     }
 
+    public interface ICheckable
+    {
+        bool Checked { get; set; }
+        void Toggle();
+    }
+
     public interface IAdapter
     {
         int Count { get; }
@@ -485,6 +506,11 @@ namespace Android.Widget
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
 
+        public event EventHandler<ItemSelectedEventArgs> ItemSelected;
+
+        internal void RaiseItemSelected(int position) =>
+            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, GetChildAt(0), position, RawAdapter.GetItemId(position)));
+
         /// <summary>Raises ItemClick; false if nothing handles it.</summary>
         public bool PerformItemClick(View view, int position, long id)
         {
@@ -539,32 +565,49 @@ namespace Android.Widget
             public int Position { get; }
             public long Id { get; }
         }
+
+        public class ItemSelectedEventArgs : EventArgs
+        {
+            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
+            {
+                Parent = parent;
+                View = view;
+                Position = position;
+                Id = id;
+            }
+
+            public AdapterView Parent { get; }
+            public View View { get; }
+            public int Position { get; }
+            public long Id { get; }
+        }
     }
 
     public abstract class AbsListView : AdapterView
     {
         protected AbsListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
+        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
+
         /// <summary>All rows are there; the first shown is the first.</summary>
         public int FirstVisiblePosition => 0;
 
-        public IParcelable OnSaveInstanceState() => null;
+        /// <summary>All rows are shown, so scrolling to one changes nothing.</summary>
+        public void SetSelection(int position) { }
 
-        public void OnRestoreInstanceState(IParcelable state) { }
+        public void SmoothScrollToPosition(int position) { }
     }
 
     public class ListView : AbsListView
     {
         public ListView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
-        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
+        public void SetSelectionFromTop(int position, int y) { }
     }
 
     public class GridView : AbsListView
     {
         public GridView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
-
-        public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
     }
 
     public class Spinner : AdapterView
@@ -575,8 +618,6 @@ namespace Android.Widget
 
         public int SelectedItemPosition { get; private set; } = -1;
 
-        public event EventHandler<ItemSelectedEventArgs> ItemSelected;
-
         /// <summary>Selects the item; ItemSelected follows on the UI thread, as on Android.</summary>
         public void SetSelection(int position)
         {
@@ -584,7 +625,7 @@ namespace Android.Widget
                 return;
             SelectedItemPosition = position;
             Rebuild();
-            Looper.MainLooper.Enqueue(() => ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, GetChildAt(0), position, RawAdapter.GetItemId(position))), 0);
+            Looper.MainLooper.Enqueue(() => RaiseItemSelected(position), 0);
         }
 
         internal override void PickItem(int position) => SetSelection(position);
@@ -602,22 +643,6 @@ namespace Android.Widget
                 return;
             }
             AddView(RawAdapter.GetView(SelectedItemPosition, null, this));
-        }
-
-        public class ItemSelectedEventArgs : EventArgs
-        {
-            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-
-            public AdapterView Parent { get; }
-            public View View { get; }
-            public int Position { get; }
-            public long Id { get; }
         }
     }
 
@@ -671,6 +696,14 @@ namespace Android.Widget
             View = new TextView(context) { Text = text };
         }
 
+        /// <summary>A toast whose View the app sets; it is recorded with the texts that view shows.</summary>
+        public Toast(Context context) { }
+
+        public void SetGravity(GravityFlags gravity, int xOffset, int yOffset) { }
+
+        private static IEnumerable<string> Texts(View v) =>
+            (v is TextView t ? new[] { t.Text } : Enumerable.Empty<string>()).Concat(v.ShownChildren().SelectMany(Texts));
+
         internal static void Reset() => Shown.Clear();
 
         public View View { get; set; }
@@ -684,7 +717,7 @@ namespace Android.Widget
         public void Show()
         {
             lock (Shown)
-                Shown.Add(text);
+                Shown.Add(text ?? string.Join(" ", Texts(View)));
         }
     }
 }
