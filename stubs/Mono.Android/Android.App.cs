@@ -396,10 +396,31 @@ namespace Android.App
             OnDismissed?.Invoke(this);
         }
 
+        public event EventHandler CancelEvent;
+
+        /// <summary>The key listener; a handler consumes the key unless it clears Handled.</summary>
+        public event EventHandler<DialogKeyEventArgs> KeyPress;
+
         public void Cancel()
         {
             OnCanceled?.Invoke(this);
+            CancelEvent?.Invoke(this, EventArgs.Empty);
             Dismiss();
+        }
+
+        /// <summary>The back key (down, then up) to the key listener, else OnBackPressed.</summary>
+        internal void Back()
+        {
+            var handled = false;
+            if (KeyPress != null) {
+                foreach (var action in new[] { KeyEventActions.Down, KeyEventActions.Up }) {
+                    var e = new DialogKeyEventArgs(true, Keycode.Back, new KeyEvent(action, Keycode.Back));
+                    KeyPress(this, e);
+                    handled |= e.Handled;
+                }
+            }
+            if (!handled)
+                OnBackPressed();
         }
 
         /// <summary>Back cancels a cancelable dialog.</summary>
@@ -436,6 +457,20 @@ namespace Android.App
         public View FindViewById(int id) => content.FindViewById(id);
 
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
+    }
+
+    public class DialogKeyEventArgs : EventArgs
+    {
+        public DialogKeyEventArgs(bool handled, Keycode keyCode, KeyEvent e)
+        {
+            Handled = handled;
+            KeyCode = keyCode;
+            Event = e;
+        }
+
+        public bool Handled { get; set; }
+        public Keycode KeyCode { get; }
+        public KeyEvent Event { get; }
     }
 
     /// <summary>

@@ -301,7 +301,16 @@ namespace Android.Graphics.Drawables
 
         public virtual void SetAlpha(int alpha) { }
 
+        public void SetColorFilter(Color color, PorterDuff.Mode mode) { }
+
         public void Draw(Canvas canvas) { }
+    }
+
+    public class ColorDrawable : Drawable
+    {
+        public ColorDrawable(Color color) { Color = color; }
+
+        public Color Color { get; }
     }
 
     /// <summary>What Resources.GetDrawable gives for a drawable/&lt;name&gt;.9.png file.</summary>

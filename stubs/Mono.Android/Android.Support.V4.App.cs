@@ -51,6 +51,8 @@ namespace Android.Support.V4.App
 
         public string GetString(int resId) => Resources.GetString(resId);
 
+        public string GetText(int resId) => Resources.GetText(resId);
+
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
         public virtual void OnAttach(Android.App.Activity activity) { }
@@ -64,6 +66,9 @@ namespace Android.Support.V4.App
         public virtual void OnDestroyView() { }
         public virtual void OnDestroy() { }
         public virtual void OnDetach() { }
+
+        /// <summary>Nothing saves or restores instance state here.</summary>
+        public virtual void OnSaveInstanceState(Bundle outState) { }
     }
 
     public class ListFragment : Fragment

@@ -39,6 +39,12 @@ namespace Android.Util
         Sp = 2
     }
 
+    public class TypedValue : Java.Lang.Object
+    {
+        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) =>
+            unit == ComplexUnitType.Dip ? value * metrics.Density : unit == ComplexUnitType.Sp ? value * metrics.ScaledDensity : value;
+    }
+
     public enum DisplayMetricsDensity
     {
         Ldpi = 120,

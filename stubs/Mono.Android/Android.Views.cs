@@ -32,6 +32,7 @@ namespace Android.Views
 
     public enum Keycode
     {
+        Back = 4,
         Enter = 66,
         Menu = 82
     }
@@ -46,7 +47,8 @@ namespace Android.Views
 
     public enum KeyEventActions
     {
-        Down = 0
+        Down = 0,
+        Up = 1
     }
 
     public enum MeasureSpecMode
@@ -91,6 +93,19 @@ namespace Android.Views
 
         public KeyEventActions Action { get; }
         public Keycode KeyCode { get; }
+    }
+
+    /// <summary>Nothing is laid out here, so no layout pass is ever reported.</summary>
+    public sealed class ViewTreeObserver : Java.Lang.Object
+    {
+        public bool IsAlive => true;
+
+        public void AddOnGlobalLayoutListener(IOnGlobalLayoutListener victim) { }
+
+        public interface IOnGlobalLayoutListener
+        {
+            void OnGlobalLayout();
+        }
     }
 
     public interface IViewParent
@@ -215,6 +230,8 @@ namespace Android.Views
 
         public void SetBackgroundDrawable(Drawable d) => Background = d;
 
+        public void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
+
         public void SetPadding(int left, int top, int right, int bottom) { }
 
         public void Invalidate() { }
@@ -287,6 +304,8 @@ namespace Android.Views
         public virtual bool DispatchUnhandledMove(View focused, FocusSearchDirection direction) => false;
 
         public event EventHandler<LayoutChangeEventArgs> LayoutChange;
+
+        public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
 
         public View FindViewById(int id) => id == NoId ? null : FindViewTraversal(id);
 

@@ -49,6 +49,8 @@ namespace Android.Widget
 
         public void SetTextColor(Color color) => CurrentTextColor = color;
 
+        public void SetText(int resid) => Text = Context.GetString(resid);
+
         public void SetSingleLine(bool singleLine) { }
 
         public void SetMaxLines(int maxLines) { }
@@ -283,6 +285,10 @@ namespace Android.Widget
     {
         public SeekBar(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
+        public Drawable Thumb { get; private set; } = new Drawable();
+
+        public void SetThumb(Drawable thumb) => Thumb = thumb;
+
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
         /// <summary>As if the user dragged the bar to the value.</summary>
@@ -319,6 +325,13 @@ namespace Android.Widget
     public class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        internal override ViewGroup.LayoutParams CreateLayoutParams(int width, int height) => new LayoutParams(width, height);
+
+        public new class LayoutParams : ViewGroup.MarginLayoutParams
+        {
+            public LayoutParams(int width, int height) : base(width, height) { }
+        }
     }
 
     public class TableLayout : LinearLayout
@@ -483,6 +496,13 @@ namespace Android.Widget
         }
     }
 
+    public enum ChoiceMode
+    {
+        None = 0,
+        Single = 1,
+        Multiple = 2
+    }
+
     /// <summary>Shows its adapter's rows as its children (ListView, GridView) or the selected one (Spinner).</summary>
     public abstract class AdapterView : ViewGroup
     {
@@ -591,6 +611,10 @@ namespace Android.Widget
 
         /// <summary>All rows are there; the first shown is the first.</summary>
         public int FirstVisiblePosition => 0;
+
+        public ChoiceMode ChoiceMode { get; set; }
+
+        public Drawable Selector { get; set; }
 
         /// <summary>All rows are shown, so scrolling to one changes nothing.</summary>
         public void SetSelection(int position) { }

@@ -13,6 +13,11 @@ namespace Android
     /// <summary>Android's own ids (android.R.id); the stand-in's dialogs use them too.</summary>
     public sealed class Resource : Java.Lang.Object
     {
+        public sealed class Style : Java.Lang.Object
+        {
+            public const int ThemeHoloLight = 0x0103006e;
+        }
+
         public sealed class Id : Java.Lang.Object
         {
             public const int Button1 = 0x01020019;
@@ -50,6 +55,25 @@ namespace Java.IO { internal static class Placeholder { } }
 namespace Java.Text { internal static class Placeholder { } }
 namespace Android.Animation { internal static class Placeholder { } }
 namespace Android.Locations { internal static class Placeholder { } }
-namespace Android.Support.V4.Graphics.Drawable { internal static class Placeholder { } }
+
+namespace Android.Support.V4.Graphics.Drawable
+{
+    /// <summary>Tints set here are not drawn: drawables draw nothing.</summary>
+    public static class DrawableCompat
+    {
+        public static Android.Graphics.Drawables.Drawable Wrap(Android.Graphics.Drawables.Drawable drawable) => drawable;
+        public static void SetTint(Android.Graphics.Drawables.Drawable drawable, int tint) { }
+        public static Android.Graphics.Drawables.Drawable Unwrap(Android.Graphics.Drawables.Drawable drawable) => drawable;
+    }
+}
+
+namespace Android.Support.V4.Content
+{
+    public static class ContextCompat
+    {
+        public static int GetColor(Android.Content.Context context, int id) => context.Resources.GetColor(id).ToArgb();
+    }
+}
+
 namespace Android.Support.V4.Widget { internal static class Placeholder { } }
 namespace Android.Support.V7.Widget { internal static class Placeholder { } }

@@ -123,7 +123,7 @@ namespace Android.Host
         public static void Back() => Run(() => {
             var dialog = Dialog.Showing.LastOrDefault();
             if (dialog != null)
-                dialog.OnBackPressed();
+                dialog.Back();
             else
                 Activity.Top?.OnBackPressed();
         });

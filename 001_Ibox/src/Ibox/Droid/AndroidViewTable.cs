@@ -25,6 +25,14 @@ namespace Ibox.Droid
 			AddViewType (IboxViews.WeatherStatus, typeof(WeatherStatusView), Resource.Id.WeatherPane);
 			AddViewType (IboxViews.Menu, typeof(MenuView), Resource.Id.MenuPane);
 			AddViewType (IboxViews.DailyTouch, typeof(DailyTouchView), Resource.Id.MainPane);
+			AddViewType (IboxViews.Settings, typeof(SettingsView), Resource.Id.MainPane);
+			AddViewType (IboxViews.SettingsWelcome, typeof(SettingsWelcomeView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.Rooms, typeof(RoomsView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.EditRoom, typeof(EditRoomDialog));
+			AddViewType (IboxViews.Scenes, typeof(ScenesView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.EditScene, typeof(EditSceneDialog));
+			AddViewType (IboxViews.ScheduleRooms, typeof(ScheduleRoomsView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.Schedule, typeof(EditScheduleDialog));
 		}
 	}
 }

@@ -14,6 +14,7 @@ using Privovia.Droid.Helpers;
 using Privovia.Tools;
 using Ibox.Model;
 using Source.Android.Helpers;
+using Syvavio.Droid;
 using Exception = System.Exception;
 
 namespace Ibox.Droid

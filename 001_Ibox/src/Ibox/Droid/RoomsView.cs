@@ -9,6 +9,7 @@ using Source.Android.Helpers;
 using Privovia.Tools;
 using Ibox.Model;
 using Android.Views;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
