@@ -39,12 +39,6 @@ namespace Android.Util
         Sp = 2
     }
 
-    public class TypedValue : Java.Lang.Object
-    {
-        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) =>
-            unit == ComplexUnitType.Dip ? value * metrics.Density : unit == ComplexUnitType.Sp ? value * metrics.ScaledDensity : value;
-    }
-
     public enum DisplayMetricsDensity
     {
         Ldpi = 120,
@@ -80,6 +74,22 @@ namespace Android.Util
                 ScaledDensity = dpi / 160f
             };
         }
+    }
+
+    public class TypedValue : Java.Lang.Object
+    {
+        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) =>
+            unit == ComplexUnitType.Dip ? value * metrics.Density : unit == ComplexUnitType.Sp ? value * metrics.ScaledDensity : value;
+    }
+
+    public enum Base64Flags
+    {
+        Default = 0
+    }
+
+    public class Base64 : Java.Lang.Object
+    {
+        public static byte[] Decode(string str, Base64Flags flags) => Convert.FromBase64String(str);
     }
 
     /// <summary>The attributes of a view's layout XML element.</summary>

@@ -25,7 +25,6 @@ namespace Ibox.Droid
 			AddViewType (IboxViews.WeatherStatus, typeof(WeatherStatusView), Resource.Id.WeatherPane);
 			AddViewType (IboxViews.Menu, typeof(MenuView), Resource.Id.MenuPane);
 			AddViewType (IboxViews.DailyTouch, typeof(DailyTouchView), Resource.Id.MainPane);
-			AddViewType (IboxViews.Settings, typeof(SettingsView), Resource.Id.MainPane);
 			AddViewType (IboxViews.SettingsWelcome, typeof(SettingsWelcomeView), Resource.Id.SettingsPane);
 			AddViewType (IboxViews.Rooms, typeof(RoomsView), Resource.Id.SettingsPane);
 			AddViewType (IboxViews.EditRoom, typeof(EditRoomDialog));
