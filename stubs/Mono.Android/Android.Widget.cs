@@ -246,7 +246,7 @@ namespace Android.Widget
 
         public int Max { get; set; } = 100;
 
-        public Drawable ProgressDrawable { get; set; }
+        public Drawable ProgressDrawable { get; set; } = new Drawable();
 
         public int Progress
         {
