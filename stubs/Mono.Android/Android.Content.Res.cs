@@ -53,7 +53,10 @@ namespace Android.Content.Res
 
         public bool GetBoolean(int id) => bool.Parse(ResourceTable.Resolve(ResourceTable.Value("Boolean", id, "bool").Value.Trim()));
 
-        public Color GetColor(int id) => new Color(ResourceTable.ParseColor(ResourceTable.Value("Color", id, "color").Value.Trim()));
+        /// <summary>A colour, or a colour state list file such as drawable/x.xml (a &lt;selector&gt;): its default, the last item's.</summary>
+        public Color GetColor(int id) => new Color(ResourceTable.ParseColor(ResourceTable.Name("Color", id) == null && ResourceTable.Name("Drawable", id) != null
+            ? XDocument.Load(ResourceTable.File("Drawable", id)).Root.Elements().Last().Attributes().First(a => a.Name.LocalName == "color").Value
+            : ResourceTable.Value("Color", id, "color").Value.Trim()));
 
         public float GetDimension(int id) => ResourceTable.ParseDimension(ResourceTable.Value("Dimension", id, "dimen").Value.Trim());
 

@@ -19,13 +19,28 @@ namespace Android.Support.V4.App
     public class FragmentActivity : Activity
     {
         private FragmentManager fragments;
+        private int fragmentState;
 
-        public FragmentManager SupportFragmentManager => fragments ??= new FragmentManager(this);
+        /// <summary>Made on first use, at the activity's state (fragments added later catch up at once).</summary>
+        public FragmentManager SupportFragmentManager
+        {
+            get {
+                if (fragments == null) {
+                    fragments = new FragmentManager(this);
+                    fragments.MoveAll(fragmentState);
+                }
+                return fragments;
+            }
+        }
 
         /// <summary>android.app's fragment manager: the same one here.</summary>
         public FragmentManager FragmentManager => SupportFragmentManager;
 
-        internal override void DispatchFragments(int fragmentState) => fragments?.MoveAll(fragmentState);
+        internal override void DispatchFragments(int fragmentState)
+        {
+            this.fragmentState = fragmentState;
+            fragments?.MoveAll(fragmentState);
+        }
     }
 
     public class Fragment : Java.Lang.Object

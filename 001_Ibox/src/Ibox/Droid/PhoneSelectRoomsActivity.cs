@@ -42,6 +42,15 @@ namespace Ibox.Droid
 			FindViewById(Resource.Id.menu_apply).Click += (sender, e) => HandleApply();
 		}
 
+		/// <summary>
+		/// Each opener adds its handler for this one use; they go with the screen, as PhoneChangePasswordActivity's do.
+		/// </summary>
+		protected override void OnDestroy()
+		{
+			Apply = null;
+			base.OnDestroy();
+		}
+
 		protected virtual void InitView()
 		{
 			SetContentView(Resource.Layout.activity_uniroomsselect_phone);

@@ -2062,7 +2062,7 @@ namespace Ibox.Model
                 }
             }
 
-            this.OnRoomGroupsUpdate(this.RoomGroupCache);
+            this.OnRoomGroupsUpdate?.Invoke(this.RoomGroupCache);
         }
 
         public void TriggerSceneStatusUpdate(bool forceReload = false)
