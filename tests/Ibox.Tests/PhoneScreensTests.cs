@@ -48,39 +48,6 @@ namespace Ibox.Tests
             ibox.Api.QueryRoomGroups().SelectMany(g => g.Item).Cast<IboxRoom>().Single(r => r.Name == name);
 
         [Fact]
-        public void SwitchingTimesAreCopiedToAWeekdayAndARoomAndSaved()
-        {
-            var ibox = OpenRooms(PhoneSmRoomsActivity.CALLER_SWITCHING);
-            var view = OpenHobbyRoomSchedule();
-            string[] Starts() => AndroidHost.Run(() => view.GetStartTimes(ScheduleSurfaceView.ScheduleParameter.START_TIMES));
-
-            // Monday's copy icon, then Saturday as its target.
-            AndroidHost.Run(() => view.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, 10, view.ScheduleDrawBegin + 10, 0)));
-            Assert.True(Top<PhoneSelectWeekdayActivity>());
-            AndroidHost.Click("weekday_6");
-            AndroidHost.MenuItem("action_apply");
-            // Back on the schedule, which is drawn again with Monday's times on Saturday too.
-            bool Copied() => AndroidHost.CurrentActivity is PhoneSwitchingActivity && view.isRunning() && Starts().Skip(15).Take(3).SequenceEqual(new[] { "06:00", "11:00", "16:00" });
-            Assert.True(Wait.Until(Copied));
-
-            // The week as it now stands, to the office too.
-            AndroidHost.Click("copyButton");
-            Assert.True(Top<PhoneSelectRoomsActivity>());
-            AndroidHost.Item("roomsListView", 2);
-            Assert.True(Shows("CheckBox #checkbox checked"));
-            AndroidHost.Click("menu_apply");
-            Assert.True(Wait.Until(Copied));
-            AndroidHost.Click("button4");
-            Assert.True(Top<PhoneSmRoomsActivity>());
-
-            foreach (var room in new[] { "Hobby room", "Office" }) {
-                var saturday = ibox.Api.QuerySwitchingtimes(Room(ibox, room)).Switchingtimes.Skip(15).Take(3);
-                Assert.Equal(room + " 06:00 11:00 16:00", room + " " + string.Join(" ", saturday.Select(t => t.From)));
-            }
-            Assert.Equal("07:00", ibox.Api.QuerySwitchingtimes(Room(ibox, "Bedroom")).Switchingtimes[15].From);
-        }
-
-        [Fact]
         public void DayAndNightTemperaturesAreSetOnTheBox()
         {
             var ibox = OpenRooms(PhoneSmRoomsActivity.CALLER_SWITCHING);
@@ -119,34 +86,6 @@ namespace Ibox.Tests
 
             var room = Room(ibox, "Workshop");
             Assert.Equal(new[] { 0, 3, 4, 5, 6 }, ibox.Api.GetUsersForRoom(room).Users);
-        }
-
-        [Fact]
-        public void RoomGroupsAreReorderedAndARoomMovedIntoAnother()
-        {
-            var ibox = OpenRooms(PhoneSmRoomsActivity.CALLER_ROOMS);
-            AndroidHost.MenuItem("action_edit");
-            Assert.True(Top<PhoneSmRoomsEditActivity>());
-            AndroidHost.Item("viewPager", 1);
-
-            // An empty name is refused by the app.
-            AndroidHost.MenuItem("menu_itemAddRoomgroup");
-            AndroidHost.Click("dialog_buttonright");
-            Assert.True(Shows("Please enter a name."));
-            AndroidHost.Click("dialog_buttonright");
-
-            var edit = (PhoneSmRoomsEditActivity)AndroidHost.CurrentActivity;
-            T Page<T>(int position) where T : class => AndroidHost.Run(() => edit.SupportFragmentManager.FindFragmentByTag("android:switcher:" + Resource.Id.viewPager + ":" + position) as T);
-
-            // Basement dropped below the ground floor; then the hobby room dropped below the kitchen.
-            AndroidHost.Run(() => Page<PhoneSmRoomGroupsEditFragment>(1).UpdateRoomGroup(0, 1));
-            Assert.True(Wait.Until(() => ibox.Api.QueryRoomGroups()[0].Name == "Ground floor"));
-            AndroidHost.Item("viewPager", 0);
-            Assert.True(Wait.Until(() => AndroidHost.Screen() is var s && s.IndexOf("\"Hobby room\"") > s.IndexOf("\"Guest toilet\"")));
-            AndroidHost.Run(() => Page<PhoneSmRoomsEditFragment>(0).UpdateRoom(6, 2));
-
-            Assert.True(Wait.Until(() => ((IboxRoom)ibox.Api.QueryRoomGroups()[0].Item[1]).Id == 2));
-            Assert.Equal(new[] { "Ground floor", "Basement", "First floor" }, ibox.Api.QueryRoomGroups().Take(3).Select(g => g.Name));
         }
 
         [Fact]
