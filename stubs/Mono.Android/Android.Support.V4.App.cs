@@ -19,10 +19,28 @@ namespace Android.Support.V4.App
     public class FragmentActivity : Activity
     {
         private FragmentManager fragments;
+        private int fragmentState;
 
-        public FragmentManager SupportFragmentManager => fragments ??= new FragmentManager(this);
+        /// <summary>Made on first use, at the activity's state (fragments added later catch up at once).</summary>
+        public FragmentManager SupportFragmentManager
+        {
+            get {
+                if (fragments == null) {
+                    fragments = new FragmentManager(this);
+                    fragments.MoveAll(fragmentState);
+                }
+                return fragments;
+            }
+        }
 
-        internal override void DispatchFragments(int fragmentState) => fragments?.MoveAll(fragmentState);
+        /// <summary>android.app's fragment manager: the same one here.</summary>
+        public FragmentManager FragmentManager => SupportFragmentManager;
+
+        internal override void DispatchFragments(int fragmentState)
+        {
+            this.fragmentState = fragmentState;
+            fragments?.MoveAll(fragmentState);
+        }
     }
 
     public class Fragment : Java.Lang.Object
@@ -51,6 +69,8 @@ namespace Android.Support.V4.App
 
         public string GetString(int resId) => Resources.GetString(resId);
 
+        public string GetText(int resId) => Resources.GetText(resId);
+
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
         public virtual void OnAttach(Android.App.Activity activity) { }
@@ -64,6 +84,9 @@ namespace Android.Support.V4.App
         public virtual void OnDestroyView() { }
         public virtual void OnDestroy() { }
         public virtual void OnDetach() { }
+
+        /// <summary>Nothing saves or restores instance state here.</summary>
+        public virtual void OnSaveInstanceState(Bundle outState) { }
     }
 
     public class ListFragment : Fragment

@@ -1,5 +1,5 @@
 // Stand-in for Java.Interop's peer plumbing, with no Java VM behind it: lookups find nothing and calls
-// return zero or false.
+// return zero or false. ExportAttribute marks a member shown to Java (here, to a web page's script).
 using System;
 
 namespace Java.Interop
@@ -67,5 +67,15 @@ namespace Java.Interop
             }
             return null;
         }
+    }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public sealed class ExportAttribute : Attribute
+    {
+        public ExportAttribute() { }
+
+        public ExportAttribute(string name) { Name = name; }
+
+        public string Name { get; }
     }
 }
