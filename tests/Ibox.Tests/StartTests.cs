@@ -23,7 +23,6 @@ namespace Ibox.Tests
         internal static void StartApp(bool tablet, bool keepData = false)
         {
             var last = Container.GetSingleton() as IboxAndroidContainer;
-            typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             // The apps started here keep pool threads blocked on their sockets while the process runs.
             System.Threading.ThreadPool.SetMinThreads(64, 64);
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
@@ -41,6 +40,8 @@ namespace Ibox.Tests
                 AndroidHost.WaitIdle();
             }
             AndroidHost.CreateApplication(typeof(DaldavoApplication));
+            // Main builds the new container (the last one's pool work may still ask for one).
+            typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             AndroidHost.StartActivity(typeof(Main));
         }
 
