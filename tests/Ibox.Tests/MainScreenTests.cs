@@ -3,6 +3,7 @@ using System.Reflection;
 using Android.Host;
 using Ibox.Droid;
 using Ibox.Model;
+using Source.Privovia.Helpers;
 using Syvavio.Droid;
 using Xunit;
 
@@ -21,10 +22,38 @@ namespace Ibox.Tests
         {
             StartTests.StartApp(tablet: true);
             AndroidHost.Click("toeAccept");
-            Assert.True(Shows("#demo_button"));
+            // Autoconnect first looks for a box for some seconds.
+            Assert.True(Wait.Until(() => AndroidHost.Screen().Contains("#demo_button"), 40));
             AndroidHost.Click("demo_button");
             Assert.True(Shows("\"Hobby room\""));
             return ((DailyTouchBase)AndroidHost.CurrentActivity).MyIbox;
+        }
+
+        /// <summary>Starts the phone and opens the demo; its main screen starts at the wheel.</summary>
+        internal static GenericIbox StartPhoneDemo()
+        {
+            StartTests.StartApp(tablet: false);
+            AndroidHost.Click("demoButton");
+            Assert.True(Shows("#roomName \"Hobby room\""));
+            return GenericStore.Singleton.Get<GenericIbox>("ibox");
+        }
+
+        /// <summary>Starts with the box polled every 0.3 s instead of 30 s, then runs the test; the box goes after it.</summary>
+        private static void WithQuickPoll(Func<GenericIbox> start, Action<GenericIbox> test)
+        {
+            var interval = typeof(GenericIbox).GetField("RefreshInterval", BindingFlags.NonPublic | BindingFlags.Static);
+            interval.SetValue(null, 300);
+            GenericIbox ibox;
+            try {
+                ibox = start();
+            } finally {
+                interval.SetValue(null, 30000);
+            }
+            try {
+                test(ibox);
+            } finally {
+                AndroidHost.Run(ibox.Destroy);
+            }
         }
 
         [Fact]
@@ -86,17 +115,10 @@ namespace Ibox.Tests
         [Fact]
         public void TabletShowsAChangeOnTheBoxAfterThePoll()
         {
-            var interval = typeof(GenericIbox).GetField("RefreshInterval", BindingFlags.NonPublic | BindingFlags.Static);
-            interval.SetValue(null, 300);
-            GenericIbox ibox;
-            try {
-                ibox = StartTabletDemo();
-            } finally {
-                interval.SetValue(null, 30000);
-            }
-
-            Demo(ibox).GetRoomById(2).Name = "Sauna";
-            Assert.True(Shows("#itemtext \"Sauna\""));
+            WithQuickPoll(StartTabletDemo, ibox => {
+                Demo(ibox).GetRoomById(2).Name = "Sauna";
+                Assert.True(Shows("#itemtext \"Sauna\""));
+            });
         }
 
         [Fact]
@@ -106,6 +128,86 @@ namespace Ibox.Tests
             // The settings pages are not in the view table yet: the menu asks for their route.
             var e = Assert.Throws<ArgumentException>(() => AndroidHost.Click("ButtonSettings"));
             Assert.Contains("'settings/display'", e.Message);
+        }
+
+        [Fact]
+        public void PhoneWheelSetsTheTemperatureOfTheRoomTappedInTheList()
+        {
+            var ibox = StartPhoneDemo();
+            AndroidHost.Item("mainViewPager", 0);
+            AndroidHost.Item("roomsListView", 3);
+            Assert.True(Shows("#roomName \"Office\""));
+            Assert.True(Shows("#bottomTemperature \"19.5°\""));
+
+            var wheel = (GLWheelRendererView)AndroidHost.FindView("wheel");
+            AndroidHost.Run(() => wheel.Model.Value = 23.5f);
+
+            Assert.True(Wait.Until(() => Demo(ibox).GetRoomById(ibox.CurrentSelectedRoom.Id).DesiredTemperature == 23.5f));
+            Assert.Equal("Office", ibox.CurrentSelectedRoom.Name);
+        }
+
+        [Fact]
+        public void PhoneSceneGoesOnForTheRoomsPickedThisTimeAndOff()
+        {
+            var demo = Demo(StartPhoneDemo());
+            var kitchen = demo.GetRoomById(5);
+            var living = demo.GetRoomById(6);
+            living.DesiredTemperature = 18;
+            AndroidHost.Item("mainViewPager", 2);
+            AndroidHost.Item("scene_list", 4);
+            Assert.True(Shows("#dialog_roombutton \"4 rooms\""));
+
+            // The party's own rooms are checked; only the kitchen stays checked.
+            AndroidHost.Click("dialog_roombutton");
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneSceneDialog.SceneSelectRoomsActivity));
+            foreach (var row in new[] { 6, 7, 8 })
+                AndroidHost.Item("roomsListView", row);
+            AndroidHost.Click("menu_apply");
+            Assert.True(Shows("#dialog_roombutton \"1 rooms\""));
+            AndroidHost.Item("duration", 25);
+            AndroidHost.Click("dialog_buttonright");
+
+            Assert.True(Wait.Until(() => demo.IsParty && kitchen.DesiredTemperature == 20));
+            Assert.InRange(demo.PartyDuration, 0.2f, 0.25f);
+            Assert.Equal(18, living.DesiredTemperature);
+            Assert.True(Shows("#sceneImage src=@drawable/icon_ds_on_party"));
+
+            AndroidHost.Item("scene_list", 4);
+            Assert.True(Shows("#dialog_stopbutton \"Switch off\""));
+            AndroidHost.Click("dialog_stopbutton");
+            Assert.True(Wait.Until(() => !demo.IsParty));
+            Assert.True(Shows("#sceneImage src=@drawable/icon_ds_off_party"));
+        }
+
+        [Fact]
+        public void PhoneShowsTheOutsideTemperatureAndOnATapTheSystemInformation()
+        {
+            StartPhoneDemo();
+            Assert.True(Shows("#headerWeatherTemp \"21.5°\""));
+            AndroidHost.Click("headerWeatherTemp");
+            Assert.True(Shows("- Hot water 68°C\\n"));
+            Assert.Contains("- Outside temperature 21.5°C\\n", AndroidHost.Screen());
+        }
+
+        [Fact]
+        public void PhoneRoomListShowsAChangeOnTheBoxAfterThePoll()
+        {
+            WithQuickPoll(StartPhoneDemo, ibox => {
+                AndroidHost.Item("mainViewPager", 0);
+                Demo(ibox).GetRoomById(2).Name = "Sauna";
+                Assert.True(Shows("#title \"Sauna\""));
+            });
+        }
+
+        [Fact]
+        public void PhoneSideMenuLogsOutToDiscovery()
+        {
+            var ibox = StartPhoneDemo();
+            AndroidHost.Click("leftbarIcon");
+            AndroidHost.Click("ButtonLogout");
+
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneDiscoveryActivity));
+            Assert.Null(ibox.RoomGroupCache);
         }
     }
 }

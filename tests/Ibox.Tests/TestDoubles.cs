@@ -115,10 +115,10 @@ namespace Ibox.Tests
             return answer.Task.Result;
         }
 
-        /// <summary>Waits at most 15 s for the condition to hold.</summary>
-        public static bool Until(Func<bool> condition)
+        /// <summary>Waits at most 15 s (or the seconds given) for the condition to hold.</summary>
+        public static bool Until(Func<bool> condition, int seconds = 15)
         {
-            var end = DateTime.Now.AddSeconds(15);
+            var end = DateTime.Now.AddSeconds(seconds);
             while (!condition()) {
                 if (DateTime.Now > end)
                     return false;

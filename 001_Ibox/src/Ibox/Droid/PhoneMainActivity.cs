@@ -1,12 +1,164 @@
+using System.Collections.Generic;
 using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Support.V4.App;
+using Android.Support.V4.View;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+using Ibox.Model;
+using Privovia;
+using Privovia.Tools;
+using Source.Privovia.Helpers;
 
 namespace Ibox.Droid
 {
 	/// <summary>
-	/// The phone's main screen for the open box.
+	/// The phone's main screen for the open box: a pager of the room list, the temperature wheel of
+	/// the selected room and the scenes, the outside temperature (a tap shows the system
+	/// information) and a side menu.
 	/// </summary>
 	[Activity]
 	public class PhoneMainActivity : BaseActivity
 	{
+		public enum Pages
+		{
+			Rooms = 0,
+			DailyTouch = 1,
+			Scenes = 2
+		}
+
+		public PhoneMainViewPager _viewPager;
+		private GenericIbox _ibox;
+		private TextView _weather;
+
+		public Pages CurrentPage
+		{
+			get { return (Pages)_viewPager.CurrentItem; }
+			set { _viewPager.CurrentItem = (int)value; }
+		}
+
+		protected override void OnCreate(Bundle bundle)
+		{
+			base.OnCreate(bundle);
+			SetContentView(Resource.Layout.PhoneMainLayout);
+
+			_ibox = GenericStore.Singleton.Get<GenericIbox>("ibox");
+
+			var pages = new List<BasicFragment> {
+				new PhoneRoomsFragment(this, GetString(Resource.String.daily_touch_rooms)),
+				new PhoneDailyTouchFragment(this, GetString(Resource.String.daily_touch_main)),
+				new PhoneScenesFragment(GetString(Resource.String.daily_touch_scenes))
+			};
+			_viewPager = FindViewById<PhoneMainViewPager>(Resource.Id.mainViewPager);
+			_viewPager.OffscreenPageLimit = pages.Count - 1;
+			_viewPager.Adapter = new PagesAdapter(SupportFragmentManager, pages);
+			CurrentPage = Pages.DailyTouch;
+
+			_weather = FindViewById<TextView>(Resource.Id.headerWeatherTemp);
+			_weather.Click += (sender, e) => ShowSystemInformation();
+
+			var menu = FindViewById(Resource.Id.SidePane);
+			FindViewById(Resource.Id.leftbarIcon).Click += (sender, e) => {
+				menu.Visibility = menu.Visibility == ViewStates.Visible ? ViewStates.Gone : ViewStates.Visible;
+			};
+			FindViewById(Resource.Id.ButtonLogout).Click += (sender, e) => RedirectFacade.LogoutAndGoHome(this, _ibox);
+
+			// The scene buttons and the room selection need the user's role.
+			_ibox.TriggerUserGroupsUpdate(false);
+		}
+
+		protected override void OnResume()
+		{
+			base.OnResume();
+			_ibox.OnOuterWeatherUpdate += HandleWeatherUpdate;
+			_ibox.TriggerWeatherUpdate();
+			// The pages listen to the rooms from their own OnResume, which follows this one; the
+			// rooms (and so the selected room) are asked for after it.
+			new Handler(MainLooper).Post(() => _ibox.TriggerRoomGroupsUpdate(false));
+		}
+
+		protected override void OnPause()
+		{
+			base.OnPause();
+			_ibox.OnOuterWeatherUpdate -= HandleWeatherUpdate;
+		}
+
+		void HandleWeatherUpdate(GenericIbox.WeatherStatus weather)
+		{
+			RunOnUiThread(() => {
+				_weather.Text = weather.Success ? string.Format("{0:0.0}°", weather.Temperature) : "";
+			});
+		}
+
+		void ShowSystemInformation()
+		{
+			var dialog = new PhoneSystemInfoDialog();
+			_ibox.GetSystemInformationString(info => RunOnUiThread(() => dialog.Show(this, info)), Container.GetSingleton().Dep.Get<Local>("local"));
+		}
+
+		/// <summary>
+		/// The wheel is being turned: polling stays paused so a reload cannot turn it back.
+		/// </summary>
+		public void OnDesiredTemperatureChange(float temperature)
+		{
+			Log.Debug(TAG, "desired temperature " + temperature);
+			_ibox.PauseRefreshTimer();
+		}
+
+		/// <summary>
+		/// The finger left the wheel; the room sends its value on its own, polling goes on.
+		/// </summary>
+		public void OnDesiredTemperatureActivated()
+		{
+			_ibox.ResumeRefreshTimer();
+		}
+
+		class PagesAdapter : FragmentPagerAdapter
+		{
+			readonly List<BasicFragment> _pages;
+
+			public PagesAdapter(Android.Support.V4.App.FragmentManager fm, List<BasicFragment> pages) : base(fm)
+			{
+				_pages = pages;
+			}
+
+			public override int Count {
+				get { return _pages.Count; }
+			}
+
+			public override Android.Support.V4.App.Fragment GetItem(int position)
+			{
+				return _pages[position];
+			}
+		}
+	}
+
+	/// <summary>
+	/// The main screen's pager; paging by swipe is turned off while a finger turns the wheel.
+	/// </summary>
+	public class PhoneMainViewPager : ViewPager
+	{
+		bool _touchEnabled = true;
+
+		public PhoneMainViewPager(Context context, IAttributeSet attrs) : base(context, attrs)
+		{
+		}
+
+		public void EnableTouchEvents(bool enabled)
+		{
+			_touchEnabled = enabled;
+		}
+
+		public override bool OnTouchEvent(MotionEvent e)
+		{
+			return _touchEnabled && base.OnTouchEvent(e);
+		}
+
+		public override bool OnInterceptTouchEvent(MotionEvent ev)
+		{
+			return _touchEnabled && base.OnInterceptTouchEvent(ev);
+		}
 	}
 }
