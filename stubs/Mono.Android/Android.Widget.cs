@@ -23,7 +23,16 @@ namespace Android.Widget
 
         public TextView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
-        public string Text { get => text; set => text = value ?? ""; }
+        public string Text
+        {
+            get => text;
+            set {
+                text = value ?? "";
+                AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs(null));
+            }
+        }
+
+        public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
 
         public string Hint { get; set; }
 
@@ -48,6 +57,8 @@ namespace Android.Widget
         public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
 
         public void SetTextColor(Color color) => CurrentTextColor = color;
+
+        public void SetText(int resid) => Text = Context.GetString(resid);
 
         public void SetSingleLine(bool singleLine) { }
 
@@ -283,6 +294,10 @@ namespace Android.Widget
     {
         public SeekBar(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
+        public Drawable Thumb { get; private set; } = new Drawable();
+
+        public void SetThumb(Drawable thumb) => Thumb = thumb;
+
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
         /// <summary>As if the user dragged the bar to the value.</summary>
@@ -319,6 +334,13 @@ namespace Android.Widget
     public class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        internal override ViewGroup.LayoutParams CreateLayoutParams(int width, int height) => new LayoutParams(width, height);
+
+        public new class LayoutParams : ViewGroup.MarginLayoutParams
+        {
+            public LayoutParams(int width, int height) : base(width, height) { }
+        }
     }
 
     public class TableLayout : LinearLayout
@@ -483,6 +505,13 @@ namespace Android.Widget
         }
     }
 
+    public enum ChoiceMode
+    {
+        None = 0,
+        Single = 1,
+        Multiple = 2
+    }
+
     /// <summary>Shows its adapter's rows as its children (ListView, GridView) or the selected one (Spinner).</summary>
     public abstract class AdapterView : ViewGroup
     {
@@ -591,6 +620,10 @@ namespace Android.Widget
 
         /// <summary>All rows are there; the first shown is the first.</summary>
         public int FirstVisiblePosition => 0;
+
+        public ChoiceMode ChoiceMode { get; set; }
+
+        public Drawable Selector { get; set; }
 
         /// <summary>All rows are shown, so scrolling to one changes nothing.</summary>
         public void SetSelection(int position) { }
