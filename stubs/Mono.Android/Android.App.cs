@@ -100,6 +100,8 @@ namespace Android.App
 
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
 
+        public MenuInflater MenuInflater => new MenuInflater(this);
+
         public ScreenOrientation RequestedOrientation { get; set; }
 
         public Window Window { get; } = new Window();

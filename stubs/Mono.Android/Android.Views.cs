@@ -108,11 +108,30 @@ namespace Android.Views
 
     public interface IMenu
     {
+        IMenuItem Add(int groupId, int itemId, int order, string title);
     }
 
     public interface IMenuItem
     {
         int ItemId { get; }
+    }
+
+    /// <summary>Reads the app's Resources/menu/&lt;name&gt;.xml into a menu (the stand-in itself shows no options menu).</summary>
+    public class MenuInflater : Java.Lang.Object
+    {
+        private readonly Context context;
+
+        internal MenuInflater(Context context) { this.context = context; }
+
+        public void Inflate(int menuRes, IMenu menu)
+        {
+            var order = 0;
+            foreach (var item in XDocument.Load(ResourceTable.File("Menu", menuRes)).Root.Descendants().Where(e => e.Name.LocalName == "item")) {
+                var a = new LayoutAttributes(item);
+                var id = a.Get("id") is string i ? LayoutAttributes.ParseId(i).id : View.NoId;
+                menu.Add(0, id, order++, a.Get("title") is string t ? a.Text(t) : "");
+            }
+        }
     }
 
     public class InflateException : Java.Lang.RuntimeException

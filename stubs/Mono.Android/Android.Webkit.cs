@@ -13,6 +13,7 @@ namespace Android.Webkit
     public enum CacheModes
     {
         Default = -1,
+        Normal = 0,
         CacheElseNetwork = 1,
         NoCache = 2
     }

@@ -50,7 +50,7 @@ namespace Android.Widget
 
         public GravityFlags Gravity { get; set; }
 
-        public float TextSize { get; private set; }
+        public float TextSize { get; set; }
 
         public Color CurrentTextColor { get; private set; }
 

@@ -1,22 +1,19 @@
 using Android.OS;
 using Ibox.Droid;
-using Ibox.Droid.Source.Android.Views.Settings;
+using Resource = Ibox.Droid.Resource;
 using Source.Android.Views.Settings.WebViews;
 using System.Collections.Generic;
-using IboxApi;
 using Ibox.Model;
 using Source.Privovia.Helpers;
 using Ibox.Droid.Source.Privovia.Android.Helpers;
 using Android.Webkit;
 using System;
-using Ibox.Interfaces;
 using Privovia;
 using AndroidHUD;
 using Android.Widget;
 using Android.App;
 using Android.Content.PM;
 using Android.Views;
-using OnlineModules;
 namespace Ibox
 {
 

@@ -2,7 +2,7 @@ using Android.App;
 using Android.Content.PM;
 using Android.OS;
 using Ibox.Droid;
-using Ibox.Droid.Source.Android.Views.Settings;
+using Resource = Ibox.Droid.Resource;
 using Source.Android.Views.Settings.WebViews;
 using System.Collections.Generic;
 using Ibox.Model;
@@ -11,11 +11,8 @@ using Ibox.Droid.Source.Privovia.Android.Helpers;
 using Android.Webkit;
 using AndroidHUD;
 using Android.Views;
-using Ibox.Interfaces;
 using System;
 using Privovia;
-using OnlineModules;
-using IboxApi;
 using Android.Widget;
 namespace Ibox
 {
