@@ -115,6 +115,8 @@ namespace Ibox.Tests
         {
             StartTests.StartApp(tablet: false);
             PhoneLogInToTheBox();
+            // The main screen learns the box's portal access once the box is usable.
+            Assert.True(Wait.Until(() => Settings.Get("login.portalsignature." + box.UniqueId) == box.PortalSignature));
             AndroidHost.Back();
             Assert.True(Wait.Until(() => AndroidHost.FindView("btnLogoutIbox") != null));
             AndroidHost.Click("btnLogoutIbox");
@@ -122,7 +124,8 @@ namespace Ibox.Tests
 
             Assert.True(Wait.Until(() => box.Sessions.Count == 0));
             Assert.True(Wait.Until(() => Settings.Get("login.userid." + box.UniqueId) == ""));
-            Assert.DoesNotContain(box.UniqueId, Settings.Get("iboxes"));
+            // Reachable through the portal, the box stays in the list.
+            Assert.Contains(box.UniqueId, Settings.Get("iboxes"));
         }
 
         [Fact]

@@ -45,6 +45,10 @@ namespace Ibox.Droid
 			SetContentView(Resource.Layout.PhoneMainLayout);
 
 			_ibox = GenericStore.Singleton.Get<GenericIbox>("ibox");
+			// The pages ask for the rooms, scenes and users; until the box has answered for all of
+			// them a spinner turns. Being usable with a listener also opens the box's push channel.
+			var spinner = FindViewById(Resource.Id.loadingSpinner);
+			_ibox.RegisterOnUsable(usable => RunOnUiThread(() => spinner.Visibility = ViewStates.Gone));
 
 			var pages = new List<BasicFragment> {
 				new PhoneRoomsFragment(this, GetString(Resource.String.daily_touch_rooms)),
@@ -65,7 +69,7 @@ namespace Ibox.Droid
 			};
 			FindViewById(Resource.Id.ButtonLogout).Click += (sender, e) => RedirectFacade.LogoutAndGoHome(this, _ibox);
 
-			// The scene buttons and the room selection need the user's role.
+			// The scene dialog's room selection needs the user's role.
 			_ibox.TriggerUserGroupsUpdate(false);
 		}
 
