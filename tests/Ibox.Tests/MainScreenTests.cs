@@ -162,7 +162,7 @@ namespace Ibox.Tests
             Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneSceneDialog.SceneSelectRoomsActivity));
             foreach (var row in new[] { 6, 7, 8 })
                 AndroidHost.Item("roomsListView", row);
-            AndroidHost.Click("menu_apply");
+            AndroidHost.MenuItem("action_apply");
             Assert.True(Shows("#dialog_roombutton \"1 rooms\""));
             AndroidHost.Item("duration", 25);
             AndroidHost.Click("dialog_buttonright");

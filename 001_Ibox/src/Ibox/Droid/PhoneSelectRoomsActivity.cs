@@ -38,8 +38,15 @@ namespace Ibox.Droid
 			var list = FindViewById<ListView>(Resource.Id.roomsListView);
 			list.Adapter = _adapter;
 			list.ItemClick += HandleRoomClick;
+		}
 
-			FindViewById(Resource.Id.menu_apply).Click += (sender, e) => HandleApply();
+		/// <summary>
+		/// Each opener adds its handler for this one use; they go with the screen, as PhoneChangePasswordActivity's do.
+		/// </summary>
+		protected override void OnDestroy()
+		{
+			Apply = null;
+			base.OnDestroy();
 		}
 
 		protected virtual void InitView()
@@ -47,6 +54,19 @@ namespace Ibox.Droid
 			SetContentView(Resource.Layout.activity_uniroomsselect_phone);
 			ActionBar.SetDisplayHomeAsUpEnabled(true);
 			FindViewById(Resource.Id.tablerow_assign_permanently).Visibility = ViewStates.Gone;
+		}
+
+		public override bool OnCreateOptionsMenu(IMenu menu)
+		{
+			MenuInflater.Inflate(Resource.Menu.PhoneApplyActionBarMenu, menu);
+			return base.OnCreateOptionsMenu(menu);
+		}
+
+		public override bool OnOptionsItemSelected(IMenuItem item)
+		{
+			if (item.ItemId == Resource.Id.action_apply)
+				HandleApply();
+			return base.OnOptionsItemSelected(item);
 		}
 
 		void HandleRoomClick(object sender, AdapterView.ItemClickEventArgs e)
