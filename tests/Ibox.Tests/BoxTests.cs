@@ -7,7 +7,6 @@ using BoxStandIn;
 using Ibox.Droid;
 using Ibox.Model;
 using Privovia;
-using Privovia.Droid.Tools;
 using Privovia.Tools;
 using Source.Privovia.Helpers;
 using Xunit;
