@@ -1,5 +1,4 @@
 using System.Linq;
-using Android.Content;
 using Android.Host;
 using Android.Views;
 using Ibox.Droid;
@@ -18,18 +17,14 @@ namespace Ibox.Tests
 
         private static bool Top<T>() => Wait.Until(() => AndroidHost.CurrentActivity is T);
 
-        /// <summary>Starts the phone, opens the demo and opens the rooms screen as the side menu does (for switching times or room settings).</summary>
-        private static GenericIbox OpenRooms(int caller)
+        /// <summary>Starts the phone, opens the demo and, from the side menu, the room list (for the rooms' settings or their switching times).</summary>
+        private static GenericIbox OpenRooms(string menuEntry)
         {
             StartTests.StartApp(tablet: false);
             AndroidHost.Click("demoButton");
             Assert.True(Top<PhoneMainActivity>());
-            AndroidHost.Run(() => {
-                var main = AndroidHost.CurrentActivity;
-                var intent = new Intent(main, typeof(PhoneSmRoomsActivity));
-                intent.PutExtra(PhoneSmRoomsActivity.CALLER_KEY, caller);
-                main.StartActivity(intent);
-            });
+            AndroidHost.Click("leftbarIcon");
+            AndroidHost.Click(menuEntry);
             Assert.True(Shows("\"Hobby room\""));
             return GenericStore.Singleton.Get<GenericIbox>("ibox");
         }
@@ -48,9 +43,42 @@ namespace Ibox.Tests
             ibox.Api.QueryRoomGroups().SelectMany(g => g.Item).Cast<IboxRoom>().Single(r => r.Name == name);
 
         [Fact]
+        public void SwitchingTimesAreCopiedToAWeekdayAndARoomAndSaved()
+        {
+            var ibox = OpenRooms("ScheduleTimes");
+            var view = OpenHobbyRoomSchedule();
+            string[] Starts() => AndroidHost.Run(() => view.GetStartTimes(ScheduleSurfaceView.ScheduleParameter.START_TIMES));
+
+            // Monday's copy icon, then Saturday as its target.
+            AndroidHost.Run(() => view.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, 10, view.ScheduleDrawBegin + 10, 0)));
+            Assert.True(Top<PhoneSelectWeekdayActivity>());
+            AndroidHost.Click("weekday_6");
+            AndroidHost.MenuItem("action_apply");
+            // Back on the schedule, which is drawn again with Monday's times on Saturday too.
+            bool Copied() => AndroidHost.CurrentActivity is PhoneSwitchingActivity && view.isRunning() && Starts().Skip(15).Take(3).SequenceEqual(new[] { "06:00", "11:00", "16:00" });
+            Assert.True(Wait.Until(Copied));
+
+            // The week as it now stands, to the office too.
+            AndroidHost.Click("copyButton");
+            Assert.True(Top<PhoneSelectRoomsActivity>());
+            AndroidHost.Item("roomsListView", 2);
+            Assert.True(Shows("CheckBox #checkbox checked"));
+            AndroidHost.MenuItem("action_apply");
+            Assert.True(Wait.Until(Copied));
+            AndroidHost.Click("button4");
+            Assert.True(Top<PhoneSmRoomsActivity>());
+
+            foreach (var room in new[] { "Hobby room", "Office" }) {
+                var saturday = ibox.Api.QuerySwitchingtimes(Room(ibox, room)).Switchingtimes.Skip(15).Take(3);
+                Assert.Equal(room + " 06:00 11:00 16:00", room + " " + string.Join(" ", saturday.Select(t => t.From)));
+            }
+            Assert.Equal("07:00", ibox.Api.QuerySwitchingtimes(Room(ibox, "Bedroom")).Switchingtimes[15].From);
+        }
+
+        [Fact]
         public void DayAndNightTemperaturesAreSetOnTheBox()
         {
-            var ibox = OpenRooms(PhoneSmRoomsActivity.CALLER_SWITCHING);
+            var ibox = OpenRooms("ScheduleTimes");
             OpenHobbyRoomSchedule();
 
             // Day from 18.5 in half degrees, night from 16 up to half a degree below day (low) 18.
@@ -71,7 +99,7 @@ namespace Ibox.Tests
         [Fact]
         public void RoomIsRenamedAndItsUsersAssigned()
         {
-            var ibox = OpenRooms(PhoneSmRoomsActivity.CALLER_ROOMS);
+            var ibox = OpenRooms("rooms");
             AndroidHost.Item("list", 1);
             Assert.True(Top<PhoneRoomActivity>());
             AndroidHost.Type("PhoneRoom_name", "Workshop");
@@ -89,9 +117,37 @@ namespace Ibox.Tests
         }
 
         [Fact]
+        public void RoomGroupsAreReorderedAndARoomMovedIntoAnother()
+        {
+            var ibox = OpenRooms("rooms");
+            AndroidHost.MenuItem("action_edit");
+            Assert.True(Top<PhoneSmRoomsEditActivity>());
+            AndroidHost.Item("viewPager", 1);
+
+            // An empty name is refused by the app.
+            AndroidHost.MenuItem("menu_itemAddRoomgroup");
+            AndroidHost.Click("dialog_buttonright");
+            Assert.True(Shows("Please enter a name."));
+            AndroidHost.Click("dialog_buttonright");
+
+            var edit = (PhoneSmRoomsEditActivity)AndroidHost.CurrentActivity;
+            T Page<T>(int position) where T : class => AndroidHost.Run(() => edit.SupportFragmentManager.FindFragmentByTag("android:switcher:" + Resource.Id.viewPager + ":" + position) as T);
+
+            // Basement dropped below the ground floor; then the hobby room dropped below the kitchen.
+            AndroidHost.Run(() => Page<PhoneSmRoomGroupsEditFragment>(1).UpdateRoomGroup(0, 1));
+            Assert.True(Wait.Until(() => ibox.Api.QueryRoomGroups()[0].Name == "Ground floor"));
+            AndroidHost.Item("viewPager", 0);
+            Assert.True(Wait.Until(() => AndroidHost.Screen() is var s && s.IndexOf("\"Hobby room\"") > s.IndexOf("\"Guest toilet\"")));
+            AndroidHost.Run(() => Page<PhoneSmRoomsEditFragment>(0).UpdateRoom(6, 2));
+
+            Assert.True(Wait.Until(() => ((IboxRoom)ibox.Api.QueryRoomGroups()[0].Item[1]).Id == 2));
+            Assert.Equal(new[] { "Ground floor", "Basement", "First floor" }, ibox.Api.QueryRoomGroups().Take(3).Select(g => g.Name));
+        }
+
+        [Fact]
         public void GlobalCoolingIsSwitchedOffOnTheBox()
         {
-            var ibox = OpenRooms(PhoneSmRoomsActivity.CALLER_ROOMS);
+            var ibox = OpenRooms("rooms");
             ibox.Api.SetGlobalCooling(true);
 
             AndroidHost.MenuItem("action_global_cooling");

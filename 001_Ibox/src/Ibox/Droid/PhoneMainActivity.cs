@@ -67,6 +67,8 @@ namespace Ibox.Droid
 			FindViewById(Resource.Id.leftbarIcon).Click += (sender, e) => {
 				menu.Visibility = menu.Visibility == ViewStates.Visible ? ViewStates.Gone : ViewStates.Visible;
 			};
+			FindViewById(Resource.Id.rooms).Click += (sender, e) => OpenRooms(PhoneSmRoomsActivity.CALLER_ROOMS);
+			FindViewById(Resource.Id.ScheduleTimes).Click += (sender, e) => OpenRooms(PhoneSmRoomsActivity.CALLER_SWITCHING);
 			FindViewById(Resource.Id.ButtonLogout).Click += (sender, e) => RedirectFacade.LogoutAndGoHome(this, _ibox);
 
 			// The scene dialog's room selection needs the user's role.
@@ -94,6 +96,16 @@ namespace Ibox.Droid
 			RunOnUiThread(() => {
 				_weather.Text = weather.Success ? string.Format("{0:0.0}°", weather.Temperature) : "";
 			});
+		}
+
+		/// <summary>
+		/// The room list, for the rooms' settings or for their switching times.
+		/// </summary>
+		void OpenRooms(int caller)
+		{
+			var intent = new Intent(this, typeof(PhoneSmRoomsActivity));
+			intent.PutExtra(PhoneSmRoomsActivity.CALLER_KEY, caller);
+			StartActivity(intent);
 		}
 
 		void ShowSystemInformation()
