@@ -104,6 +104,15 @@ namespace Android.Content.Res
 
         /// <summary>Reads Assets/&lt;path&gt; from the app's build output.</summary>
         public Stream Open(string fileName) => System.IO.File.OpenRead(System.IO.Path.Combine(Root, fileName));
+
+        /// <summary>The names in the folder Assets/&lt;path&gt; (none if it is missing).</summary>
+        public string[] List(string path)
+        {
+            var dir = System.IO.Path.Combine(Root, path);
+            return System.IO.Directory.Exists(dir)
+                ? System.IO.Directory.GetFileSystemEntries(dir).Select(System.IO.Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal).ToArray()
+                : new string[0];
+        }
     }
 
     /// <summary>

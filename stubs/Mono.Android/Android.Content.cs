@@ -40,6 +40,8 @@ namespace Android.Content
 
         public AssetManager Assets => Resources.Assets;
 
+        public ContentResolver ContentResolver { get; } = new ContentResolver();
+
         public virtual Context ApplicationContext => Application.Context;
 
         public PackageManager PackageManager => PackageManager.Instance;
@@ -112,6 +114,18 @@ namespace Android.Content
         }
     }
 
+    /// <summary>Opens the files that file:// URIs name.</summary>
+    public class ContentResolver : Java.Lang.Object
+    {
+        public Stream OpenInputStream(Android.Net.Uri uri)
+        {
+            var text = uri.ToString();
+            if (!text.StartsWith("file://"))
+                throw new FileNotFoundException("No content provider here for " + text);
+            return System.IO.File.OpenRead(text.Substring(7));
+        }
+    }
+
     public class ContextWrapper : Context
     {
         public ContextWrapper(Context baseContext) { BaseContext = baseContext; }
@@ -148,6 +162,13 @@ namespace Android.Content
             Component = type;
         }
 
+        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+
+        public Intent(string action)
+        {
+            Action = action;
+        }
+
         public Intent(string action, Android.Net.Uri uri)
         {
             Action = action;
@@ -176,6 +197,25 @@ namespace Android.Content
             (extras ??= new Bundle()).Values[name] = value;
             return this;
         }
+
+        public Intent SetAction(string action)
+        {
+            Action = action;
+            return this;
+        }
+
+        public string Type { get; private set; }
+
+        public Intent SetType(string type)
+        {
+            Type = type;
+            return this;
+        }
+
+        /// <summary>There is one app here: the chooser is the intent itself.</summary>
+        public static Intent CreateChooser(Intent target, string title) => target;
+
+        public Intent PutExtra(string name, Android.OS.IParcelable value) => Put(name, value);
 
         public Intent PutExtra(string name, string value) => Put(name, value);
         public Intent PutExtra(string name, int value) => Put(name, value);

@@ -272,6 +272,8 @@ namespace Android.Graphics
 
         public static Color ParseColor(string colorString) => new Color(ResourceTable.ParseColor(colorString));
 
+        public static Color Rgb(int red, int green, int blue) => Argb(255, red, green, blue);
+
         public static Color Argb(int alpha, int red, int green, int blue) =>
             new Color((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
     }

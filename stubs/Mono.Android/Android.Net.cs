@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Android.Net: a device on a connected wifi network (this machine).
 namespace Android.Net
 {
-    public abstract class Uri : Java.Lang.Object
+    public abstract class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         private sealed class Parsed : Uri
         {
@@ -11,6 +11,8 @@ namespace Android.Net
         }
 
         public static Uri Parse(string uriString) => new Parsed(uriString);
+
+        public static Uri FromFile(Java.IO.File file) => new Parsed("file://" + file.AbsolutePath);
     }
 
     public enum ConnectivityType

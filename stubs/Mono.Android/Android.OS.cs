@@ -269,6 +269,28 @@ namespace Android.OS
     }
 
     /// <summary>A made-up device; these values only describe the stand-in.</summary>
+    /// <summary>The shared storage is a folder in this machine's temporary folder.</summary>
+    public class Environment : Java.Lang.Object
+    {
+        public const string DirectoryPictures = "Pictures";
+
+        public static Java.IO.File ExternalStorageDirectory
+        {
+            get {
+                var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-storage");
+                System.IO.Directory.CreateDirectory(path);
+                return new Java.IO.File(path);
+            }
+        }
+
+        public static Java.IO.File GetExternalStoragePublicDirectory(string type)
+        {
+            var dir = new Java.IO.File(ExternalStorageDirectory, type);
+            System.IO.Directory.CreateDirectory(dir.Path);
+            return dir;
+        }
+    }
+
     public class Build : Java.Lang.Object
     {
         public static string Manufacturer => "Stand-in";

@@ -53,6 +53,16 @@ namespace Android.Support.V4.App
 
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
+        public void StartActivityForResult(Intent intent, int requestCode) => Activity.StartActivityForResult(intent, requestCode);
+
+        public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
+
+        /// <summary>Every permission is granted; the answer comes on the UI thread.</summary>
+        public void RequestPermissions(string[] permissions, int requestCode) =>
+            Looper.MainLooper.Enqueue(() => OnRequestPermissionsResult(requestCode, permissions, permissions.Select(p => Permission.Granted).ToArray()), 0);
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [Android.Runtime.GeneratedEnum] Permission[] grantResults) { }
+
         public virtual void OnAttach(Android.App.Activity activity) { }
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;

@@ -12,6 +12,8 @@ namespace Android.Views.Animations
 
         public long Duration { get; set; }
 
+        public void RestrictDuration(long durationMillis) => Duration = System.Math.Min(Duration, durationMillis);
+
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
 
         public void SetAnimationListener(IAnimationListener listener) => this.listener = listener;

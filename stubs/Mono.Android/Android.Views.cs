@@ -40,6 +40,7 @@ namespace Android.Views
     public enum GravityFlags
     {
         Left = 3,
+        CenterHorizontal = 1,
         Center = 17,
         Bottom = 80
     }
@@ -215,6 +216,10 @@ namespace Android.Views
         public virtual bool Enabled { get; set; } = true;
 
         public bool Focusable { get; set; }
+
+        public bool FocusableInTouchMode { get; set; }
+
+        public bool RequestFocus() => Focusable || FocusableInTouchMode;
 
         public bool Selected { get; set; }
 

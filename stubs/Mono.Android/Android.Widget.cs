@@ -50,7 +50,7 @@ namespace Android.Widget
 
         public GravityFlags Gravity { get; set; }
 
-        public float TextSize { get; private set; }
+        public float TextSize { get; set; }
 
         public Color CurrentTextColor { get; private set; }
 
@@ -320,6 +320,48 @@ namespace Android.Widget
         public FrameLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
     }
 
+    /// <summary>Holds the two views its factory makes and shows one of them.</summary>
+    public class ViewSwitcher : FrameLayout
+    {
+        private int current;
+
+        public ViewSwitcher(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public Android.Views.Animations.Animation InAnimation { get; set; }
+
+        public Android.Views.Animations.Animation OutAnimation { get; set; }
+
+        public View CurrentView => GetChildAt(current);
+
+        public View NextView => GetChildAt(1 - current);
+
+        public void SetFactory(IViewFactory factory)
+        {
+            AddView(factory.MakeView());
+            AddView(factory.MakeView());
+        }
+
+        internal void ShowNext() => current = 1 - current;
+
+        internal override IEnumerable<View> ShownChildren() => CurrentView == null ? Enumerable.Empty<View>() : new[] { CurrentView };
+
+        public interface IViewFactory
+        {
+            View MakeView();
+        }
+    }
+
+    public class TextSwitcher : ViewSwitcher
+    {
+        public TextSwitcher(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        public void SetText(string text)
+        {
+            ((TextView)NextView).Text = text;
+            ShowNext();
+        }
+    }
+
     public class ScrollView : FrameLayout
     {
         public ScrollView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
@@ -328,6 +370,13 @@ namespace Android.Widget
     public class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+
+        internal override ViewGroup.LayoutParams CreateLayoutParams(int width, int height) => new LayoutParams(width, height);
+
+        public new class LayoutParams : ViewGroup.MarginLayoutParams
+        {
+            public LayoutParams(int w, int h) : base(w, h) { }
+        }
     }
 
     public class TableLayout : LinearLayout
@@ -485,11 +534,23 @@ namespace Android.Widget
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            var view = convertView ?? LayoutInflater.From(context).Inflate(resource, parent, false);
+            // Android's own item layouts (android.R.layout.*) are a single text view.
+            var view = convertView ?? (resource >> 24 == 0x01 ? new TextView(context) { Id = Android.Resource.Id.Text1 } : LayoutInflater.From(context).Inflate(resource, parent, false));
             if (view is TextView text)
                 text.Text = items[position].ToString();
             return view;
         }
+
+        public void SetDropDownViewResource(int resource) { }
+
+        internal int IndexOf(object item) => items.FindIndex(o => Equals(o is Java.Lang.Boxed b ? b.Value : o, item));
+    }
+
+    public class ArrayAdapter<T> : ArrayAdapter
+    {
+        public ArrayAdapter(Context context, int textViewResourceId, IList<T> objects) : base(context, textViewResourceId, (System.Collections.IList)objects) { }
+
+        public int GetPosition(T item) => IndexOf(item);
     }
 
     /// <summary>Shows its adapter's rows as its children (ListView, GridView) or the selected one (Spinner).</summary>
@@ -515,6 +576,14 @@ namespace Android.Widget
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
 
+        /// <summary>Called, like ItemClick, when a row is clicked.</summary>
+        public IOnItemClickListener OnItemClickListener { get; set; }
+
+        public interface IOnItemClickListener
+        {
+            void OnItemClick(AdapterView parent, View view, int position, long id);
+        }
+
         public event EventHandler<ItemSelectedEventArgs> ItemSelected;
 
         internal void RaiseItemSelected(int position) =>
@@ -523,10 +592,9 @@ namespace Android.Widget
         /// <summary>Raises ItemClick; false if nothing handles it.</summary>
         public bool PerformItemClick(View view, int position, long id)
         {
-            if (ItemClick == null)
-                return false;
-            ItemClick(this, new ItemClickEventArgs(this, view, position, id));
-            return true;
+            OnItemClickListener?.OnItemClick(this, view, position, id);
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this, view, position, id));
+            return ItemClick != null || OnItemClickListener != null;
         }
 
         /// <summary>The host's "item" input: a row click here, a selection in a spinner.</summary>

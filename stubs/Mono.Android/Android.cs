@@ -31,6 +31,7 @@ namespace Android
         public sealed class Layout : Java.Lang.Object
         {
             public const int SimpleSpinnerDropDownItem = 0x01090009;
+            public const int SimpleSpinnerItem = 0x01090008;
         }
 
         public sealed class Attribute : Java.Lang.Object
@@ -43,10 +44,16 @@ namespace Android
 namespace Android.App.Admin { internal static class Placeholder { } }
 namespace Android.Database { internal static class Placeholder { } }
 namespace Android.Database.Sqlite { internal static class Placeholder { } }
-namespace Android.Provider { internal static class Placeholder { } }
+namespace Android.Provider
+{
+    public sealed class MediaStore : Java.Lang.Object
+    {
+        public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
+        public const string ExtraOutput = "output";
+    }
+}
 namespace Android.Telephony { internal static class Placeholder { } }
 namespace Org.Apache.Http.Impl.Client { internal static class Placeholder { } }
-namespace Java.IO { internal static class Placeholder { } }
 namespace Java.Text { internal static class Placeholder { } }
 namespace Android.Animation { internal static class Placeholder { } }
 namespace Android.Locations { internal static class Placeholder { } }

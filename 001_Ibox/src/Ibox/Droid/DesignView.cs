@@ -11,6 +11,7 @@ using Ibox.Model;
 
 using Privovia;
 using Privovia.Droid;
+using Syvavio.Droid;
 using Privovia.Tools;
 using Source.Android.Helpers;
 using Android.Runtime;

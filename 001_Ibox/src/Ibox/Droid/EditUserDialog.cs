@@ -13,6 +13,7 @@ using Android.Widget;
 using Newtonsoft.Json;
 using Android.Text;
 using Privovia.Droid;
+using Syvavio.Droid;
 using Privovia.Tools;
 using Privovia;
 using Android.Support.V4.View;
@@ -622,8 +623,8 @@ namespace Ibox.Droid
 			new AlertDialog.Builder(this.InnerView.Context)
 				.SetTitle(localisation.GetTxt("edituser_delete_head"))
 				.SetMessage(localisation.GetTxt("edituser_delete_message", new object[] { ActualUser.Email }))
-				.SetNegativeButton(global::Source.Resource.String.no, (EventHandler<DialogClickEventArgs>)null)
-				.SetPositiveButton(global::Source.Resource.String.yes, (a, b) =>
+				.SetNegativeButton(Resource.String.no, (EventHandler<DialogClickEventArgs>)null)
+				.SetPositiveButton(Resource.String.yes, (a, b) =>
 				{
 					// The dialog closes only if the delete succeeds; a failure is not reported.
 					MyIbox.DeleteUser(ActualUser, delegate (bool success, string message)

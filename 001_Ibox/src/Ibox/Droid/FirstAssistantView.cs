@@ -13,6 +13,7 @@ using Android.Webkit;
 using Android.Widget;
 using Privovia;
 using Privovia.Droid;
+using Syvavio.Droid;
 using Privovia.Tools;
 using Ibox.Droid.Source.Privovia.Android.Helpers;
 using Ibox.Model;

@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Privovia;
 using Privovia.Droid;
+using Syvavio.Droid;
 using Privovia.Tools;
 using Ibox.Model;
 
@@ -99,7 +100,7 @@ namespace Ibox.Droid
 				}
 
 				Activity.RunOnUiThread (delegate {
-					foreach (var item in userGroup.Item) {
+					foreach (IboxUser item in userGroup.Item) {
 						// Only the entry whose Id equals MyIbox.UserId is shown; other group
 						// members are skipped.
 						if (item.Id == MyIbox.UserId) {							

@@ -8,6 +8,7 @@ using Ibox.Model;
 using RestSharp;
 using Privovia;
 using Privovia.Droid;
+using Syvavio.Droid;
 using Privovia.Tools;
 using Android.Net;
 

@@ -58,8 +58,8 @@ namespace Ibox.Droid
 		{
 			// Invite button
 
-			View.FindViewById<ImageView>(Privovia.Resource.Id.pager_label_image_button_right).Visibility = ViewStates.Visible;
-			View.FindViewById<ImageView>(Privovia.Resource.Id.pager_label_image_button_right).Click += (object sender, EventArgs e) => {
+			View.FindViewById<ImageView>(Resource.Id.pager_label_image_button_right).Visibility = ViewStates.Visible;
+			View.FindViewById<ImageView>(Resource.Id.pager_label_image_button_right).Click += (object sender, EventArgs e) => {
 				UserInviteDialog dialog = new UserInviteDialog(this.Activity, this.MyIbox);
 				dialog.Show();
 			};

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 
 using Android.App;
 using Android.OS;
@@ -13,6 +12,7 @@ using Android.Webkit;
 using Newtonsoft.Json;
 using Privovia;
 using Privovia.Droid;
+using Syvavio.Droid;
 using Privovia.Tools;
 
 using Ibox.Droid.Source.Privovia.Android.Helpers;

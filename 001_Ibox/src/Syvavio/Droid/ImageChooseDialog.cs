@@ -18,6 +18,7 @@ using File = Java.IO.File;
 using Android.Net;
 using System.IO;
 using Privovia.Droid;
+using Ibox.Droid;
 
 namespace Syvavio.Droid
 {
@@ -154,7 +155,7 @@ namespace Syvavio.Droid
 		{
 			// A fresh GUID name gives every capture its own file, so an earlier photo is never
 			// overwritten.
-			_file = new File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures) + "/" + Syvavio.Droid.Source.Android.Infrastructure.Constants.ImageResourceDirectoryIdentifier + Guid.NewGuid().ToString() + ".jpg");
+			_file = new File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures) + "/" + Ibox.Droid.Source.Android.Infrastructure.Constants.ImageResourceDirectoryIdentifier + Guid.NewGuid().ToString() + ".jpg");
 
 			// The authority must match the FileProvider declared for this package, or
 			// GetUriForFile throws.
@@ -496,7 +497,7 @@ namespace Syvavio.Droid
 
 					// The hosting activity must be a Privovia.Droid.AndroidView holding an
 					// "imagecache" entry, or this line throws.
-					var cache = (Activity as Privovia.Droid.AndroidView).Dep.Get<AndroidSyvavioImageCache>("imagecache");
+					var cache = (Activity as Privovia.Droid.AndroidView).Dep.Get<AndroidIboxImageCache>("imagecache");
 
 					if (HeaderCrop)
 					{
