@@ -363,6 +363,8 @@ namespace Android.Graphics.Drawables
 
         public virtual void SetAlpha(int alpha) { }
 
+        public void SetColorFilter(Color color, PorterDuff.Mode mode) { }
+
         public void Draw(Canvas canvas) { }
     }
 

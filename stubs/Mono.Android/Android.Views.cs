@@ -32,6 +32,7 @@ namespace Android.Views
 
     public enum Keycode
     {
+        Back = 4,
         Enter = 66,
         Menu = 82
     }
@@ -47,7 +48,8 @@ namespace Android.Views
 
     public enum KeyEventActions
     {
-        Down = 0
+        Down = 0,
+        Up = 1
     }
 
     public enum MeasureSpecMode
@@ -245,9 +247,7 @@ namespace Android.Views
 
         public bool HorizontalScrollBarEnabled { get; set; }
 
-        public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
 
-        public void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
 
         public void SetLayerType(LayerType layerType, Paint paint) { }
 
@@ -276,6 +276,8 @@ namespace Android.Views
         public void SetBackgroundResource(int resid) => Background = resid == 0 ? null : new Drawable { ResourceId = resid };
 
         public void SetBackgroundDrawable(Drawable d) => Background = d;
+
+        public void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
 
         public void SetPadding(int left, int top, int right, int bottom) { }
 
@@ -349,6 +351,8 @@ namespace Android.Views
         public virtual bool DispatchUnhandledMove(View focused, FocusSearchDirection direction) => false;
 
         public event EventHandler<LayoutChangeEventArgs> LayoutChange;
+
+        public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
 
         public View FindViewById(int id) => id == NoId ? null : FindViewTraversal(id);
 

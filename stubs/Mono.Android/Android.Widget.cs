@@ -58,6 +58,8 @@ namespace Android.Widget
 
         public void SetTextColor(Color color) => CurrentTextColor = color;
 
+        public void SetText(int resid) => Text = Context.GetString(resid);
+
         public void SetSingleLine(bool singleLine) { }
 
         public void SetMaxLines(int maxLines) { }
@@ -292,6 +294,10 @@ namespace Android.Widget
     {
         public SeekBar(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
+        public Drawable Thumb { get; private set; } = new Drawable();
+
+        public void SetThumb(Drawable thumb) => Thumb = thumb;
+
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
         /// <summary>As if the user dragged the bar to the value.</summary>
@@ -375,7 +381,7 @@ namespace Android.Widget
 
         public new class LayoutParams : ViewGroup.MarginLayoutParams
         {
-            public LayoutParams(int w, int h) : base(w, h) { }
+            public LayoutParams(int width, int height) : base(width, height) { }
         }
     }
 
@@ -553,6 +559,13 @@ namespace Android.Widget
         public int GetPosition(T item) => IndexOf(item);
     }
 
+    public enum ChoiceMode
+    {
+        None = 0,
+        Single = 1,
+        Multiple = 2
+    }
+
     /// <summary>Shows its adapter's rows as its children (ListView, GridView) or the selected one (Spinner).</summary>
     public abstract class AdapterView : ViewGroup
     {
@@ -668,6 +681,10 @@ namespace Android.Widget
 
         /// <summary>All rows are there; the first shown is the first.</summary>
         public int FirstVisiblePosition => 0;
+
+        public ChoiceMode ChoiceMode { get; set; }
+
+        public Drawable Selector { get; set; }
 
         /// <summary>All rows are shown, so scrolling to one changes nothing.</summary>
         public void SetSelection(int position) { }
