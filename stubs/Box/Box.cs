@@ -1,8 +1,9 @@
 // Stand-in for the box (the heating controller on the home network), which this machine lacks: a plain
 // program on 127.0.0.1 only. It answers the app's UDP discovery, serves the HTTP API under /api with the
 // header the app checks, logs its one account (the owner, with the login and password it is started with)
-// in with the app's own hash and encryption, hands rooms, scenes, users and devices to the app's demo
-// simulation (IboxApiDemoTransport), and tells the connected apps over its TCP channel what changed.
+// in with the app's own hash and encryption and lets it change its password, hands rooms, scenes, users and
+// devices to the app's demo simulation (IboxApiDemoTransport), keeps the e-mail invitations asked for,
+// names its gateway, and tells the connected apps over its TCP channel what changed.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,7 +33,13 @@ namespace BoxStandIn
         public readonly string Name = "Box";
         public readonly string PortalSignature = Guid.NewGuid().ToString("N");
         public readonly string Login;
-        public readonly string Password;
+        public string Password { get; private set; }
+
+        /// <summary>The address of the gateway (radio component) connected to the box; null: none.</summary>
+        public string GatewayAddress;
+
+        /// <summary>The e-mail addresses invited to the box through the portal, oldest first.</summary>
+        public IReadOnlyList<string> Invitations { get { lock (invitations) return invitations.ToList(); } }
 
         /// <summary>False: it stays silent to discovery, as a box away from this network.</summary>
         public bool Discoverable = true;
@@ -51,6 +58,7 @@ namespace BoxStandIn
         private readonly Dictionary<string, (int UserId, string Token)> sessions = new Dictionary<string, (int, string)>();
         private readonly Dictionary<string, string> challenges = new Dictionary<string, string>();
         private readonly List<TcpClient> subscribers = new List<TcpClient>();
+        private readonly List<string> invitations = new List<string>();
         private readonly IboxApiDemoTransport state;
         private readonly int ownerId;
         private readonly TcpListener http;
@@ -139,6 +147,21 @@ namespace BoxStandIn
                 return JsonConvert.SerializeObject(new { success = true, message = "", errors = new object[0] });
             case "portal/access/data":
                 return JsonConvert.SerializeObject(new { success = true, message = "", enabled = true, data = new { boxid = UniqueId, portalsignature = PortalSignature } });
+            case "portal/access/invite":
+                lock (invitations)
+                    invitations.Add(fields["email"]);
+                return JsonConvert.SerializeObject(new { success = true, message = "" });
+            case "gateway/configuration/get":
+                return JsonConvert.SerializeObject(new { success = true, message = "", ip = "127.0.0.1", language = "en",
+                    gateway = GatewayAddress == null ? null : new { address = GatewayAddress, serial = "GW-" + UniqueId } });
+            case "user/password/change" when fields["id"] == ownerId.ToString():
+                // Both passwords come encrypted with the session token; an empty old one is sent as it is.
+                var sessionToken = Sessions[udid].Token;
+                var aes = new AESEncryptionStrategy();
+                if (fields["oldPassword"] != "" && aes.Decrypt(fields["oldPassword"], sessionToken) != Password)
+                    return JsonConvert.SerializeObject(new { success = false, message = "wrong password" });
+                Password = aes.Decrypt(fields["password"], sessionToken);
+                return JsonConvert.SerializeObject(new { success = true, message = "" });
             default:
                 return Apply(path, fields);
             }

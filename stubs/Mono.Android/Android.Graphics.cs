@@ -77,14 +77,26 @@ namespace Android.Graphics
 
         public static Bitmap DecodeResource(Resources res, int id, Options opts) => DecodeResource(res, id);
 
-        /// <summary>Only a PNG's size is read (from its header); other data does not decode (null).</summary>
+        /// <summary>Only the size of a PNG or JPEG is read (from its header); other data does not decode (null).</summary>
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length)
         {
-            var png = new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' };
-            if (data == null || length < 24 || !data.AsSpan(offset, 4).SequenceEqual(png))
+            if (data == null || length < 24)
                 return null;
-            var width = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(offset + 16));
-            var height = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(offset + 20));
+            var d = data.AsSpan(offset, length);
+            int width = 0, height = 0;
+            if (d[0] == 0x89 && d[1] == 'P' && d[2] == 'N' && d[3] == 'G') {
+                width = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(d.Slice(16));
+                height = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(d.Slice(20));
+            } else if (d[0] == 0xff && d[1] == 0xd8) {
+                // JPEG: the size is in the start-of-frame segment (markers C0 to C3).
+                for (var i = 2; i + 9 < d.Length && d[i] == 0xff; i += 2 + (d[i + 2] << 8 | d[i + 3])) {
+                    if (d[i + 1] >= 0xc0 && d[i + 1] <= 0xc3) {
+                        height = d[i + 5] << 8 | d[i + 6];
+                        width = d[i + 7] << 8 | d[i + 8];
+                        break;
+                    }
+                }
+            }
             return width > 0 && height > 0 ? Bitmap.CreateBitmap(width, height, Bitmap.Config.Argb8888) : null;
         }
 

@@ -509,7 +509,8 @@ namespace Android.Widget
     {
         public abstract T this[int position] { get; }
 
-        public override Java.Lang.Object GetItem(int position) => this[position] as Java.Lang.Object;
+        /// <summary>An item that is no Java object is wrapped, as Xamarin does.</summary>
+        public override Java.Lang.Object GetItem(int position) => this[position] is var item && item != null ? item as Java.Lang.Object ?? new Java.Lang.Boxed(item) : null;
     }
 
     /// <summary>Keeps its own list of the items, as the Java list behind it does; items that are no Java objects are wrapped.</summary>

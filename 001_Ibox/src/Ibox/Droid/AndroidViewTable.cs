@@ -32,6 +32,18 @@ namespace Ibox.Droid
 			AddViewType (IboxViews.EditScene, typeof(EditSceneDialog));
 			AddViewType (IboxViews.ScheduleRooms, typeof(ScheduleRoomsView), Resource.Id.SettingsPane);
 			AddViewType (IboxViews.Schedule, typeof(EditScheduleDialog));
+			AddViewType (IboxViews.Settings, typeof(SettingsView), Resource.Id.MainPane);
+			AddViewType (IboxViews.Profile, typeof(ProfileView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.User, typeof(UsersView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.EditUser, typeof(EditUserDialog));
+			AddViewType (IboxViews.Devices, typeof(DevicesView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.EditDevice, typeof(EditDeviceDialog));
+			AddViewType (IboxViews.Statistics, typeof(StatisticsView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.Xpert, typeof(XpertView));
+			AddViewType (IboxViews.FirstAssistant, typeof(FirstAssistantView));
+			AddViewType (IboxViews.Design, typeof(DesignView), Resource.Id.SettingsPane);
+			AddViewType (IboxViews.EditDesign, typeof(EditDesignDialog));
+			AddViewType (IboxViews.EditAudiosettings, typeof(EditAudioDialog));
 		}
 	}
 }
