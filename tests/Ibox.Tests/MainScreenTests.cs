@@ -100,12 +100,11 @@ namespace Ibox.Tests
         }
 
         [Fact]
-        public void TabletMenuOpensTheSettingsRoute()
+        public void TabletMenuOpensTheSettings()
         {
             StartTabletDemo();
-            // The settings pages are not in the view table yet: the menu asks for their route.
-            var e = Assert.Throws<ArgumentException>(() => AndroidHost.Click("ButtonSettings"));
-            Assert.Contains("'settings/display'", e.Message);
+            AndroidHost.Click("ButtonSettings");
+            Assert.True(Shows("#TblSettings"));
         }
     }
 }
