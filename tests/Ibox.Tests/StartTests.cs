@@ -20,6 +20,9 @@ namespace Ibox.Tests
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
             AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
             IboxApi.ConnectUrl = "https://127.0.0.1:9";
+            // Each start leaves the discovery's receive loop blocked on a pool thread (the app starts
+            // once a process on a device); enough threads keep the pool from starving over many starts.
+            System.Threading.ThreadPool.SetMinThreads(200, 200);
             AndroidHost.Start(tablet);
             AndroidHost.CreateApplication(typeof(DaldavoApplication));
             AndroidHost.StartActivity(typeof(Main));
