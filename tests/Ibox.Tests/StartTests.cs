@@ -6,6 +6,7 @@ using Ibox.Droid;
 using Ibox.Model;
 using Privovia;
 using Privovia.Droid.Tools;
+using Source.Privovia.Helpers;
 using Xunit;
 
 namespace Ibox.Tests
@@ -14,17 +15,33 @@ namespace Ibox.Tests
     [Collection("container")]
     public class StartTests
     {
-        internal static void StartApp(bool tablet)
+        /// <summary>
+        /// Starts the app in a new process (keepData: with the preferences and files of the last),
+        /// its Application, then the launcher. What the last start left running, its open box and
+        /// its discovery, stops as it would with its process.
+        /// </summary>
+        internal static void StartApp(bool tablet, bool keepData = false)
         {
-            typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            var last = Container.GetSingleton() as IboxAndroidContainer;
+            // The apps started here keep pool threads blocked on their sockets while the process runs.
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
             AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
             IboxApi.ConnectUrl = "https://127.0.0.1:9";
-            // Each start leaves the discovery's receive loop blocked on a pool thread (the app starts
-            // once a process on a device); enough threads keep the pool from starving over many starts.
-            System.Threading.ThreadPool.SetMinThreads(200, 200);
-            AndroidHost.Start(tablet);
+            AndroidHost.Start(tablet, keepData: keepData);
+            if (last != null) {
+                last.Dep.Get<IboxDiscoveryHelper>("iboxdiscoveryhelper").StopScan();
+                // Silenced rather than destroyed: its threads may still be loading.
+                if (GenericStore.Singleton.Contains("ibox") && GenericStore.Singleton.Get<GenericIbox>("ibox") is GenericIbox ibox) {
+                    ibox.SuspendedEvents = true;
+                    ibox.PauseRefreshTimer();
+                    GenericStore.Singleton.Put<GenericIbox>("ibox", null);
+                }
+                AndroidHost.WaitIdle();
+            }
             AndroidHost.CreateApplication(typeof(DaldavoApplication));
+            // Main builds the new container (the last one's pool work may still ask for one).
+            typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             AndroidHost.StartActivity(typeof(Main));
         }
 

@@ -38,8 +38,6 @@ namespace Ibox.Droid
 			var list = FindViewById<ListView>(Resource.Id.roomsListView);
 			list.Adapter = _adapter;
 			list.ItemClick += HandleRoomClick;
-
-			FindViewById(Resource.Id.menu_apply).Click += (sender, e) => HandleApply();
 		}
 
 		/// <summary>
@@ -56,6 +54,19 @@ namespace Ibox.Droid
 			SetContentView(Resource.Layout.activity_uniroomsselect_phone);
 			ActionBar.SetDisplayHomeAsUpEnabled(true);
 			FindViewById(Resource.Id.tablerow_assign_permanently).Visibility = ViewStates.Gone;
+		}
+
+		public override bool OnCreateOptionsMenu(IMenu menu)
+		{
+			MenuInflater.Inflate(Resource.Menu.PhoneApplyActionBarMenu, menu);
+			return base.OnCreateOptionsMenu(menu);
+		}
+
+		public override bool OnOptionsItemSelected(IMenuItem item)
+		{
+			if (item.ItemId == Resource.Id.action_apply)
+				HandleApply();
+			return base.OnOptionsItemSelected(item);
 		}
 
 		void HandleRoomClick(object sender, AdapterView.ItemClickEventArgs e)
