@@ -7,13 +7,14 @@ using Android.Views;
 using Android.Widget;
 using Ibox.Model;
 using Privovia;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
 	/// <summary>
 	/// The settings of one room (view editRoom, opened from RoomsView with the room and its users):
-	/// its name, the users who may use it and, where the box cools, its cooling. Saved to the box
-	/// with room/update and cooling/set.
+	/// its name, its picture, the users who may use it and, where the box cools, its cooling. Saved
+	/// to the box with room/uploadimage, room/update and cooling/set.
 	/// </summary>
 	public class EditRoomDialog : Privovia.Droid.DialogFragment
 	{
@@ -34,6 +35,16 @@ namespace Ibox.Droid
 			var name = InnerView.FindViewById<EditText>(Resource.Id.NameInput);
 			name.Text = Room.Name;
 			InnerView.FindViewById<TextView>(Resource.Id.OriginalName).Text = Room.OriginalName;
+
+			// A new picture is shown at once and uploaded on save, with the room.
+			string chosenIconId = null;
+			var cache = Dep.Get<AndroidIboxImageCache>("imagecache");
+			var icon = InnerView.FindViewById<ImageView>(Resource.Id.IconImage);
+			icon.Click += (sender, e) => new ImageChooseDialog(null, (key, newIconId) =>
+			{
+				chosenIconId = newIconId;
+				icon.SetImageBitmap(ImageHelper.GetDaldavoIconBitmap(cache.ImageForCacheID(newIconId, ImageHelper.ResizeLandscapeIcon, "resize")));
+			}).SetCropResolution(320, 200).Show(Activity);
 
 			var cooling = InnerView.FindViewById<CheckBox>(Resource.Id.coolingCheckBox);
 			cooling.Visibility = MyIbox.FeatureExists("cooling") ? ViewStates.Visible : ViewStates.Gone;
@@ -60,7 +71,7 @@ namespace Ibox.Droid
 			MyIbox.TriggerUserGroupsUpdate(false);
 
 			InnerView.FindViewById<Button>(Resource.Id.CancelButton).Click += (sender, e) => Dismiss();
-			InnerView.FindViewById<Button>(Resource.Id.SaveButton).Click += (sender, e) => OnSave(name.Text, cooling.Checked);
+			InnerView.FindViewById<Button>(Resource.Id.SaveButton).Click += (sender, e) => OnSave(name.Text, cooling.Checked, chosenIconId == null ? null : cache.PathForCacheID(chosenIconId));
 		}
 
 		public override void OnDestroy()
@@ -79,12 +90,12 @@ namespace Ibox.Droid
 			});
 		}
 
-		private void OnSave(string name, bool cooling)
+		private void OnSave(string name, bool cooling, string imagePath)
 		{
 			var coolingChanged = cooling != Room.IsCooling;
 			Room.Name = name;
 			Room.Users = UserAdapter.CheckedIds.ToArray();
-			Room.Save((success, msg) =>
+			System.Action<bool, string> saved = (success, msg) =>
 			{
 				if (success && coolingChanged)
 				{
@@ -92,7 +103,11 @@ namespace Ibox.Droid
 					return;
 				}
 				Done(success, msg);
-			});
+			};
+			if (imagePath != null)
+				Room.SetAndUploadImage(imagePath, saved);
+			else
+				Room.Save(saved);
 		}
 
 		private void Done(bool success, string msg)
