@@ -460,6 +460,8 @@ namespace Android.Widget
 
         public abstract View GetView(int position, View convertView, ViewGroup parent);
 
+        public virtual int GetItemViewType(int position) => 0;
+
         public void NotifyDataSetChanged() => Changed?.Invoke();
     }
 

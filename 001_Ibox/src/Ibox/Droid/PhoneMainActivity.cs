@@ -29,6 +29,8 @@ namespace Ibox.Droid
 			Scenes = 2
 		}
 
+		const int RQ_CODE_BACKGROUND_IMAGE = 7002;
+
 		public PhoneMainViewPager _viewPager;
 		private GenericIbox _ibox;
 		private TextView _weather;
@@ -69,6 +71,12 @@ namespace Ibox.Droid
 			};
 			FindViewById(Resource.Id.rooms).Click += (sender, e) => OpenRooms(PhoneSmRoomsActivity.CALLER_ROOMS);
 			FindViewById(Resource.Id.ScheduleTimes).Click += (sender, e) => OpenRooms(PhoneSmRoomsActivity.CALLER_SWITCHING);
+			FindViewById(Resource.Id.users).Click += (sender, e) => StartActivity(new Intent(this, typeof(PhoneSmUsersActivity)));
+			FindViewById(Resource.Id.systemInfo).Click += (sender, e) => StartActivity(new Intent(this, typeof(PhoneSmSystemInfoActivity)));
+			FindViewById(Resource.Id.backgroundImage).Click += (sender, e) => ChooseBackgroundImage();
+			FindViewById(Resource.Id.liveView).Click += (sender, e) => StartActivity(new Intent(this, typeof(PhoneLiveViewWebviewActivity)));
+			FindViewById(Resource.Id.systemPage).Click += (sender, e) => StartActivity(new Intent(this, typeof(PhoneSystemWebviewActivity)));
+			FindViewById(Resource.Id.gateway).Click += (sender, e) => StartActivity(new Intent(this, typeof(PhoneGatewayWebviewActivity)));
 			FindViewById(Resource.Id.ButtonLogout).Click += (sender, e) => RedirectFacade.LogoutAndGoHome(this, _ibox);
 
 			// The scene dialog's room selection needs the user's role.
@@ -106,6 +114,30 @@ namespace Ibox.Droid
 			var intent = new Intent(this, typeof(PhoneSmRoomsActivity));
 			intent.PutExtra(PhoneSmRoomsActivity.CALLER_KEY, caller);
 			StartActivity(intent);
+		}
+
+		/// <summary>
+		/// A picture of the app's or the user's own for the background, with the part chosen for
+		/// the header; both are kept for this box and user (as the tablet's design keeps them) and
+		/// the new background is shown.
+		/// </summary>
+		void ChooseBackgroundImage()
+		{
+			var intent = new Intent(this, typeof(PhoneChooseImageActivity));
+			intent.PutExtra(PhoneChooseImageActivity.EXTRA_PREDEFINED_IMAGES_SUB_DIRECTORY, "headers_phone");
+			intent.PutExtra(PhoneChooseImageActivity.EXTRA_CROP_HEADER, true);
+			StartActivityForResult(intent, RQ_CODE_BACKGROUND_IMAGE);
+		}
+
+		protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+		{
+			base.OnActivityResult(requestCode, resultCode, data);
+			if (requestCode != RQ_CODE_BACKGROUND_IMAGE || resultCode != Result.Ok)
+				return;
+			var settings = Container.GetSingleton().Dep.Get<SettingsStore>("settings");
+			settings.Set(_ibox.UniqueId + _ibox.UserId + "headeroriginal", data.GetStringExtra(PhoneChooseImageActivity.EXTRA_RESULT_IMAGE_URI));
+			settings.Set(_ibox.UniqueId + _ibox.UserId + "headerimage", data.GetStringExtra(PhoneChooseImageActivity.EXTRA_RESULT_HEADER_URI));
+			StartActivity(new Intent(this, typeof(PhoneBackgroundImageActivity)));
 		}
 
 		void ShowSystemInformation()

@@ -9,7 +9,6 @@ using Android.Widget;
 using AndroidHUD;
 using Privovia;
 using Privovia.Tools;
-using Ibox.Droid.Source.Android.FragmentStates;
 using Ibox.Model;
 using Source.Privovia.Helpers;
 

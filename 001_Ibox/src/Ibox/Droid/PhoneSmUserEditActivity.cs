@@ -38,7 +38,7 @@ namespace Ibox.Droid
 		
 		private readonly string TAG = typeof(PhoneSmUserEditActivity).Name;
 		
-		Source.Privovia.Helpers.GenericStore Store = Source.Privovia.Helpers.GenericStore.Singleton;
+		global::Source.Privovia.Helpers.GenericStore Store = global::Source.Privovia.Helpers.GenericStore.Singleton;
 		
 		
 		protected override void OnCreate (Bundle bundle)
@@ -172,6 +172,16 @@ namespace Ibox.Droid
 					DaldavoDialogs.ShowErrorDialog(this, msg);
 				}
 			});
+		}
+
+		/// <summary>
+		/// The save action (the menu's, or the answer to the unsaved-changes prompt): the input is
+		/// checked, saved, and the screen closes once the box has it.
+		/// </summary>
+		void HandleApplyAction ()
+		{
+			if (ValidateUserInput ())
+				OnSave (() => RunOnUiThread (Finish));
 		}
 
 		// Show error in Dialog

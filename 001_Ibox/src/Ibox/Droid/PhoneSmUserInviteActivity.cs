@@ -3,7 +3,6 @@ using Android.Views;
 using Android.Content;
 
 using Ibox.Model;
-using IboxApi;
 using Source.Privovia.Helpers;
 using Android.OS;
 using AndroidHUD;

@@ -5062,6 +5062,18 @@ namespace Ibox.Droid
 			// aapt resource value: 0x7f0d0319
 			public const int yesbutton = 2131559193;
 			
+			// aapt resource value: 0x7f0d031a
+			public const int users = 2131559194;
+			
+			// aapt resource value: 0x7f0d031b
+			public const int liveView = 2131559195;
+			
+			// aapt resource value: 0x7f0d031c
+			public const int systemPage = 2131559196;
+			
+			// aapt resource value: 0x7f0d031d
+			public const int gateway = 2131559197;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -1,6 +1,4 @@
 using Android.App;
-using Android.Bluetooth;
-using Android.Bluetooth.LE;
 using Android.Content;
 using Android.OS;
 using Android.Provider;
