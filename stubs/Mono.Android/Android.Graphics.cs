@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Android.Graphics: inert drawing types that keep plain values
 // (bitmaps have a size but no pixels; drawing does nothing).
 using System;
+using System.Linq;
 using Android.Content.Res;
 
 namespace Android.Graphics
@@ -31,6 +32,14 @@ namespace Android.Graphics
             if (x < 0 || y < 0 || width <= 0 || height <= 0 || x + width > source.Width || y + height > source.Height)
                 throw new Java.Lang.IllegalArgumentException("x, y, width and height must lie within the source bitmap");
             return new Bitmap(width, height);
+        }
+
+        /// <summary>The part of the source, transformed by the matrix: its size is the bounds of the transformed part.</summary>
+        public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
+        {
+            CreateBitmap(source, x, y, width, height);
+            var corners = new[] { (0f, 0f), (width, 0f), (0f, height), ((float)width, (float)height) }.Select(m.Map).ToList();
+            return new Bitmap((int)Math.Round(corners.Max(c => c.X) - corners.Min(c => c.X)), (int)Math.Round(corners.Max(c => c.Y) - corners.Min(c => c.Y)));
         }
 
         public Bitmap Copy(Config config, bool isMutable) => new Bitmap(Width, Height);
@@ -77,14 +86,26 @@ namespace Android.Graphics
 
         public static Bitmap DecodeResource(Resources res, int id, Options opts) => DecodeResource(res, id);
 
-        /// <summary>Only a PNG's size is read (from its header); other data does not decode (null).</summary>
+        /// <summary>Only the size of a PNG or JPEG is read (from its header); other data does not decode (null).</summary>
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length)
         {
-            var png = new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' };
-            if (data == null || length < 24 || !data.AsSpan(offset, 4).SequenceEqual(png))
+            if (data == null || length < 24)
                 return null;
-            var width = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(offset + 16));
-            var height = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(data.AsSpan(offset + 20));
+            var d = data.AsSpan(offset, length);
+            int width = 0, height = 0;
+            if (d[0] == 0x89 && d[1] == 'P' && d[2] == 'N' && d[3] == 'G') {
+                width = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(d.Slice(16));
+                height = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(d.Slice(20));
+            } else if (d[0] == 0xff && d[1] == 0xd8) {
+                // JPEG: the size is in the start-of-frame segment (markers C0 to C3).
+                for (var i = 2; i + 9 < d.Length && d[i] == 0xff; i += 2 + (d[i + 2] << 8 | d[i + 3])) {
+                    if (d[i + 1] >= 0xc0 && d[i + 1] <= 0xc3) {
+                        height = d[i + 5] << 8 | d[i + 6];
+                        width = d[i + 7] << 8 | d[i + 8];
+                        break;
+                    }
+                }
+            }
             return width > 0 && height > 0 ? Bitmap.CreateBitmap(width, height, Bitmap.Config.Argb8888) : null;
         }
 
@@ -104,8 +125,17 @@ namespace Android.Graphics
             return DecodeByteArray(data, 0, data.Length) ?? Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
         }
 
+        /// <summary>With a sample size of n, each side is an n-th (at least 1).</summary>
+        public static Bitmap DecodeFile(string pathName, Options opts)
+        {
+            var bitmap = DecodeFile(pathName);
+            var n = Math.Max(1, opts?.InSampleSize ?? 1);
+            return bitmap == null || n == 1 ? bitmap : Bitmap.CreateBitmap(Math.Max(1, bitmap.Width / n), Math.Max(1, bitmap.Height / n), Bitmap.Config.Argb8888);
+        }
+
         public class Options : Java.Lang.Object
         {
+            public int InSampleSize { get; set; }
             public bool InScaled { get; set; }
             public bool InDither { get; set; }
             public Bitmap.Config InPreferredConfig { get; set; }
@@ -272,6 +302,8 @@ namespace Android.Graphics
 
         public static Color ParseColor(string colorString) => new Color(ResourceTable.ParseColor(colorString));
 
+        public static Color Rgb(int red, int green, int blue) => Argb(255, red, green, blue);
+
         public static Color Argb(int alpha, int red, int green, int blue) =>
             new Color((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
     }
@@ -288,6 +320,32 @@ namespace Android.Graphics
         public void Reset() => v = new float[] { 1, 0, 0, 0, 1, 0, 0, 0, 1 };
 
         public void GetValues(float[] values) => v.CopyTo(values, 0);
+
+        /// <summary>The matrix becomes a rotation by the degrees about the origin.</summary>
+        public void SetRotate(float degrees)
+        {
+            Reset();
+            PostRotate(degrees);
+        }
+
+        /// <summary>The matrix becomes a scale about the origin.</summary>
+        public void SetScale(float sx, float sy)
+        {
+            Reset();
+            PostScale(sx, sy);
+        }
+
+        /// <summary>Scales about the origin after the current transform.</summary>
+        public bool PostScale(float sx, float sy)
+        {
+            for (var col = 0; col < 3; col++) {
+                v[col] *= sx;
+                v[3 + col] *= sy;
+            }
+            return true;
+        }
+
+        internal (float X, float Y) Map((float X, float Y) p) => (v[0] * p.X + v[1] * p.Y + v[2], v[3] * p.X + v[4] * p.Y + v[5]);
 
         /// <summary>Rotates by the degrees about the origin after the current transform.</summary>
         public bool PostRotate(float degrees)

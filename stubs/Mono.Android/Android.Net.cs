@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Android.Net: a device on a connected wifi network (this machine).
 namespace Android.Net
 {
-    public abstract class Uri : Java.Lang.Object
+    public abstract class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         private sealed class Parsed : Uri
         {
@@ -10,7 +10,15 @@ namespace Android.Net
             public override string ToString() => text;
         }
 
+        public string Scheme => System.Uri.TryCreate(ToString(), System.UriKind.Absolute, out var u) ? u.Scheme : null;
+
+        public string Host => System.Uri.TryCreate(ToString(), System.UriKind.Absolute, out var u) ? u.Host : null;
+
+        public string Path => System.Uri.TryCreate(ToString(), System.UriKind.Absolute, out var u) ? System.Uri.UnescapeDataString(u.AbsolutePath) : null;
+
         public static Uri Parse(string uriString) => new Parsed(uriString);
+
+        public static Uri FromFile(Java.IO.File file) => new Parsed("file://" + file.AbsolutePath);
     }
 
     public enum ConnectivityType

@@ -254,6 +254,8 @@ namespace Android.OS
         public int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
         public string GetString(string key) => GetString(key, null);
         public string GetString(string key, string defaultValue) => Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
+        public bool GetBoolean(string key) => GetBoolean(key, false);
+
         public bool GetBoolean(string key, bool defaultValue) => Values.TryGetValue(key, out var v) && v is bool b ? b : defaultValue;
         public void PutString(string key, string value) => Values[key] = value;
         public void PutIntArray(string key, int[] value) => Values[key] = value;
@@ -270,6 +272,28 @@ namespace Android.OS
     }
 
     /// <summary>A made-up device; these values only describe the stand-in.</summary>
+    /// <summary>The shared storage is a folder in this machine's temporary folder.</summary>
+    public class Environment : Java.Lang.Object
+    {
+        public const string DirectoryPictures = "Pictures";
+
+        public static Java.IO.File ExternalStorageDirectory
+        {
+            get {
+                var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-storage");
+                System.IO.Directory.CreateDirectory(path);
+                return new Java.IO.File(path);
+            }
+        }
+
+        public static Java.IO.File GetExternalStoragePublicDirectory(string type)
+        {
+            var dir = new Java.IO.File(ExternalStorageDirectory, type);
+            System.IO.Directory.CreateDirectory(dir.Path);
+            return dir;
+        }
+    }
+
     public class Build : Java.Lang.Object
     {
         public static string Manufacturer => "Stand-in";

@@ -42,6 +42,7 @@ namespace Android.Views
     public enum GravityFlags
     {
         Left = 3,
+        CenterHorizontal = 1,
         Center = 17,
         Bottom = 80
     }
@@ -111,6 +112,7 @@ namespace Android.Views
     public interface IMenu
     {
         IMenuItem FindItem(int id);
+        void RemoveItem(int id);
     }
 
     public interface IMenuItem
@@ -125,6 +127,8 @@ namespace Android.Views
         internal readonly List<MenuItem> Items = new List<MenuItem>();
 
         public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
+
+        public void RemoveItem(int id) => Items.RemoveAll(i => i.ItemId == id);
     }
 
     internal sealed class MenuItem : Java.Lang.Object, IMenuItem
@@ -213,6 +217,13 @@ namespace Android.Views
     {
         public SurfaceOrientation Rotation => SurfaceOrientation.Rotation0;
 
+        public void GetSize(Android.Graphics.Point outSize)
+        {
+            var m = DisplayMetrics.ForScreen(Android.Host.AndroidHost.IsTablet);
+            outSize.X = m.WidthPixels;
+            outSize.Y = m.HeightPixels;
+        }
+
         public void GetMetrics(DisplayMetrics outMetrics)
         {
             var m = DisplayMetrics.ForScreen(Android.Host.AndroidHost.IsTablet);
@@ -261,6 +272,10 @@ namespace Android.Views
         public virtual bool Enabled { get; set; } = true;
 
         public bool Focusable { get; set; }
+
+        public bool FocusableInTouchMode { get; set; }
+
+        public bool RequestFocus() => Focusable || FocusableInTouchMode;
 
         public bool Selected { get; set; }
 

@@ -16,6 +16,7 @@ namespace Android
         public sealed class Style : Java.Lang.Object
         {
             public const int ThemeHoloLight = 0x0103006e;
+            public const int ThemeLight = 0x0103000c;
         }
 
         public sealed class Id : Java.Lang.Object
@@ -36,6 +37,7 @@ namespace Android
         public sealed class Layout : Java.Lang.Object
         {
             public const int SimpleSpinnerDropDownItem = 0x01090009;
+            public const int SimpleSpinnerItem = 0x01090008;
         }
 
         public sealed class Attribute : Java.Lang.Object
@@ -46,12 +48,39 @@ namespace Android
 }
 
 namespace Android.App.Admin { internal static class Placeholder { } }
-namespace Android.Database { internal static class Placeholder { } }
+namespace Android.Database
+{
+    public interface ICursor : System.IDisposable
+    {
+        bool MoveToFirst();
+        string GetString(int columnIndex);
+        int GetColumnIndexOrThrow(string columnName);
+    }
+}
 namespace Android.Database.Sqlite { internal static class Placeholder { } }
-namespace Android.Provider { internal static class Placeholder { } }
+namespace Android.Provider
+{
+    public sealed class MediaStore : Java.Lang.Object
+    {
+        public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
+        public const string ExtraOutput = "output";
+
+        public static class Images
+        {
+            public static class Media
+            {
+                public static Android.Net.Uri ExternalContentUri { get; } = Android.Net.Uri.Parse("content://media/external/images/media");
+            }
+        }
+
+        public static class MediaColumns
+        {
+            public const string Data = "_data";
+        }
+    }
+}
 namespace Android.Telephony { internal static class Placeholder { } }
 namespace Org.Apache.Http.Impl.Client { internal static class Placeholder { } }
-namespace Java.IO { internal static class Placeholder { } }
 namespace Java.Text { internal static class Placeholder { } }
 namespace Android.Animation { internal static class Placeholder { } }
 namespace Android.Locations { internal static class Placeholder { } }
@@ -72,6 +101,15 @@ namespace Android.Support.V4.Content
     public static class ContextCompat
     {
         public static int GetColor(Android.Content.Context context, int id) => context.Resources.GetColor(id).ToArgb();
+
+        /// <summary>Every permission is granted.</summary>
+        public static int CheckSelfPermission(Android.Content.Context context, string permission) => (int)Android.Content.PM.Permission.Granted;
+    }
+
+    /// <summary>Hands out the file's own URI.</summary>
+    public class FileProvider : Java.Lang.Object
+    {
+        public static Android.Net.Uri GetUriForFile(Android.Content.Context context, string authority, Java.IO.File file) => Android.Net.Uri.FromFile(file);
     }
 }
 

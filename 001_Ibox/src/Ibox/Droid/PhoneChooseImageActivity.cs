@@ -25,6 +25,7 @@ using Source.Privovia.Helpers;
 using Console = System.Console;
 using Uri = Android.Net.Uri;
 using Orientation = Android.Media.Orientation;
+using CropImageActivity = Ibox.Droid.PhoneCropImageActivity;
 
 
 namespace Ibox.Droid
@@ -115,8 +116,8 @@ namespace Ibox.Droid
                     // every path writes image files there.
                     allowButtonClick = !allowButtonClick;
                     if (ContextCompat.CheckSelfPermission(this, Manifest.Permission.WriteExternalStorage) !=
-                        Permission.Granted)
-                        RequestWriteExternalStorage(PermissionRequestWriteExternalStorageCamera);
+                        (int)Permission.Granted)
+                        RequestWriteExternalStorage(REQUEST_WRITE_EXTERNAL_STORAGE_CAMERA);
                     else
                         StartCameraIntent();
                 }
@@ -128,8 +129,8 @@ namespace Ibox.Droid
                 {
                     allowButtonClick = !allowButtonClick;
                     if (ContextCompat.CheckSelfPermission(this, Manifest.Permission.WriteExternalStorage) !=
-                        Permission.Granted)
-                        RequestWriteExternalStorage(PermissionRequestWriteExternalStorageGallery);
+                        (int)Permission.Granted)
+                        RequestWriteExternalStorage(REQUEST_WRITE_EXTERNAL_STORAGE_GALLERY);
                     else
                         StartGalleryIntent();
                 }
@@ -141,8 +142,8 @@ namespace Ibox.Droid
                 {
                     allowButtonClick = !allowButtonClick;
                     if (ContextCompat.CheckSelfPermission(this, Manifest.Permission.WriteExternalStorage) !=
-                        Permission.Granted)
-                        RequestWriteExternalStorage(PermissionRequestWriteExternalStorageDemo);
+                        (int)Permission.Granted)
+                        RequestWriteExternalStorage(REQUEST_READ_EXTERNAL_STORAGE_DEMO);
                     else
                         StartPredefinedIntent();
                 }
@@ -157,20 +158,20 @@ namespace Ibox.Droid
             {
                 // In each case the source is started only for a single granted result. On denial
                 // allowButtonClick stays false until OnResume.
-                case PermissionRequestWriteExternalStorageCamera: // Camera = 1
+                case REQUEST_WRITE_EXTERNAL_STORAGE_CAMERA: // Camera = 1
                     if ((grantResults.Length == 1) && (grantResults[0] == Permission.Granted))
                         StartCameraIntent();
                     else
                         Log.Info(TAG, "External Storage for Camera NOT granted");
 
                     break;
-                case PermissionRequestWriteExternalStorageGallery: // Gallery = 0
+                case REQUEST_WRITE_EXTERNAL_STORAGE_GALLERY: // Gallery = 0
                     if ((grantResults.Length == 1) && (grantResults[0] == Permission.Granted))
                         StartGalleryIntent();
                     else
                         Log.Info(TAG, "External Storage for Gallery NOT granted");
                     break;
-                case PermissionRequestWriteExternalStorageDemo: // Demo = 2
+                case REQUEST_READ_EXTERNAL_STORAGE_DEMO: // Demo = 2
                     if ((grantResults.Length == 1) && (grantResults[0] == Permission.Granted))
                         StartPredefinedIntent();
                     else

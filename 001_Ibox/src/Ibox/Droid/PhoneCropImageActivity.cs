@@ -12,6 +12,7 @@ using Android.Widget;
 using Android.Views;
 using Android.Views.InputMethods;
 using AndroidHUD;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {

@@ -11,6 +11,7 @@ using Android.Graphics;
 using Privovia;
 using AndroidHUD;
 using Ibox.Model;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
