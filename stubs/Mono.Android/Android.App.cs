@@ -191,6 +191,9 @@ namespace Android.App
 
         public void StartActivityForResult(Intent intent, int requestCode) => Start(this, intent, requestCode);
 
+        /// <summary>No content provider here: there is nothing to query.</summary>
+        public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
+
         /// <summary>Marks the activity finishing; it is paused, stopped and destroyed after the current message.</summary>
         public void Finish()
         {

@@ -112,6 +112,7 @@ namespace Android.Views
     public interface IMenu
     {
         IMenuItem FindItem(int id);
+        void RemoveItem(int id);
     }
 
     public interface IMenuItem
@@ -126,6 +127,8 @@ namespace Android.Views
         internal readonly List<MenuItem> Items = new List<MenuItem>();
 
         public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
+
+        public void RemoveItem(int id) => Items.RemoveAll(i => i.ItemId == id);
     }
 
     internal sealed class MenuItem : Java.Lang.Object, IMenuItem
@@ -213,6 +216,13 @@ namespace Android.Views
     public class Display : Java.Lang.Object
     {
         public SurfaceOrientation Rotation => SurfaceOrientation.Rotation0;
+
+        public void GetSize(Android.Graphics.Point outSize)
+        {
+            var m = DisplayMetrics.ForScreen(Android.Host.AndroidHost.IsTablet);
+            outSize.X = m.WidthPixels;
+            outSize.Y = m.HeightPixels;
+        }
 
         public void GetMetrics(DisplayMetrics outMetrics)
         {
