@@ -1,6 +1,9 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using Android.Host;
 using Android.Views;
+using Com.Selvanor.Android.Dslv;
 using Ibox.Droid;
 using Ibox.Model;
 using Source.Privovia.Helpers;
@@ -130,15 +133,20 @@ namespace Ibox.Tests
             Assert.True(Shows("Please enter a name."));
             AndroidHost.Click("dialog_buttonright");
 
+            // The lists' dragging is Java's: a drop is handed to the page's drop listener as the list would report it.
             var edit = (PhoneSmRoomsEditActivity)AndroidHost.CurrentActivity;
-            T Page<T>(int position) where T : class => AndroidHost.Run(() => edit.SupportFragmentManager.FindFragmentByTag("android:switcher:" + Resource.Id.viewPager + ":" + position) as T);
+            void Drop(int page, string listener, int from, int to) => AndroidHost.Run(() => {
+                var fragment = edit.SupportFragmentManager.FindFragmentByTag("android:switcher:" + Resource.Id.viewPager + ":" + page);
+                var type = fragment.GetType().GetNestedType(listener, BindingFlags.NonPublic);
+                ((DragSortListView.IDropListener)Activator.CreateInstance(type, fragment)).Drop(from, to);
+            });
 
             // Basement dropped below the ground floor; then the hobby room dropped below the kitchen.
-            AndroidHost.Run(() => Page<PhoneSmRoomGroupsEditFragment>(1).UpdateRoomGroup(0, 1));
+            Drop(1, "RoomGroupDropListener", 0, 1);
             Assert.True(Wait.Until(() => ibox.Api.QueryRoomGroups()[0].Name == "Ground floor"));
             AndroidHost.Item("viewPager", 0);
             Assert.True(Wait.Until(() => AndroidHost.Screen() is var s && s.IndexOf("\"Hobby room\"") > s.IndexOf("\"Guest toilet\"")));
-            AndroidHost.Run(() => Page<PhoneSmRoomsEditFragment>(0).UpdateRoom(6, 2));
+            Drop(0, "RoomDropListener", 6, 2);
 
             Assert.True(Wait.Until(() => ((IboxRoom)ibox.Api.QueryRoomGroups()[0].Item[1]).Id == 2));
             Assert.Equal(new[] { "Ground floor", "Basement", "First floor" }, ibox.Api.QueryRoomGroups().Take(3).Select(g => g.Name));
