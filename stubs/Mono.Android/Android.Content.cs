@@ -44,6 +44,9 @@ namespace Android.Content
 
         public ContentResolver ContentResolver { get; } = new ContentResolver();
 
+        /// <summary>The app's cache folder, in this machine's temporary folder.</summary>
+        public Java.IO.File CacheDir => new Java.IO.File(System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-cache")).FullName);
+
         public virtual Context ApplicationContext => Application.Context;
 
         public PackageManager PackageManager => PackageManager.Instance;
@@ -126,6 +129,9 @@ namespace Android.Content
                 throw new FileNotFoundException("No content provider here for " + text);
             return System.IO.File.OpenRead(text.Substring(7));
         }
+
+        /// <summary>No content provider here: there is nothing to query.</summary>
+        public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
     }
 
     public class ContextWrapper : Context
@@ -183,6 +189,8 @@ namespace Android.Content
         public string Action { get; set; }
 
         public Android.Net.Uri Data { get; set; }
+
+        public string DataString => Data?.ToString();
 
         public ActivityFlags Flags { get; set; }
 

@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android's Android.Media: no sound here; a player knows its resource and
-// whether it was started, the audio manager reports the normal ringer mode.
+// whether it was started, the audio manager reports the normal ringer mode; pictures carry no
+// orientation tags.
 using Android.Content;
 
 namespace Android.Media
@@ -29,5 +30,28 @@ namespace Android.Media
         public void SeekTo(int msec) { }
 
         public void Start() => IsPlaying = true;
+    }
+
+    public enum Orientation
+    {
+        Undefined = 0,
+        Normal = 1,
+        FlipHorizontal = 2,
+        Rotate180 = 3,
+        FlipVertical = 4,
+        Transpose = 5,
+        Rotate90 = 6,
+        Transverse = 7,
+        Rotate270 = 8
+    }
+
+    /// <summary>The tags of a picture file; the pictures here carry none, so each reads as its default.</summary>
+    public class ExifInterface : Java.Lang.Object
+    {
+        public const string TagOrientation = "Orientation";
+
+        public ExifInterface(string filename) { }
+
+        public int GetAttributeInt(string tag, int defaultValue) => defaultValue;
     }
 }

@@ -10,6 +10,12 @@ namespace Android.Net
             public override string ToString() => text;
         }
 
+        public string Scheme => System.Uri.TryCreate(ToString(), System.UriKind.Absolute, out var u) ? u.Scheme : null;
+
+        public string Host => System.Uri.TryCreate(ToString(), System.UriKind.Absolute, out var u) ? u.Host : null;
+
+        public string Path => System.Uri.TryCreate(ToString(), System.UriKind.Absolute, out var u) ? System.Uri.UnescapeDataString(u.AbsolutePath) : null;
+
         public static Uri Parse(string uriString) => new Parsed(uriString);
 
         public static Uri FromFile(Java.IO.File file) => new Parsed("file://" + file.AbsolutePath);

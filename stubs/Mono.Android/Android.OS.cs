@@ -254,6 +254,8 @@ namespace Android.OS
         public int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
         public string GetString(string key) => GetString(key, null);
         public string GetString(string key, string defaultValue) => Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
+        public bool GetBoolean(string key) => GetBoolean(key, false);
+
         public bool GetBoolean(string key, bool defaultValue) => Values.TryGetValue(key, out var v) && v is bool b ? b : defaultValue;
         public void PutString(string key, string value) => Values[key] = value;
         public void PutIntArray(string key, int[] value) => Values[key] = value;

@@ -1,4 +1,5 @@
-// Stand-in for Mono.Android's Java.IO: a file is a path on this machine's file system.
+// Stand-in for Mono.Android's Java.IO: a file is a path on this machine's file system, its streams
+// and their channels are .NET file streams.
 namespace Java.IO
 {
     public class File : Java.Lang.Object
@@ -22,5 +23,43 @@ namespace Java.IO
         }
 
         public override string ToString() => Path;
+    }
+
+    public class FileInputStream : Java.Lang.Object
+    {
+        public FileInputStream(string name) { Channel = new Java.Nio.Channels.FileChannel(System.IO.File.OpenRead(name)); }
+
+        public Java.Nio.Channels.FileChannel Channel { get; }
+    }
+
+    public class FileOutputStream : Java.Lang.Object
+    {
+        public FileOutputStream(string name) { Channel = new Java.Nio.Channels.FileChannel(System.IO.File.Create(name)); }
+
+        public Java.Nio.Channels.FileChannel Channel { get; }
+    }
+}
+
+namespace Java.Nio.Channels
+{
+    public class FileChannel : Java.Lang.Object
+    {
+        private readonly System.IO.FileStream stream;
+
+        internal FileChannel(System.IO.FileStream stream) { this.stream = stream; }
+
+        public long Size() => stream.Length;
+
+        /// <summary>Copies count bytes from the position on to the target's end.</summary>
+        public long TransferTo(long position, long count, FileChannel target)
+        {
+            stream.Position = position;
+            var bytes = new byte[count];
+            var read = stream.Read(bytes, 0, bytes.Length);
+            target.stream.Write(bytes, 0, read);
+            return read;
+        }
+
+        public void Close() => stream.Dispose();
     }
 }

@@ -8,7 +8,6 @@ using System.Linq;
 using AndroidHUD;
 using System.Collections.Generic;
 using Android.Webkit;
-using Android.Text.Style;
 using Android.Text;
 using Source.Android.Views.Settings.WebViews;
 using Ibox.Model;
@@ -19,7 +18,8 @@ using Source.Privovia.Helpers;
 using Android.OS;
 using Android.Support.V4.View;
 using Ibox.Droid;
-using Source.Android.Extensions;
+using Android.Runtime;
+using Resource = Ibox.Droid.Resource;
 
 namespace Ibox
 {
