@@ -15,34 +15,50 @@ namespace Ibox.Tests
     [Collection("container")]
     public class StartTests
     {
+        /// <summary>The container of the app started last, until its process ends.</summary>
+        private static IboxAndroidContainer last;
+
         /// <summary>
         /// Starts the app in a new process (keepData: with the preferences and files of the last),
-        /// its Application, then the launcher. What the last start left running, its open box and
-        /// its discovery, stops as it would with its process.
+        /// its Application, then the launcher.
         /// </summary>
         internal static void StartApp(bool tablet, bool keepData = false)
         {
-            var last = Container.GetSingleton() as IboxAndroidContainer;
             // The apps started here keep pool threads blocked on their sockets while the process runs.
-            System.Threading.ThreadPool.SetMinThreads(64, 64);
+            System.Threading.ThreadPool.SetMinThreads(256, 256);
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
             AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
             IboxApi.ConnectUrl = "https://127.0.0.1:9";
             AndroidHost.Start(tablet, keepData: keepData);
-            if (last != null) {
-                last.Dep.Get<IboxDiscoveryHelper>("iboxdiscoveryhelper").StopScan();
-                // Silenced rather than destroyed: its threads may still be loading.
-                if (GenericStore.Singleton.Contains("ibox") && GenericStore.Singleton.Get<GenericIbox>("ibox") is GenericIbox ibox) {
-                    ibox.SuspendedEvents = true;
-                    ibox.PauseRefreshTimer();
-                    GenericStore.Singleton.Put<GenericIbox>("ibox", null);
-                }
-                AndroidHost.WaitIdle();
-            }
+            EndLastApp();
             AndroidHost.CreateApplication(typeof(DaldavoApplication));
             // Main builds the new container (the last one's pool work may still ask for one).
             typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             AndroidHost.StartActivity(typeof(Main));
+            last = (IboxAndroidContainer)Container.GetSingleton();
+        }
+
+        /// <summary>
+        /// What the app started last left running, its open box and its discovery, stops as it would
+        /// with its process (also when tests without the app ran in between).
+        /// </summary>
+        internal static void EndLastApp()
+        {
+            if (last == null)
+                return;
+            var discovery = last.Dep.Get<IboxDiscoveryHelper>("iboxdiscoveryhelper");
+            // Its socket closes with its process, which ends the discovery's receive loop.
+            (typeof(IboxUdpDiscoveryHelper).GetField("UdpSocket", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(discovery) as IDisposable)?.Dispose();
+            discovery.StopScan();
+            // Silenced rather than destroyed: its threads may still be loading. Its push channel ends at its next message.
+            if (GenericStore.Singleton.Contains("ibox") && GenericStore.Singleton.Get<GenericIbox>("ibox") is GenericIbox ibox) {
+                ibox.SuspendedEvents = true;
+                ibox.PauseRefreshTimer();
+                typeof(GenericIbox).GetField("DestroyTcpUpdateLifecycle", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ibox, true);
+                GenericStore.Singleton.Put<GenericIbox>("ibox", null);
+            }
+            AndroidHost.WaitIdle();
+            last = null;
         }
 
         [Fact]

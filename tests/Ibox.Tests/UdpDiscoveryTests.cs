@@ -13,6 +13,8 @@ namespace Ibox.Tests
         [Fact]
         public async Task ReplyOfTheServiceBecomesABoxAndOtherServicesAreIgnored()
         {
+            // An app left running by an earlier test would ask this port too.
+            StartTests.EndLastApp();
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
             using var box = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
             IboxUdpDiscoveryHelper.BroadcastPort = ((IPEndPoint)box.Client.LocalEndPoint).Port;

@@ -257,15 +257,19 @@ namespace Ibox.Droid
             {
                 Log.Error (TAG, errorMessage);
             }
-            // The temperature-set switch is only enabled when the room has a second comfort
-            // temperature. It stays disabled from OnCreate until the first load finishes.
-            _scheduleSurfaceView.TemperatureSetSwitchEnabled = true;
-            if (!_currentRoom.DesiredTempDay2.HasValue)
+            // The view is sized on the UI thread, so the times are handed to it there too.
+            RunOnUiThread(() =>
             {
-                _scheduleSurfaceView.TemperatureSetSwitchEnabled = false;
-            }
-            scheduleUpdateInProgress = false;
-            _scheduleSurfaceView.SetTimes(iboxCachedStartTimes, iboxCachedEndTimes, iboxCachedTypeTimes);
+                // The temperature-set switch is only enabled when the room has a second comfort
+                // temperature. It stays disabled from OnCreate until the first load finishes.
+                _scheduleSurfaceView.TemperatureSetSwitchEnabled = true;
+                if (!_currentRoom.DesiredTempDay2.HasValue)
+                {
+                    _scheduleSurfaceView.TemperatureSetSwitchEnabled = false;
+                }
+                scheduleUpdateInProgress = false;
+                _scheduleSurfaceView.SetTimes(iboxCachedStartTimes, iboxCachedEndTimes, iboxCachedTypeTimes);
+            });
         }
         // Save - Clicked
         void HandleOnSaveButtonClick (object sender, EventArgs e)

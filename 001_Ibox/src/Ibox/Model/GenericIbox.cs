@@ -409,23 +409,22 @@ namespace Ibox.Model
                         while (!DestroyTcpUpdateLifecycle)
                         {
                             // The buffer is sized to the socket's receive buffer and allocated
-                            // fresh for each read, so a message is decoded from zero-filled space
-                            // plus whatever bytes arrived.
+                            // fresh for each read; only the bytes that arrived are decoded.
                             var data = new byte[Socket.ReceiveBufferSize];
                             // With a 30-second receive timeout, a silent connection throws and
                             // gets rebuilt, so the unit has to send something, such as a
                             // heartbeat, within that window to keep the socket open.
                             Socket.ReceiveTimeout = 30000;
-                            Socket.Receive(data);
+                            var received = Socket.Receive(data);
 
                             // The destroy flag is checked again after the blocking Receive,
                             // because Destroy can run while this thread is waiting on the socket.
                             if (DestroyTcpUpdateLifecycle)
                                 break;
 
-                            var s = System.Text.Encoding.ASCII.GetString(data);
-                            // An all-empty decode throws on purpose so the catch below closes the
-                            // socket and schedules a reconnect.
+                            var s = System.Text.Encoding.ASCII.GetString(data, 0, received);
+                            // An empty read (the unit closed the channel) throws on purpose so the
+                            // catch below closes the socket and schedules a reconnect.
                             if (s == "")
                                 throw new Exception("");
 
