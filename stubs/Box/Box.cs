@@ -44,12 +44,16 @@ namespace BoxStandIn
         /// <summary>The devices (udid) logged in, each with its user id and session token.</summary>
         public IReadOnlyDictionary<string, (int UserId, string Token)> Sessions { get { lock (sessions) return new Dictionary<string, (int, string)>(sessions); } }
 
+        /// <summary>The push token each device (udid) sent at its login, where the box's notifications would go.</summary>
+        public IReadOnlyDictionary<string, string> PushTokens { get { lock (pushTokens) return new Dictionary<string, string>(pushTokens); } }
+
         /// <summary>The apps connected to the TCP channel.</summary>
         public int Subscribers { get { lock (subscribers) return subscribers.Count; } }
 
         private static readonly ApiHashStrategy Hash = new PBKDF2HashStrategy();
         private readonly Dictionary<string, (int UserId, string Token)> sessions = new Dictionary<string, (int, string)>();
         private readonly Dictionary<string, string> challenges = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> pushTokens = new Dictionary<string, string>();
         private readonly List<TcpClient> subscribers = new List<TcpClient>();
         private readonly IboxApiDemoTransport state;
         private readonly int ownerId;
@@ -125,6 +129,9 @@ namespace BoxStandIn
                 var token = Guid.NewGuid().ToString("N");
                 lock (sessions)
                     sessions[udid] = (ownerId, token);
+                if (fields.TryGetValue("androidpushtoken", out var pushToken))
+                    lock (pushTokens)
+                        pushTokens[udid] = pushToken;
                 return JsonConvert.SerializeObject(new { success = true, message = "", userId = ownerId, reqcount = 0,
                     deviceToken_Encrypted = new AESEncryptionStrategy().Encrypt(token, Password) });
             }
@@ -137,6 +144,12 @@ namespace BoxStandIn
                 return JsonConvert.SerializeObject(new { success = true, message = "" });
             case "systemstate":
                 return JsonConvert.SerializeObject(new { success = true, message = "", errors = new object[0] });
+            case "scene/set":
+                // A scene without rooms is not configured: the box switches nothing and says so.
+                lock (state)
+                    if (!JObject.Parse(state.Post("scene/getrooms", fields).Content)["Rooms"].HasValues)
+                        return JsonConvert.SerializeObject(new { success = true, message = "", isConfigured = false, isAllowedToConfigure = true });
+                return Apply(path, fields);
             case "portal/access/data":
                 return JsonConvert.SerializeObject(new { success = true, message = "", enabled = true, data = new { boxid = UniqueId, portalsignature = PortalSignature } });
             default:

@@ -35,6 +35,20 @@ namespace Android.App
         public ConfigChanges ConfigurationChanges { get; set; }
     }
 
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ServiceAttribute : Attribute
+    {
+    }
+
+    /// <summary>The actions an app's service takes; Context.StartService finds the service by them.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class IntentFilterAttribute : Attribute
+    {
+        public IntentFilterAttribute(string[] actions) { Actions = actions; }
+
+        public string[] Actions { get; }
+    }
+
     public enum Result
     {
         Canceled = 0,
@@ -53,6 +67,49 @@ namespace Android.App
         public virtual void OnCreate() { }
 
         public virtual void OnTerminate() { }
+    }
+
+    public enum StartCommandResult
+    {
+        Sticky = 1
+    }
+
+    [Flags]
+    public enum StartCommandFlags
+    {
+        None = 0
+    }
+
+    /// <summary>
+    /// Runs on the UI thread: its first start creates it (OnCreate), each start hands it the intent
+    /// (OnStartCommand). An intent with an action goes to the app's service whose IntentFilter names it.
+    /// </summary>
+    public abstract class Service : ContextWrapper
+    {
+        private static readonly Dictionary<Type, Service> running = new Dictionary<Type, Service>();
+        private static int starts;
+
+        protected Service() : base(Application.Context) { }
+
+        public virtual void OnCreate() { }
+
+        public virtual StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
+
+        internal static void Reset() => running.Clear();
+
+        internal static void Start(Intent intent) => Looper.MainLooper.Enqueue(() => {
+            var type = intent.Component ?? Application.Context.GetType().Assembly.GetTypes().FirstOrDefault(t =>
+                t.IsSubclassOf(typeof(Service)) && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(intent.Action)));
+            if (type == null) {
+                Console.Error.WriteLine("[android] no service here for " + intent.Action);
+                return;
+            }
+            if (!running.TryGetValue(type, out var service)) {
+                running[type] = service = (Service)Activator.CreateInstance(type);
+                service.OnCreate();
+            }
+            service.OnStartCommand(intent, StartCommandFlags.None, ++starts);
+        }, 0);
     }
 
     public class Activity : ContextThemeWrapper

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.App;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -73,6 +74,9 @@ namespace Android.Content
         /// <summary>Starts the activity the intent names, on the UI thread after the current message.</summary>
         public virtual void StartActivity(Intent intent) => Activity.Start(this, intent, -1);
 
+        /// <summary>Starts the service the intent names (see Service), on the UI thread after the current message.</summary>
+        public virtual void StartService(Intent intent) => Service.Start(intent);
+
         public virtual void SetTheme(int resid) { }
 
         /// <summary>Styled attributes are not read here: every value is the caller's default.</summary>
@@ -125,6 +129,38 @@ namespace Android.Content
         public Context BaseContext { get; }
     }
 
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ContentProviderAttribute : Attribute
+    {
+        public ContentProviderAttribute(string[] authorities) { Authorities = authorities; }
+
+        public string[] Authorities { get; }
+    }
+
+    /// <summary>
+    /// The providers of the app and of the Android libraries it references are created with the app,
+    /// before its Application's OnCreate, as Android does.
+    /// </summary>
+    public abstract class ContentProvider : Java.Lang.Object
+    {
+        public Context Context { get; private set; }
+
+        public abstract bool OnCreate();
+
+        internal static void CreateAll(Application app)
+        {
+            var android = typeof(ContentProvider).Assembly.GetName().Name;
+            var assemblies = app.GetType().Assembly.GetReferencedAssemblies().Select(System.Reflection.Assembly.Load)
+                .Where(a => a.GetReferencedAssemblies().Any(r => r.Name == android)).Prepend(app.GetType().Assembly);
+            foreach (var type in assemblies.SelectMany(a => a.GetTypes()))
+                if (type.IsSubclassOf(typeof(ContentProvider)) && !type.IsAbstract && type.IsDefined(typeof(ContentProviderAttribute), false)) {
+                    var provider = (ContentProvider)Activator.CreateInstance(type);
+                    provider.Context = app;
+                    provider.OnCreate();
+                }
+        }
+    }
+
     public enum FileCreationMode
     {
         Private = 0
@@ -148,6 +184,11 @@ namespace Android.Content
         public Intent(Context packageContext, Type type)
         {
             Component = type;
+        }
+
+        public Intent(string action)
+        {
+            Action = action;
         }
 
         public Intent(string action, Android.Net.Uri uri)

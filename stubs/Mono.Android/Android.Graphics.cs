@@ -35,6 +35,11 @@ namespace Android.Graphics
 
         public Bitmap Copy(Config config, bool isMutable) => new Bitmap(Width, Height);
 
+        /// <summary>Nothing is drawn here: the pixels read stay as they were, those written are dropped.</summary>
+        public void GetPixels(int[] pixels, int offset, int stride, int x, int y, int width, int height) { }
+
+        public void SetPixels(int[] pixels, int offset, int stride, int x, int y, int width, int height) { }
+
         public Config GetConfig() => Config.Argb8888;
 
         /// <summary>Writes a PNG header that carries the size (no pixels), which BitmapFactory reads back.</summary>

@@ -190,6 +190,11 @@ namespace Android.Views
         public void SetBackgroundDrawableResource(int resId) => BackgroundResource = resId;
 
         public bool RequestFeature(WindowFeatures featureId) => true;
+
+        private View decorView;
+
+        /// <summary>A view of its own; nothing is drawn here.</summary>
+        public View DecorView => decorView ??= new View(Android.App.Application.Context);
     }
 
     /// <summary>The Java-side hack target of BaseActivity; its fields do not exist here.</summary>
@@ -321,6 +326,17 @@ namespace Android.Views
         public void SetPadding(int left, int top, int right, int bottom) { }
 
         public void Invalidate() { }
+
+        public void SetWillNotCacheDrawing(bool willNotCacheDrawing) { }
+
+        public void BuildDrawingCache() { }
+
+        /// <summary>Nothing is drawn: a blank bitmap of the view's size.</summary>
+        public Bitmap DrawingCache => Bitmap.CreateBitmap(Width, Height, Bitmap.Config.Argb8888);
+
+        public void DestroyDrawingCache() { }
+
+        public void GetWindowVisibleDisplayFrame(Rect outRect) { }
 
         public void Measure(int widthMeasureSpec, int heightMeasureSpec) { }
 

@@ -62,6 +62,8 @@ namespace Android.Widget
 
         public void SetSingleLine(bool singleLine) { }
 
+        public void SetShadowLayer(float radius, float dx, float dy, Color color) { }
+
         public void SetMaxLines(int maxLines) { }
 
         public void SetMaxWidth(int maxPixels) { }
@@ -459,6 +461,8 @@ namespace Android.Widget
         public abstract long GetItemId(int position);
 
         public abstract View GetView(int position, View convertView, ViewGroup parent);
+
+        public virtual bool IsEnabled(int position) => true;
 
         public void NotifyDataSetChanged() => Changed?.Invoke();
     }

@@ -40,6 +40,7 @@ namespace Android.Host
             Looper.StartMain(Report);
             Run(() => {
                 Activity.Reset();
+                Service.Reset();
                 Dialog.Reset();
                 Toast.Reset();
                 Android.Content.Context.Reset(keepData);
@@ -57,6 +58,7 @@ namespace Android.Host
             return Run(() => {
                 var app = (Application)Activator.CreateInstance(applicationType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
                 Application.Current = app;
+                Android.Content.ContentProvider.CreateAll(app);
                 app.OnCreate();
                 return app;
             });

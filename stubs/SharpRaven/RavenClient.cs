@@ -1,6 +1,6 @@
 // Stand-in for the SharpRaven error-reporting client (an outside service this machine can't
-// reach): it keeps the events it is given in Captured, with the environment, release and tags
-// they were sent with, and sends nothing.
+// reach): it keeps the events its clients are given in Captured, with the environment, release
+// and tags they were sent with, and sends nothing.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -15,13 +15,13 @@ namespace SharpRaven.PCL
         public string Release { get; set; }
         public IDictionary<string, string> Tags { get; private set; }
 
-        public List<SentryEvent> Captured { get; private set; }
+        /// <summary>The events of every client, oldest first: what would have been sent.</summary>
+        public static List<SentryEvent> Captured { get; } = new List<SentryEvent>();
 
         public RavenClient(string dsn)
         {
             Dsn = dsn;
             Tags = new Dictionary<string, string>();
-            Captured = new List<SentryEvent>();
         }
 
         public string Capture(SentryEvent anEvent)

@@ -17,7 +17,7 @@ namespace Ibox.Tests
     {
         /// <summary>
         /// Starts the app in a new process (keepData: with the preferences and files of the last),
-        /// its Application, then the launcher. What the last start left running, its open box and
+        /// its Application, then the launcher. What the last start left running, its open box, its ads and
         /// its discovery, stops as it would with its process.
         /// </summary>
         internal static void StartApp(bool tablet, bool keepData = false)
@@ -31,6 +31,7 @@ namespace Ibox.Tests
             AndroidHost.Start(tablet, keepData: keepData);
             if (last != null) {
                 last.Dep.Get<IboxDiscoveryHelper>("iboxdiscoveryhelper").StopScan();
+                AdManager.GetInstance().Reset();
                 // Silenced rather than destroyed: its threads may still be loading.
                 if (GenericStore.Singleton.Contains("ibox") && GenericStore.Singleton.Get<GenericIbox>("ibox") is GenericIbox ibox) {
                     ibox.SuspendedEvents = true;

@@ -32,6 +32,7 @@ namespace Ibox.Droid
 			AddViewType (IboxViews.EditScene, typeof(EditSceneDialog));
 			AddViewType (IboxViews.ScheduleRooms, typeof(ScheduleRoomsView), Resource.Id.SettingsPane);
 			AddViewType (IboxViews.Schedule, typeof(EditScheduleDialog));
+			AddViewType (IboxViews.DataLogger, typeof(TabletDataLoggerView));
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace Ibox.Droid
 	/// activity or rerun Initialize.
 	/// </summary>
 	[Activity(ScreenOrientation = ScreenOrientation.Landscape, WindowSoftInputMode = SoftInput.AdjustPan, Theme = "@style/Theme.Tablet", HardwareAccelerated = true, ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
-	public class DailyTouchBase : AndroidView
+	public class DailyTouchBase : AndroidSubView
 	{
         private readonly string TAG = typeof(DailyTouchBase).Name;
         private bool fullscreen = false;

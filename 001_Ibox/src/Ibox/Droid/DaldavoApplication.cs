@@ -6,6 +6,7 @@ using Android.Util;
 using Android.Runtime;
 using Android.Content;
 
+using Privovia.Sentry;
 using Privovia.Tools;
 using Syvavio.Droid;
 
@@ -17,6 +18,9 @@ namespace Ibox.Droid
         private static readonly string TAG = typeof(DaldavoApplication).Name;
 
         public static bool IsPhone;
+
+        /// <summary>Where the error reports go; this build names no server.</summary>
+        private const string SENTRY_DSN = "";
 
 		public DaldavoApplication(IntPtr handle, JniHandleOwnership ownerShip)
 			: base(handle, ownerShip)
@@ -51,6 +55,8 @@ namespace Ibox.Droid
             Log.Verbose (TAG, "init ad manager");
 
             Log.Verbose (TAG, "init handlers");
+            // Errors the app captures, and the ones nothing catches, go to the error reports.
+            AndroidSentryProvider.Instance.Prepare (SENTRY_DSN);
             // Unhandled managed exceptions are logged and the app restarts at Main in a new task.
             AndroidEnvironment.UnhandledExceptionRaiser += UnhandledExceptionHandler;
         }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -14,6 +15,8 @@ using Privovia.Droid;
 using Privovia.Helpers;
 
 using Source.Privovia.Helpers;
+
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
@@ -72,6 +75,19 @@ namespace Ibox.Droid
 		{
 			base.OnPause ();
 			_manager.StopScan ();
+		}
+
+		public override bool OnCreateOptionsMenu (IMenu menu)
+		{
+			MenuInflater.Inflate (Resource.Menu.PhoneActionBarMenu, menu);
+			return base.OnCreateOptionsMenu (menu);
+		}
+
+		public override bool OnOptionsItemSelected (IMenuItem item)
+		{
+			if (item.ItemId == Resource.Id.PhoneActionBarMenu_tutorial)
+				StartActivity (new Intent (this, typeof(PhoneTutorialActivity)).PutExtra (PhoneTutorialActivity.EXTRA_TUTORIAL_START, PhoneTutorialActivity.PhoneTutorialCategory.Discovery.ToString ()));
+			return base.OnOptionsItemSelected (item);
 		}
 
 		void ShowLoginDialog ()

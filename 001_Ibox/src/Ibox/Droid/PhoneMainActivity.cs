@@ -11,6 +11,7 @@ using Ibox.Model;
 using Privovia;
 using Privovia.Tools;
 using Source.Privovia.Helpers;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
@@ -83,12 +84,45 @@ namespace Ibox.Droid
 			// The pages listen to the rooms from their own OnResume, which follows this one; the
 			// rooms (and so the selected room) are asked for after it.
 			new Handler(MainLooper).Post(() => _ibox.TriggerRoomGroupsUpdate(false));
+			// The demo shows an ad now and then, while this screen is in front.
+			if (_ibox is DemoIbox) {
+				AdManager.GetInstance().OnAdTriggered += HandleOnAdTriggered;
+				AdManager.GetInstance().StartTimer();
+			}
 		}
 
 		protected override void OnPause()
 		{
 			base.OnPause();
 			_ibox.OnOuterWeatherUpdate -= HandleWeatherUpdate;
+			if (_ibox is DemoIbox)
+				AdManager.GetInstance().OnAdTriggered -= HandleOnAdTriggered;
+		}
+
+		void HandleOnAdTriggered(Ads.AdController.AdType adType)
+		{
+			if (!IsFinishing)
+				RunOnUiThread(() => RedirectFacade.GoAds(this));
+		}
+
+		public override bool OnCreateOptionsMenu(IMenu menu)
+		{
+			MenuInflater.Inflate(Resource.Menu.PhoneActionBarMenu, menu);
+			return base.OnCreateOptionsMenu(menu);
+		}
+
+		/// <summary>
+		/// The tutorial opens at the page of the one shown.
+		/// </summary>
+		public override bool OnOptionsItemSelected(IMenuItem item)
+		{
+			if (item.ItemId == Resource.Id.PhoneActionBarMenu_tutorial) {
+				var category = CurrentPage == Pages.Rooms ? PhoneTutorialActivity.PhoneTutorialCategory.Rooms
+					: CurrentPage == Pages.Scenes ? PhoneTutorialActivity.PhoneTutorialCategory.Scenes
+					: PhoneTutorialActivity.PhoneTutorialCategory.DailyTouch;
+				StartActivity(new Intent(this, typeof(PhoneTutorialActivity)).PutExtra(PhoneTutorialActivity.EXTRA_TUTORIAL_START, category.ToString()));
+			}
+			return base.OnOptionsItemSelected(item);
 		}
 
 		void HandleWeatherUpdate(GenericIbox.WeatherStatus weather)

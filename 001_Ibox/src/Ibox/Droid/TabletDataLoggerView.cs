@@ -13,6 +13,7 @@ using Ibox.Droid;
 using AndroidHUD;
 using Ibox.Model;
 using Privovia.Droid;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {

@@ -11,6 +11,7 @@ using Android.Views;
 using Android.Widget;
 
 using Syvavio.Droid;
+using Ibox.Droid;
 using Syvavio.Droid.Source.Android.Phone.Tutorial;
 using Android.Support.V4.View;
 

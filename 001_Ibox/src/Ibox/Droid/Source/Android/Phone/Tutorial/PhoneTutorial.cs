@@ -8,7 +8,6 @@ using Android.Support.V4.Widget;
 using Android.Support.V4.View;
 using Android.Support.V4.App;
 using Android.Text;
-using Android.Text.Style;
 using Android.Content;
 using Color = Android.Graphics.Color;
 

@@ -7,6 +7,9 @@ using Android.Widget;
 using Android.OS;
 using Android.Graphics;
 
+using Ibox.Droid;
+using Ibox.Droid.Source.Android.Phone.Tutorial;
+
 namespace Syvavio.Droid.Source.Android.Phone.Tutorial
 {
 	/// <summary>
