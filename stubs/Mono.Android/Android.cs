@@ -36,6 +36,7 @@ namespace Android
         public sealed class Layout : Java.Lang.Object
         {
             public const int SimpleSpinnerDropDownItem = 0x01090009;
+            public const int SimpleSpinnerItem = 0x01090008;
         }
 
         public sealed class Attribute : Java.Lang.Object
@@ -48,10 +49,16 @@ namespace Android
 namespace Android.App.Admin { internal static class Placeholder { } }
 namespace Android.Database { internal static class Placeholder { } }
 namespace Android.Database.Sqlite { internal static class Placeholder { } }
-namespace Android.Provider { internal static class Placeholder { } }
+namespace Android.Provider
+{
+    public sealed class MediaStore : Java.Lang.Object
+    {
+        public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
+        public const string ExtraOutput = "output";
+    }
+}
 namespace Android.Telephony { internal static class Placeholder { } }
 namespace Org.Apache.Http.Impl.Client { internal static class Placeholder { } }
-namespace Java.IO { internal static class Placeholder { } }
 namespace Java.Text { internal static class Placeholder { } }
 namespace Android.Animation { internal static class Placeholder { } }
 namespace Android.Locations { internal static class Placeholder { } }
@@ -72,6 +79,15 @@ namespace Android.Support.V4.Content
     public static class ContextCompat
     {
         public static int GetColor(Android.Content.Context context, int id) => context.Resources.GetColor(id).ToArgb();
+
+        /// <summary>Every permission is granted.</summary>
+        public static int CheckSelfPermission(Android.Content.Context context, string permission) => (int)Android.Content.PM.Permission.Granted;
+    }
+
+    /// <summary>Hands out the file's own URI.</summary>
+    public class FileProvider : Java.Lang.Object
+    {
+        public static Android.Net.Uri GetUriForFile(Android.Content.Context context, string authority, Java.IO.File file) => Android.Net.Uri.FromFile(file);
     }
 }
 
