@@ -208,6 +208,7 @@ namespace Android.Widget
             private ScaleType() { }
             public static ScaleType CenterCrop { get; } = new ScaleType();
             public static ScaleType FitStart { get; } = new ScaleType();
+            public static ScaleType FitXy { get; } = new ScaleType();
         }
 
         internal override void ApplyAttributes(LayoutAttributes a)
@@ -504,6 +505,8 @@ namespace Android.Widget
 
         public abstract View GetView(int position, View convertView, ViewGroup parent);
 
+        public virtual int GetItemViewType(int position) => 0;
+
         public virtual bool IsEnabled(int position) => true;
 
         public void NotifyDataSetChanged() => Changed?.Invoke();
@@ -719,6 +722,8 @@ namespace Android.Widget
         public ISpinnerAdapter Adapter { get => (ISpinnerAdapter)RawAdapter; set => RawAdapter = value; }
 
         public int SelectedItemPosition { get; private set; } = -1;
+
+        public Java.Lang.Object SelectedItem => SelectedItemPosition < 0 ? null : RawAdapter.GetItem(SelectedItemPosition);
 
         /// <summary>Selects the item; ItemSelected follows on the UI thread, as on Android.</summary>
         public void SetSelection(int position)

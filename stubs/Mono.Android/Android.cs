@@ -16,6 +16,7 @@ namespace Android
         public sealed class Style : Java.Lang.Object
         {
             public const int ThemeHoloLight = 0x0103006e;
+            public const int ThemeLight = 0x0103000c;
         }
 
         public sealed class Id : Java.Lang.Object
@@ -47,7 +48,15 @@ namespace Android
 }
 
 namespace Android.App.Admin { internal static class Placeholder { } }
-namespace Android.Database { internal static class Placeholder { } }
+namespace Android.Database
+{
+    public interface ICursor : System.IDisposable
+    {
+        bool MoveToFirst();
+        string GetString(int columnIndex);
+        int GetColumnIndexOrThrow(string columnName);
+    }
+}
 namespace Android.Database.Sqlite { internal static class Placeholder { } }
 namespace Android.Provider
 {
@@ -55,6 +64,19 @@ namespace Android.Provider
     {
         public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
         public const string ExtraOutput = "output";
+
+        public static class Images
+        {
+            public static class Media
+            {
+                public static Android.Net.Uri ExternalContentUri { get; } = Android.Net.Uri.Parse("content://media/external/images/media");
+            }
+        }
+
+        public static class MediaColumns
+        {
+            public const string Data = "_data";
+        }
     }
 }
 namespace Android.Telephony { internal static class Placeholder { } }

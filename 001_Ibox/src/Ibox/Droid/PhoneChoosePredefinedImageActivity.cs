@@ -7,6 +7,7 @@ using Android.Views;
 using System.Collections.Generic;
 
 using System;
+using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
