@@ -24,7 +24,7 @@ namespace Ibox.Tests
         {
             var last = Container.GetSingleton() as IboxAndroidContainer;
             // The apps started here keep pool threads blocked on their sockets while the process runs.
-            System.Threading.ThreadPool.SetMinThreads(64, 64);
+            System.Threading.ThreadPool.SetMinThreads(256, 256);
             IboxUdpDiscoveryHelper.BroadcastAddress = IPAddress.Loopback;
             AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
             IboxApi.ConnectUrl = "https://127.0.0.1:9";
