@@ -31,7 +31,7 @@ namespace Ibox.Tests
 
         private static SettingsStore Settings => Container.GetSingleton().Dep.Get<SettingsStore>("settings");
 
-        private static bool Shows(string text) => Wait.Until(() => AndroidHost.Screen().Contains(text));
+        private static bool Shows(string text) => Wait.Until(() => AndroidHost.Screen().Contains(text), 30);
 
         private void StartBox()
         {
@@ -69,10 +69,10 @@ namespace Ibox.Tests
             MainScreenTests.StartTabletDemo();
             EndTheAdCountdown();
 
-            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneAdsActivity));
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneAdsActivity, 30));
             Assert.Contains("#TxtAdText \"Like the demo?", AndroidHost.Screen());
             AndroidHost.Click("BtnAdClose");
-            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is DailyTouchBase));
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is DailyTouchBase, 30));
         }
 
         [Fact]
@@ -89,7 +89,7 @@ namespace Ibox.Tests
         {
             StartBox();
             StartTests.StartApp(tablet: false);
-            Assert.True(Wait.Until(() => Settings.Get("remote_notifications_device_token") != ""));
+            Assert.True(Wait.Until(() => Settings.Get("remote_notifications_device_token") != "", 30));
             var token = Settings.Get("remote_notifications_device_token");
 
             Assert.True(Shows("#txViewIboxName \"" + box.Name));
@@ -99,7 +99,7 @@ namespace Ibox.Tests
             AndroidHost.Type("PhoneLoginDialog_password", Password);
             AndroidHost.Click("button1");
 
-            Assert.True(Wait.Until(() => box.PushTokens.Count == 1));
+            Assert.True(Wait.Until(() => box.PushTokens.Count == 1, 30));
             Assert.Equal(token, box.PushTokens.Single().Value);
         }
 
@@ -114,7 +114,7 @@ namespace Ibox.Tests
             AndroidHost.Click("preset_party");
             AndroidHost.Click("dialog_buttonright");
 
-            Assert.True(Wait.Until(() => RavenClient.Captured.Skip(reported).Any(e => e.Message?.Message == "SceneNotConfiguredError")));
+            Assert.True(Wait.Until(() => RavenClient.Captured.Skip(reported).Any(e => e.Message?.Message == "SceneNotConfiguredError"), 30));
             var sent = RavenClient.Captured.Skip(reported).First();
             Assert.Equal("Stand-in Tablet", sent.Tags[Privovia.Sentry.SentryProvider.TAG_DEVICE_MODEL]);
         }
@@ -140,7 +140,7 @@ namespace Ibox.Tests
         public void TabletTutorialOpensAtThePageOfTheScreenAndOkClosesIt()
         {
             MainScreenTests.StartTabletDemo();
-            Assert.True(Wait.Until(() => Settings.Get("CurrentTutorialStartScreen") == "DailyTouch"));
+            Assert.True(Wait.Until(() => Settings.Get("CurrentTutorialStartScreen") == "DailyTouch", 30));
 
             AndroidHost.Click("ButtonOpenTutorial");
             var pager = (ViewPager)AndroidHost.FindView("tutorialAbstractTutorialViewPager");
@@ -159,10 +159,10 @@ namespace Ibox.Tests
             AndroidHost.Item("mainViewPager", 2);
             AndroidHost.MenuItem("PhoneActionBarMenu_tutorial");
 
-            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneTutorialActivity));
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneTutorialActivity, 30));
             Assert.True(Shows("\"Tap a scene to switch it on or off.\""));
             AndroidHost.Click("phoneTutorialButtonOk");
-            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneMainActivity));
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is PhoneMainActivity, 30));
         }
 
         [Fact]
@@ -175,12 +175,12 @@ namespace Ibox.Tests
                 Container.GetSingleton().Process(IboxRouting.IboxDataLoggerDisplay, p);
             });
 
-            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is TabletDataLoggerView));
+            Assert.True(Wait.Until(() => AndroidHost.CurrentActivity is TabletDataLoggerView, 30));
             var page = AndroidHost.Run(() => ((WebView)((Android.Views.ViewGroup)AndroidHost.FindView("content_relative_layout")).GetChildAt(0)).Url);
             var session = box.Sessions.Single();
             Assert.Equal("http://127.0.0.1:" + box.HttpPort + "/api/datalogger/index?userid=" + session.Value.UserId + "&udid=" + session.Key
                 + "&devicetoken=" + session.Value.Token, page.Substring(0, page.IndexOf("&reqcount=")));
-            Assert.True(Wait.Until(() => AndroidHUD.AndHUD.Shared.CurrentDialog == null));
+            Assert.True(Wait.Until(() => AndroidHUD.AndHUD.Shared.CurrentDialog == null, 30));
         }
     }
 }
