@@ -62,6 +62,8 @@ namespace Android.Widget
 
         public void SetSingleLine(bool singleLine) { }
 
+        public void SetShadowLayer(float radius, float dx, float dy, Color color) { }
+
         public void SetMaxLines(int maxLines) { }
 
         public void SetMaxWidth(int maxPixels) { }
@@ -504,6 +506,8 @@ namespace Android.Widget
         public abstract View GetView(int position, View convertView, ViewGroup parent);
 
         public virtual int GetItemViewType(int position) => 0;
+
+        public virtual bool IsEnabled(int position) => true;
 
         public void NotifyDataSetChanged() => Changed?.Invoke();
     }

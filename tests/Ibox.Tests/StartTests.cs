@@ -39,8 +39,8 @@ namespace Ibox.Tests
         }
 
         /// <summary>
-        /// What the app started last left running, its open box and its discovery, stops as it would
-        /// with its process (also when tests without the app ran in between).
+        /// What the app started last left running, its open box, its ads and its discovery, stops as it
+        /// would with its process (also when tests without the app ran in between).
         /// </summary>
         internal static void EndLastApp()
         {
@@ -50,6 +50,7 @@ namespace Ibox.Tests
             // Its socket closes with its process, which ends the discovery's receive loop.
             (typeof(IboxUdpDiscoveryHelper).GetField("UdpSocket", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(discovery) as IDisposable)?.Dispose();
             discovery.StopScan();
+            AdManager.GetInstance().Reset();
             // Silenced rather than destroyed: its threads may still be loading. Its push channel ends at its next message.
             if (GenericStore.Singleton.Contains("ibox") && GenericStore.Singleton.Get<GenericIbox>("ibox") is GenericIbox ibox) {
                 ibox.SuspendedEvents = true;

@@ -44,6 +44,7 @@ namespace Ibox.Droid
 			AddViewType (IboxViews.Design, typeof(DesignView), Resource.Id.SettingsPane);
 			AddViewType (IboxViews.EditDesign, typeof(EditDesignDialog));
 			AddViewType (IboxViews.EditAudiosettings, typeof(EditAudioDialog));
+			AddViewType (IboxViews.DataLogger, typeof(TabletDataLoggerView));
 		}
 	}
 }
