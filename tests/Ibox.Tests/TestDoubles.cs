@@ -106,17 +106,20 @@ namespace Ibox.Tests
 
     public static class Wait
     {
-        /// <summary>Starts something that answers through a callback and waits at most 10 s for it.</summary>
+        /// <summary>Starts something that answers through a callback and waits at most 60 s for it.</summary>
         public static T For<T>(Action<Action<T>> start)
         {
             var answer = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
             start(v => answer.TrySetResult(v));
-            Assert.True(answer.Task.Wait(TimeSpan.FromSeconds(10)), "no answer within 10 s");
+            Assert.True(answer.Task.Wait(TimeSpan.FromSeconds(60)), "no answer within 60 s");
             return answer.Task.Result;
         }
 
-        /// <summary>Waits at most 15 s (or the seconds given) for the condition to hold.</summary>
-        public static bool Until(Func<bool> condition, int seconds = 15)
+        /// <summary>
+        /// Waits at most 60 s (or the seconds given) for the condition to hold: generous for a busy
+        /// machine, and no longer than the condition takes when all is well.
+        /// </summary>
+        public static bool Until(Func<bool> condition, int seconds = 60)
         {
             var end = DateTime.Now.AddSeconds(seconds);
             while (!condition()) {

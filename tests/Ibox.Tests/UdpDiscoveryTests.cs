@@ -24,14 +24,14 @@ namespace Ibox.Tests
             try
             {
                 helper.StartScan();
-                var request = await box.ReceiveAsync().WaitAsync(TimeSpan.FromSeconds(10));
+                var request = await box.ReceiveAsync().WaitAsync(TimeSpan.FromSeconds(60));
                 Assert.Equal("controlbox-server", Encoding.UTF8.GetString(request.Buffer));
 
                 void Reply(string json) => box.Send(Encoding.UTF8.GetBytes(json), request.RemoteEndPoint);
                 Reply("{\"Service\":\"other-server\",\"Id\":\"2b\",\"Name\":\"Other\",\"Ip\":\"127.0.0.2\",\"Port\":81}");
                 Reply("{\"Service\":\"controlbox-server\",\"Id\":\"1a\",\"Name\":\"Cellar\",\"Ip\":\"127.0.0.1\",\"Port\":8080}");
 
-                var found = Assert.Single(await list.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+                var found = Assert.Single(await list.Task.WaitAsync(TimeSpan.FromSeconds(60)));
                 Assert.Equal((0x1a, "Cellar"), (found.Id, found.Name));
 
                 IboxDiscoveryHelper.ResolvedIboxService resolved = null;

@@ -315,7 +315,8 @@ namespace Ibox.Droid
         {
             InnerView.FindViewById<TextView>(Resource.Id.scheduleTitle).Text = ActualRoom.Title;
             // On failure the whole dialog closes, since there are no times to edit.
-            MyIbox.QuerySwitchingtimes((success, errormessage, starttimes, endtimes, typetimes) =>
+            // The view is sized on the UI thread, so the times are handed to it there too.
+            MyIbox.QuerySwitchingtimes((success, errormessage, starttimes, endtimes, typetimes) => ScheduleView.Post(() =>
             {
                 HideWaitDialog();
                 if (success)
@@ -326,7 +327,7 @@ namespace Ibox.Droid
                 {
                     Dismiss();
                 }
-            }, ActualRoom);
+            }), ActualRoom);
 
             // The room title is substituted into the localized header through the "{0}"
             // placeholder.
