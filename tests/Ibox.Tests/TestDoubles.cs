@@ -23,6 +23,8 @@ namespace Ibox.Tests
 
         public static TestContainer Start()
         {
+            // The app a test started last ends first, as with a new process.
+            StartTests.EndLastApp();
             SingletonContainer = null;
             IboxApi.SetApiStrategies(new PBKDF2HashStrategy(), new AESEncryptionStrategy());
             return new TestContainer();
