@@ -18,13 +18,7 @@ namespace Ibox.Tests
     public class BoxTests : IDisposable
     {
         private const string Password = "secret";
-        private readonly Box box = new Box(Password, discoveryPort: 0, updatePort: 0);
-
-        public BoxTests()
-        {
-            IboxUdpDiscoveryHelper.BroadcastPort = box.DiscoveryPort;
-            GenericIbox.TcpUpdatePort = box.UpdatePort;
-        }
+        private readonly Box box = StartTests.StartBox(Password);
 
         public void Dispose()
         {

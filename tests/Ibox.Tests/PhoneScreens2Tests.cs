@@ -39,14 +39,6 @@ namespace Ibox.Tests
             return OpenMenuEntry(menuEntry);
         }
 
-        private static Box StartBox()
-        {
-            var box = new Box("secret", discoveryPort: 0, updatePort: 0);
-            IboxUdpDiscoveryHelper.BroadcastPort = box.DiscoveryPort;
-            GenericIbox.TcpUpdatePort = box.UpdatePort;
-            return box;
-        }
-
         /// <summary>The box stand-in from the program's start, logged in as its owner, the side menu's entry opened.</summary>
         private static GenericIbox OpenBox(Box box, string menuEntry)
         {
@@ -96,7 +88,7 @@ namespace Ibox.Tests
         [Fact]
         public void APasswordIsChangedOnTheBoxAndAMismatchingOneRefused()
         {
-            using var box = StartBox();
+            using var box = StartTests.StartBox();
             var ibox = OpenBox(box, "users");
             Assert.True(Wait.Until(() => AndroidHost.Run(() => ((Android.Widget.ListView)AndroidHost.FindView("list")).Adapter.Count) > 0));
             AndroidHost.Item("list", Row(ibox.UserId));
@@ -118,7 +110,7 @@ namespace Ibox.Tests
         [Fact]
         public void AnInvitationShowsTheQrCodeAndSendsTheEmailToTheBox()
         {
-            using var box = StartBox();
+            using var box = StartTests.StartBox();
             OpenBox(box, "users");
             AndroidHost.MenuItem("PhoneSmUsers_invite");
             Assert.True(Shows("#qrcode bitmap="));
@@ -163,7 +155,7 @@ namespace Ibox.Tests
         [Fact]
         public void LiveViewSystemAndGatewayPagesOpenAtTheBoxsAddresses()
         {
-            using var box = StartBox();
+            using var box = StartTests.StartBox();
             box.GatewayAddress = "127.0.0.1:8081";
             var ibox = OpenBox(box, "liveView");
             Assert.True(Shows("url=http://127.0.0.1/api/liveview/index?group=rooms&userid=" + ibox.UserId + "&udid=" + ibox.Api.Udid));

@@ -33,17 +33,10 @@ namespace Ibox.Tests
 
         private static bool Shows(string text) => Wait.Until(() => AndroidHost.Screen().Contains(text), 30);
 
-        private void StartBox()
-        {
-            box = new Box(Password, discoveryPort: 0, updatePort: 0);
-            IboxUdpDiscoveryHelper.BroadcastPort = box.DiscoveryPort;
-            GenericIbox.TcpUpdatePort = box.UpdatePort;
-        }
-
         /// <summary>Starts the tablet, accepts the terms and logs in to the box stand-in.</summary>
         private GenericIbox TabletLogInToTheBox()
         {
-            StartBox();
+            box = StartTests.StartBox(Password);
             StartTests.StartApp(tablet: true);
             AndroidHost.Click("toeAccept");
             Assert.True(Shows("#txtIboxIP \"" + box.Name));
@@ -87,7 +80,7 @@ namespace Ibox.Tests
         [Fact]
         public void PushTokenReachesTheBoxAtLogin()
         {
-            StartBox();
+            box = StartTests.StartBox(Password);
             StartTests.StartApp(tablet: false);
             Assert.True(Wait.Until(() => Settings.Get("remote_notifications_device_token") != "", 30));
             var token = Settings.Get("remote_notifications_device_token");

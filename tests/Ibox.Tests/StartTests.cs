@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Reflection;
 using Android.Host;
+using BoxStandIn;
 using Ibox.Droid;
 using Ibox.Model;
 using Privovia;
@@ -36,6 +37,15 @@ namespace Ibox.Tests
             typeof(Container).GetField("SingletonContainer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             AndroidHost.StartActivity(typeof(Main));
             last = (IboxAndroidContainer)Container.GetSingleton();
+        }
+
+        /// <summary>Starts the box stand-in on free ports of 127.0.0.1, where the app looks for it.</summary>
+        internal static Box StartBox(string password = "secret")
+        {
+            var box = new Box(password, discoveryPort: 0, updatePort: 0);
+            IboxUdpDiscoveryHelper.BroadcastPort = box.DiscoveryPort;
+            GenericIbox.TcpUpdatePort = box.UpdatePort;
+            return box;
         }
 
         /// <summary>

@@ -33,14 +33,6 @@ namespace Ibox.Tests
             return ibox;
         }
 
-        private static Box StartBox()
-        {
-            var box = new Box("secret", discoveryPort: 0, updatePort: 0);
-            IboxUdpDiscoveryHelper.BroadcastPort = box.DiscoveryPort;
-            GenericIbox.TcpUpdatePort = box.UpdatePort;
-            return box;
-        }
-
         /// <summary>The box stand-in from the program's start, logged in as its owner, its settings opened at the page.</summary>
         private static GenericIbox OpenBoxSettings(Box box, int page)
         {
@@ -162,7 +154,7 @@ namespace Ibox.Tests
         [Fact]
         public void APasswordIsChangedOnTheBoxAndAnEmptyOrMismatchingOneIsRefusedOnce()
         {
-            using var box = StartBox();
+            using var box = StartTests.StartBox();
             OpenBoxSettings(box, Profile);
             AndroidHost.Click("buttonPw");
             AndroidHost.Type("OldPWtextFieldDialog", "secret");
@@ -187,7 +179,7 @@ namespace Ibox.Tests
         [Fact]
         public void AnInvitationShowsTheBoxsQrCodeAndSendsTheEmailToTheBox()
         {
-            using var box = StartBox();
+            using var box = StartTests.StartBox();
             OpenBoxSettings(box, Users);
             AndroidHost.Click("pager_label_image_button_right");
             Assert.True(Shows("#ivQrCode bitmap=550x550"));
@@ -202,7 +194,7 @@ namespace Ibox.Tests
         [Fact]
         public void StatisticsAndSystemPagesOpenAtTheBoxsAddresses()
         {
-            using var box = StartBox();
+            using var box = StartTests.StartBox();
             var ibox = OpenBoxSettings(box, Statistics);
             var room = ibox.RoomGroupCache.First(g => g.Item.Length > 0).Item[0].Id;
             Assert.True(Shows("url=http://127.0.0.1/api/liveview/index?group=rooms&userid=" + ibox.UserId + "&udid=" + ibox.Api.Udid
@@ -218,7 +210,7 @@ namespace Ibox.Tests
         [Fact]
         public void TheGatewayPageOpensTheGatewayTheBoxNames()
         {
-            using var box = StartBox();
+            using var box = StartTests.StartBox();
             box.GatewayAddress = "127.0.0.1:8081";
             OpenBoxSettings(box, Xpert);
             Assert.True(Shows("#xpertview_webview_customview url=http://127.0.0.1:8081?appmode=true"));
