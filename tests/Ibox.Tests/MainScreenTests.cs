@@ -23,7 +23,7 @@ namespace Ibox.Tests
             StartTests.StartApp(tablet: true);
             AndroidHost.Click("toeAccept");
             // Autoconnect first looks for a box for some seconds.
-            Assert.True(Wait.Until(() => AndroidHost.Screen().Contains("#demo_button")));
+            Assert.True(Wait.Until(() => AndroidHost.Screen().Contains("#demo_button")), AndroidHost.Screen());
             AndroidHost.Click("demo_button");
             Assert.True(Shows("\"Hobby room\""));
             return ((DailyTouchBase)AndroidHost.CurrentActivity).MyIbox;

@@ -61,8 +61,11 @@ namespace Ibox.Tests
             (typeof(IboxUdpDiscoveryHelper).GetField("UdpSocket", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(discovery) as IDisposable)?.Dispose();
             discovery.StopScan();
             AdManager.GetInstance().Reset();
+            // The phone keeps its open box in the store, the tablet in its current view's parameters.
+            var ibox = GenericStore.Singleton.Contains("ibox") ? GenericStore.Singleton.Get<GenericIbox>("ibox") : null;
+            ibox = ibox ?? (last.GetCurrentView() as Privovia.Droid.AndroidView)?.Parameters?.Get<GenericIbox>("ibox");
             // Silenced rather than destroyed: its threads may still be loading. Its push channel ends at its next message.
-            if (GenericStore.Singleton.Contains("ibox") && GenericStore.Singleton.Get<GenericIbox>("ibox") is GenericIbox ibox) {
+            if (ibox != null) {
                 ibox.SuspendedEvents = true;
                 ibox.PauseRefreshTimer();
                 typeof(GenericIbox).GetField("DestroyTcpUpdateLifecycle", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ibox, true);
