@@ -128,16 +128,24 @@ namespace Android.App
         private Result resultCode = Result.Canceled;
         private Intent resultData;
 
+        /// <summary>Counts the host's starts; an activity of an earlier start belongs to a process that has ended.</summary>
+        private static int starts;
+        private readonly int start = starts;
+
         public Activity()
         {
             content = new FrameLayout(this) { IsContentFrame = true };
         }
+
+        /// <summary>Its process has ended (the host started anew): it shows and starts nothing more.</summary>
+        internal bool Ended => start != starts;
 
         /// <summary>The top of the activity stack, or null.</summary>
         internal static Activity Top => stack.LastOrDefault();
 
         internal static void Reset()
         {
+            starts++;
             stack.Clear();
             Launcher = null;
             Application.Current = null;
@@ -232,6 +240,8 @@ namespace Android.App
 
         public void RunOnUiThread(Action action)
         {
+            if (Ended)
+                return;
             if (Looper.MainLooper.IsCurrentThread)
                 action();
             else
@@ -265,6 +275,8 @@ namespace Android.App
         internal static void Start(Context from, Intent intent, int requestCode)
         {
             var caller = from as Activity;
+            if (caller != null && caller.Ended)
+                return;
             Looper.MainLooper.Enqueue(() => Launch(intent, caller, requestCode), 0);
         }
 
@@ -527,7 +539,7 @@ namespace Android.App
 
         public virtual void Show()
         {
-            if (IsShowing)
+            if (IsShowing || Owner?.Ended == true)
                 return;
             var restart = shown;
             EnsureCreated();

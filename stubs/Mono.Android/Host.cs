@@ -31,7 +31,8 @@ namespace Android.Host
         /// <summary>
         /// Sets the screen (phone or tablet) and the app's Resource class (null: the loaded class named
         /// "Resource" with a nested "Layout"), resets the stand-in's state and starts the UI thread.
-        /// With keepData, the app's preferences and files stay, as when its process starts again.
+        /// With keepData, the app's preferences and files stay, as when its process starts again. The
+        /// activities of an earlier start belong to its ended process: they show and start nothing more.
         /// </summary>
         public static void Start(bool tablet = false, Type resourceClass = null, bool keepData = false)
         {
