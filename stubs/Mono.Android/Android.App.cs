@@ -240,12 +240,12 @@ namespace Android.App
 
         public void RunOnUiThread(Action action)
         {
-            if (Ended)
-                return;
-            if (Looper.MainLooper.IsCurrentThread)
-                action();
-            else
-                Looper.MainLooper.Enqueue(action, 0);
+            if (Looper.MainLooper.IsCurrentThread) {
+                if (!Ended)
+                    action();
+            } else {
+                Looper.MainLooper.Enqueue(() => { if (!Ended) action(); }, 0);
+            }
         }
 
         public void SetResult(Result resultCode) => SetResult(resultCode, null);
@@ -275,9 +275,7 @@ namespace Android.App
         internal static void Start(Context from, Intent intent, int requestCode)
         {
             var caller = from as Activity;
-            if (caller != null && caller.Ended)
-                return;
-            Looper.MainLooper.Enqueue(() => Launch(intent, caller, requestCode), 0);
+            Looper.MainLooper.Enqueue(() => { if (caller?.Ended != true) Launch(intent, caller, requestCode); }, 0);
         }
 
         private static void Launch(Intent intent, Activity caller, int requestCode)
