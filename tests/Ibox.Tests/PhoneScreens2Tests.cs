@@ -1,10 +1,8 @@
-using System.Collections.Generic;
 using System.Linq;
 using Android.Host;
 using BoxStandIn;
 using Ibox.Droid;
 using Ibox.Model;
-using Newtonsoft.Json.Linq;
 using Privovia;
 using Privovia.Tools;
 using Source.Privovia.Helpers;
@@ -52,9 +50,6 @@ namespace Ibox.Tests
             return OpenMenuEntry(menuEntry);
         }
 
-        private static JToken User(GenericIbox ibox, string login) =>
-            JObject.Parse(((IboxApiDemoTransport)ibox.Api.Transport).Post("user/list", new Dictionary<string, string>()).Content)["Userlist"].FirstOrDefault(u => (string)u["Login"] == login);
-
         /// <summary>The row of the user list that shows the user.</summary>
         private static int Row(int userId) => AndroidHost.Run(() => {
             var adapter = (PhoneUserAdapter)((Android.Widget.ListView)AndroidHost.FindView("list")).Adapter;
@@ -74,14 +69,14 @@ namespace Ibox.Tests
             AndroidHost.Type("editUserPasswordEditText", "secret1");
             AndroidHost.Type("editUserRepeatPasswordEditText", "secret1");
             AndroidHost.MenuItem("action_apply");
-            Assert.True(Wait.Until(() => User(ibox, "anna@example.org") != null));
+            Assert.True(Wait.Until(() => TabletSettings2Tests.User(ibox, "anna@example.org") != null));
 
             Assert.True(Shows("\"Anna Berg\""));
-            AndroidHost.Item("list", Row((int)User(ibox, "anna@example.org")["Id"]));
+            AndroidHost.Item("list", Row((int)TabletSettings2Tests.User(ibox, "anna@example.org")["Id"]));
             Assert.True(Shows("#editUserLastNameEditText \"Berg\""));
             AndroidHost.Type("editUserLastNameEditText", "Lind");
             AndroidHost.MenuItem("action_apply");
-            Assert.True(Wait.Until(() => (string)User(ibox, "anna@example.org")["Lastname"] == "Lind"));
+            Assert.True(Wait.Until(() => (string)TabletSettings2Tests.User(ibox, "anna@example.org")["Lastname"] == "Lind"));
             Assert.True(Shows("\"Anna Lind\""));
         }
 

@@ -60,7 +60,8 @@ namespace Ibox.Tests
         private static JToken BoxList(GenericIbox ibox, string path, string list) =>
             JObject.Parse(((IboxApiDemoTransport)ibox.Api.Transport).Post(path, new Dictionary<string, string>()).Content)[list];
 
-        private static JToken User(GenericIbox ibox, string login) => BoxList(ibox, "user/list", "Userlist").FirstOrDefault(u => (string)u["Login"] == login);
+        /// <summary>The box's user with that login (the phone's tests ask it too).</summary>
+        internal static JToken User(GenericIbox ibox, string login) => BoxList(ibox, "user/list", "Userlist").FirstOrDefault(u => (string)u["Login"] == login);
 
         private static SettingsStore Settings => Container.GetSingleton().Dep.Get<SettingsStore>("settings");
 
