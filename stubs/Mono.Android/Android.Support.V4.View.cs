@@ -44,13 +44,18 @@ namespace Android.Support.V4.View
         public virtual void NotifyDataSetChanged() => Changed?.Invoke();
     }
 
-    /// <summary>Keeps the current page and OffscreenPageLimit pages on each side; the screen shows the current one.</summary>
+    /// <summary>
+    /// Keeps the current page and OffscreenPageLimit pages on each side; the screen shows the current one.
+    /// Taken off the screen (out of its parent), it builds no pages until it is put back, as Android's
+    /// pager waits for a window.
+    /// </summary>
     public class ViewPager : ViewGroup
     {
         private readonly Dictionary<int, Java.Lang.Object> items = new Dictionary<int, Java.Lang.Object>();
         private PagerAdapter adapter;
         private IOnPageChangeListener listener;
         private int current;
+        private bool detached, populatePending;
 
         public ViewPager(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
 
@@ -115,10 +120,24 @@ namespace Android.Support.V4.View
             Populate();
         }
 
+        internal override void OnWindowAttachmentChanged(bool attached)
+        {
+            base.OnWindowAttachmentChanged(attached);
+            detached = !attached;
+            if (attached && populatePending) {
+                populatePending = false;
+                Populate();
+            }
+        }
+
         private void Populate()
         {
             if (adapter == null)
                 return;
+            if (detached) {
+                populatePending = true;
+                return;
+            }
             var count = adapter.Count;
             adapter.StartUpdate(this);
             foreach (var p in items.Keys.ToList())

@@ -448,6 +448,9 @@ namespace Android.Views
 
         internal virtual void DescribeState(StringBuilder sb) { }
 
+        /// <summary>The view was taken out of its parent (it leaves the screen) or put into one; groups pass it on.</summary>
+        internal virtual void OnWindowAttachmentChanged(bool attached) { }
+
         /// <summary>Takes the layout XML attributes this view knows; subclasses add theirs.</summary>
         internal virtual void ApplyAttributes(LayoutAttributes a)
         {
@@ -541,19 +544,31 @@ namespace Android.Views
                 child.LayoutParameters = CreateLayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
             child.ParentGroup = this;
             children.Insert(index < 0 || index > children.Count ? children.Count : index, child);
+            child.OnWindowAttachmentChanged(true);
         }
 
         public virtual void RemoveView(View view)
         {
-            if (children.Remove(view))
+            if (children.Remove(view)) {
                 view.ParentGroup = null;
+                view.OnWindowAttachmentChanged(false);
+            }
         }
 
         public virtual void RemoveAllViews()
         {
-            foreach (var c in children)
-                c.ParentGroup = null;
+            var removed = children.ToList();
             children.Clear();
+            foreach (var c in removed) {
+                c.ParentGroup = null;
+                c.OnWindowAttachmentChanged(false);
+            }
+        }
+
+        internal override void OnWindowAttachmentChanged(bool attached)
+        {
+            foreach (var c in children.ToList())
+                c.OnWindowAttachmentChanged(attached);
         }
 
         internal override View FindViewTraversal(int id)

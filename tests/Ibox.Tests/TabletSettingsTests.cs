@@ -4,6 +4,7 @@ using System.Reflection;
 using Android.Host;
 using Android.Views;
 using Com.Selvanor.Android.Dslv;
+using Ibox.Droid;
 using Ibox.Model;
 using Syvavio.Droid;
 using Xunit;
@@ -101,6 +102,23 @@ namespace Ibox.Tests
 
             Assert.True(Shows("#itemtext \"Study\""));
             Assert.Equal(new[] { 0, 2, 4, 5, 6 }, ibox.Api.GetUsersForRoom(Room(ibox, "Study")).Users);
+        }
+
+        [Fact]
+        public void RoomsPageLeftForUsersHearsARoomGroupUpdateAndTheAppStaysOnUsers()
+        {
+            var ibox = OpenSettingsPage(2);
+            Assert.True(Shows("#roomPager"));
+            AndroidHost.Click("CmdImageButton[3]");
+            Assert.True(Shows("#UserPager"));
+
+            // The left page's handler posts to the UI thread: the update is over when the UI thread is idle after it.
+            var updates = 0;
+            ibox.OnRoomGroupsUpdate += groups => updates++;
+            ibox.TriggerRoomGroupsUpdate(true);
+            Assert.True(Wait.Until(() => updates == 1) && AndroidHost.WaitIdle());
+            Assert.IsType<DailyTouchBase>(AndroidHost.CurrentActivity);
+            Assert.Contains("#UserPager", AndroidHost.Screen());
         }
 
         /// <summary>The sort dialog's lists are drag-sort lists whose dragging is Java's: a drop is handed in as it would report it.</summary>

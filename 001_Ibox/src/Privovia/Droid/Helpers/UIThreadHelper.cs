@@ -8,15 +8,15 @@ namespace Privovia.Droid.Helpers
     public static class UIThreadHelper
     {
         /// <summary>
-        /// Runs the action on the UI thread of the context's application: at once when called there,
-        /// else posted to it.
+        /// Runs the action on the app's UI thread (the main looper; the context may be gone): at once
+        /// when called there, else posted to it.
         /// </summary>
         public static void RunOnUIThread(Context context, Action action)
         {
-            if (Looper.MyLooper() == context.MainLooper)
+            if (Looper.MyLooper() == Looper.MainLooper)
                 action();
             else
-                new Handler(context.MainLooper).Post(action);
+                new Handler(Looper.MainLooper).Post(action);
         }
     }
 }
