@@ -163,6 +163,10 @@ namespace Ibox.Tests
                 AndroidHost.Item("roomsListView", row);
             AndroidHost.MenuItem("action_apply");
             Assert.True(Shows("#dialog_roombutton \"1 rooms\""));
+            // A duration that reads "0 hours" snaps to none, which can't be activated.
+            AndroidHost.Item("duration", 1);
+            Assert.True(Shows("#duration progress=0/100"));
+            Assert.Contains("#dialog_buttonright \"Activate\" disabled", AndroidHost.Screen());
             AndroidHost.Item("duration", 25);
             AndroidHost.Click("dialog_buttonright");
 

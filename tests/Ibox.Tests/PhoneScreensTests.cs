@@ -92,6 +92,10 @@ namespace Ibox.Tests
             AndroidHost.Click("switching_temperature_stepback");
             AndroidHost.Item("SeekbarChronoTemp", 3);
             AndroidHost.Click("dialog_buttonright");
+            // Opened again, the night dialog starts at the night temperature.
+            AndroidHost.Click("switching_temperature_stepback");
+            Assert.True(Shows("#TextTempSeekbarValue \"17,5°\""));
+            AndroidHost.Click("dialog_buttonright");
             AndroidHost.Click("button4");
             Assert.True(Top<PhoneSmRoomsActivity>());
 

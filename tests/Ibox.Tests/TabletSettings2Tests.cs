@@ -115,7 +115,10 @@ namespace Ibox.Tests
             AndroidHost.Type("edituser_firstname", "Petra");
             AndroidHost.Click("edituser_save_button");
 
-            Assert.True(Wait.Until(() => (string)BoxList(ibox, "user/list", "Userlist").Single(u => (int)u["Id"] == ibox.UserId)["Firstname"] == "Petra"));
+            // The owner stays an owner.
+            var own = BoxList(ibox, "user/list", "Userlist").Single(u => (int)u["Id"] == ibox.UserId);
+            Assert.True(Wait.Until(() => (string)(own = BoxList(ibox, "user/list", "Userlist").Single(u => (int)u["Id"] == ibox.UserId))["Firstname"] == "Petra"));
+            Assert.Equal((int)IboxUser.Roles.Owner, (int)own["Accesslevel"]);
             Assert.True(Shows("#userNameView \"Mr Petra Brandt\""));
         }
 
@@ -190,6 +193,7 @@ namespace Ibox.Tests
             AndroidHost.Click("okButton");
             Assert.True(Wait.Until(() => box.Invitations.Contains("guest@example.org")));
             Assert.True(Shows("#dialogHeader \"Success\""));
+            Assert.Contains("#dialogText \"The invitation was sent.\"", AndroidHost.Screen());
         }
 
         [Fact]

@@ -145,11 +145,13 @@ namespace Ibox.Tests
             AndroidHost.Type("addRemoveEditText", "Loft");
             AndroidHost.Click("genericButton1");
             Assert.True(Shows("#itemText \"Loft\""));
+            // Moved from the bottom to the top, over the three other groups, which keep their order.
             Drop("GroupDropListener", 3, 0);
             Assert.True(Wait.Until(() => Groups(ibox).StartsWith("Loft()")));
+            Assert.Equal(new[] { "Loft", "Basement", "Ground floor", "First floor" }, ibox.Api.QueryRoomGroups().Where(g => g.Id >= 0).Select(g => g.Title));
             Assert.True(Wait.Until(() => AndroidHost.Screen().IndexOf("\"Loft\"") < AndroidHost.Screen().IndexOf("\"Basement\"")));
             Drop("RoomDropListener", 2, 1);
-            Assert.True(Wait.Until(() => Groups(ibox).StartsWith("Loft(Kitchen), Ground floor(Living room ")));
+            Assert.True(Wait.Until(() => Groups(ibox).StartsWith("Loft(Hobby room), Basement(Party room Office), Ground floor(")));
 
             AndroidHost.Click("deleteImage[0]");
             Assert.True(Shows("\"Delete the room group \\\"Loft\\\"? Its rooms move to another group.\""));

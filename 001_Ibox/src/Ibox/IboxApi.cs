@@ -958,16 +958,14 @@ namespace Ibox
             try {
                 IRestResponse response;
                 // Users are sent only when set, so a null list leaves the server's assignment
-                // unchanged. The two branches use different casing for the icon field ("iconid"
-                // and "iconId"), and since field names go into the signature, each is signed as
-                // written.
+                // unchanged.
                 if (room.Users != null) {
                     response = Transport.Post("room/update", SignRequest(new {
                         userid = UserId,
                         udid = Udid,
                         roomId = room.Id,
                         name = room.Name,
-                        iconid = room.IconId,
+                        iconId = room.IconId,
                         users = room.Users
                     }));
                 } else {

@@ -1014,12 +1014,11 @@ namespace Ibox
 				}
 			}
 
-			// These lines swap two groups instead of moving one. The group with groupid trades
-			// places with whatever group sits at index. If groupid is not found, index2 stays 0
-			// and the first group is swapped.
-			IboxApi.RoomGroupResponseGroup tmpGroup = RoomGroups [index];
-			RoomGroups [index] = RoomGroups [index2];
-			RoomGroups [index2] = tmpGroup;
+			// The group with groupid moves to index. If groupid is not found, index2 stays 0
+			// and the first group is moved.
+			IboxApi.RoomGroupResponseGroup tmpGroup = RoomGroups [index2];
+			RoomGroups.RemoveAt (index2);
+			RoomGroups.Insert (index, tmpGroup);
 
 			List<int> newGroupOrder = new List<int> ();
 			foreach (IboxApi.RoomGroupResponseGroup group in RoomGroups) {
@@ -1167,7 +1166,7 @@ namespace Ibox
 					if (room.Id == roomId) {
 
 						room.Name = parameters ["name"];
-						room.Imagepath = parameters.ContainsKey ("iconId") ? parameters ["iconId"] : parameters ["iconid"];
+						room.Imagepath = parameters ["iconId"];
 					}
 				}
 			}

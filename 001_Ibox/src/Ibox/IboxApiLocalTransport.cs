@@ -94,7 +94,7 @@ namespace Ibox
             {
                 try
                 {
-                    var response = InnerDoRequest(path, parameters, true, localFilePath, timeout);
+                    var response = InnerDoRequest(path, parameters, ispost, localFilePath, timeout);
                     // A non-200 response is neither kept nor recorded as an error. If every
                     // attempt ends this way, the generic "not reachable" exception is thrown.
                     if (response != null && (int)response.StatusCode == 200)

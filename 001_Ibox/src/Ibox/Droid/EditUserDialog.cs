@@ -418,9 +418,9 @@ namespace Ibox.Droid
 
 			roleSpinnerList.Add(localisation.GetTxt("edituser_role_user"));
 
-			// Owner and Technician are offered only to a signed-in user whose role is Technician
+			// Owner and Technician are offered only to a signed-in user whose role is Owner
 			// or higher.
-			if (user.Role >= IboxUser.Roles.Technician)
+			if (user.Role >= IboxUser.Roles.Owner)
 			{
 				roleSpinnerList.Add(localisation.GetTxt("edituser_role_owner"));
 				roleSpinnerList.Add(localisation.GetTxt("edituser_role_technician"));

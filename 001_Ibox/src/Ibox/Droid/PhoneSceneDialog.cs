@@ -221,7 +221,7 @@ namespace Ibox.Droid
 			int durationInt;
 			// The name is misleading: this is true whenever the unrounded readable value parses as
 			// an integer. The zero check is done separately with durationInt.
-			bool valueIsZero = int.TryParse(_sceneItem.Scene.GetReadableValue(duration), out durationInt);
+			bool valueIsZero = int.TryParse(_sceneItem.Scene.GetReadableValue(duration, false), out durationInt);
 
 			// Until the user drags, the text uses the unrounded formatting. After the first drag
 			// it switches to the rounded string.

@@ -195,7 +195,8 @@ namespace Ibox.Droid
 					if (msg.Length > 0)
 					{
 						pi.HideIndicator();
-						new Android.App.AlertDialog.Builder(View.Context).SetMessage(Resources.GetText(Resource.String.unsupported_ibox));
+						Privovia.Droid.Helpers.UIThreadHelper.RunOnUIThread(Activity, () =>
+							new Android.App.AlertDialog.Builder(View.Context).SetMessage(Resources.GetText(Resource.String.unsupported_ibox)).Show());
 					}
 				}
 			});

@@ -322,7 +322,7 @@ namespace Syvavio.Droid
 				cropView.SetZOrderOnTop(true); /// you need that for transparency ! It has to be called after CropView.SetBitmap !
 				var aspect = (float)bitmap.Height / (float)bitmap.Width;
 
-                cropView.SetAspect(0.625F);
+                cropView.SetAspect(aspect);
 
 
 				_Pd = new ProgressDialog(InnerView.Context);

@@ -170,7 +170,7 @@ namespace Syvavio.Droid
                     }
                     break;
                 case 1:
-                    _seekbar.Progress = (int)(_currentRoom.DesiredTempNight * 2 - ((_currentRoom.ScheduleTempMin + 0.5f) * 2));
+                    _seekbar.Progress = (int)((_currentRoom.DesiredTempNight - _currentRoom.ScheduleTempMin) * 2);
                     break;
                 case 2:
                     _seekbar.Progress = (int)(_currentRoom.DesiredTempDay2 * 2 - ((_currentRoom.DesiredTempNight + 0.5f) * 2));

@@ -87,7 +87,7 @@ namespace Source.Android.Views.Settings.Users
 						}
 						email.Dismiss();
 
-							string msg = _Activity.GetString(Resource.String.genericError);
+							string msg = _Activity.GetString(Resource.String.email_to_add_access_sent);
 							if (obj.Success == false)
 							{
 								msg = obj.Message;
