@@ -1,11 +1,14 @@
 // Does Android's part to start the app here: the stand-in host as a phone or tablet, the app's
 // Application, then its launcher activity; prints the screen and takes commands from standard input.
-//   dotnet run --project start -- [phone|tablet]
+//   dotnet run --project start -- [phone|tablet] [keep]
+// The app's data (preferences and files) is kept in the temporary folder; "keep" starts with that of
+// the last run, as a device keeps it, else the app starts clean.
 using System;
 using System.Threading;
 using Android.Host;
 
 var tablet = args.Length > 0 && args[0] == "tablet";
+var keep = args.Length > 1 && args[1] == "keep";
 if (Environment.GetEnvironmentVariable("IBOX_LOG") == "1")
     AndroidHost.Log = Console.Error;
 
@@ -15,7 +18,8 @@ Privovia.Droid.Tools.AndroidConnectivity.PING_ADDRESS = "http://127.0.0.1:9/";
 // The portal is the portal stand-in (stubs/Box).
 Ibox.IboxApi.ConnectUrl = "https://127.0.0.1:8091";
 
-AndroidHost.Start(tablet);
+AndroidHost.DataOnDisk = true;
+AndroidHost.Start(tablet, keepData: keep);
 AndroidHost.CreateApplication(typeof(Ibox.Droid.DaldavoApplication));
 AndroidHost.StartActivity(typeof(Ibox.Droid.Main));
 

@@ -41,6 +41,9 @@ namespace BoxStandIn
         /// <summary>The e-mail addresses invited to the box through the portal, oldest first.</summary>
         public IReadOnlyList<string> Invitations { get { lock (invitations) return invitations.ToList(); } }
 
+        /// <summary>The system type its system state names ("zentrale": a central unit); null: none.</summary>
+        public string SystemType;
+
         /// <summary>False: it stays silent to discovery, as a box away from this network.</summary>
         public bool Discoverable = true;
 
@@ -121,7 +124,10 @@ namespace BoxStandIn
             case "ping":
                 return JsonConvert.SerializeObject(new { success = true, message = "", uniqueid = UniqueId, language = "en" });
             case "/initial/system/state":
-                return Apply(path, fields);
+                var systemState = JObject.Parse(Apply(path, fields));
+                if (SystemType != null)
+                    systemState["systemType"] = SystemType;
+                return systemState.ToString(Formatting.None);
             case "user/token/challenge":
                 var issued = Guid.NewGuid().ToString("N");
                 lock (challenges)

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json;
 using Android.App;
 using Android.Content.PM;
 using Android.Content.Res;
@@ -27,16 +28,38 @@ namespace Android.Content
 
         protected Context(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
 
-        /// <summary>Forgets preferences and app files (unless kept) and resources (for a new start of the host).</summary>
+        /// <summary>Where preferences and app files are also written (see AndroidHost.DataOnDisk); null: memory only.</summary>
+        private static string DataFolder => Android.Host.AndroidHost.DataOnDisk ? Path.Combine(Path.GetTempPath(), "android-data") : null;
+
+        /// <summary>
+        /// Forgets preferences and app files (unless kept; kept on disk, they are read again from there)
+        /// and resources (for a new start of the host).
+        /// </summary>
         internal static void Reset(bool keepData = false)
         {
-            if (!keepData) {
+            var folder = DataFolder;
+            if (!keepData || folder != null) {
                 lock (preferences)
                     preferences.Clear();
                 lock (files)
                     files.Clear();
             }
+            if (folder != null) {
+                if (!keepData && Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+                foreach (var f in Directory.CreateDirectory(Path.Combine(folder, "shared_prefs")).GetFiles())
+                    preferences[f.Name] = SharedPreferences.Read(f.Name, f.FullName);
+                foreach (var f in Directory.CreateDirectory(Path.Combine(folder, "files")).GetFiles())
+                    files[f.Name] = System.IO.File.ReadAllBytes(f.FullName);
+            }
             resources = null;
+        }
+
+        /// <summary>Writes the preferences or app file through to the data folder, where there is one.</summary>
+        internal static void WriteThrough(string kind, string name, byte[] bytes)
+        {
+            if (DataFolder is string folder)
+                System.IO.File.WriteAllBytes(Path.Combine(Directory.CreateDirectory(Path.Combine(folder, kind)).FullName, name), bytes);
         }
 
         public virtual Resources Resources => resources ??= new Resources();
@@ -92,7 +115,7 @@ namespace Android.Content
         {
             lock (preferences) {
                 if (!preferences.TryGetValue(name, out var p))
-                    preferences[name] = p = new SharedPreferences();
+                    preferences[name] = p = new SharedPreferences(name);
                 return p;
             }
         }
@@ -116,8 +139,10 @@ namespace Android.Content
             protected override void Dispose(bool disposing)
             {
                 if (disposing)
-                    lock (files)
+                    lock (files) {
                         files[name] = ToArray();
+                        WriteThrough("files", name, files[name]);
+                    }
                 base.Dispose(disposing);
             }
         }
@@ -293,7 +318,19 @@ namespace Android.Content
 
     internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
     {
+        private readonly string name;
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        internal SharedPreferences(string name) { this.name = name; }
+
+        /// <summary>The preferences as written by a commit (JSON: true/false, numbers and strings are the bools, ints and strings).</summary>
+        internal static SharedPreferences Read(string name, string path)
+        {
+            var p = new SharedPreferences(name);
+            foreach (var (key, v) in JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(System.IO.File.ReadAllText(path)))
+                p.values[key] = v.ValueKind == JsonValueKind.Number ? v.GetInt32() : v.ValueKind == JsonValueKind.String ? v.GetString() : (object)v.GetBoolean();
+            return p;
+        }
 
         private T Get<T>(string key, T defValue)
         {
@@ -332,6 +369,7 @@ namespace Android.Content
                         else
                             owner.values[key] = value;
                     changes.Clear();
+                    Context.WriteThrough("shared_prefs", owner.name, JsonSerializer.SerializeToUtf8Bytes(owner.values));
                 }
                 return true;
             }

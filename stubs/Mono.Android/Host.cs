@@ -22,6 +22,13 @@ namespace Android.Host
         /// <summary>True when started as a tablet (1920x1200 at 240 dpi), false for a phone (1080x1920 at 480 dpi).</summary>
         public static bool IsTablet { get; private set; }
 
+        /// <summary>
+        /// True: the app's preferences and files are also kept in a folder of the temporary folder
+        /// (android-data), where a later process started with keepData finds them. False (the
+        /// default): in memory only.
+        /// </summary>
+        public static bool DataOnDisk { get; set; }
+
         /// <summary>Where Android.Util.Log writes; null (the default) keeps it quiet.</summary>
         public static TextWriter Log { get; set; }
 
@@ -175,7 +182,7 @@ namespace Android.Host
         /// <summary>
         /// The visible view with that id name (as in Resource.Id, or "android:name"; with "[n]" the n-th
         /// match) on the current screen: the top dialog first, then the current activity. Falls back to a
-        /// view showing exactly that text.
+        /// view showing exactly that text, then to a view of that class (for views without an id).
         /// </summary>
         public static View FindView(string idName) => Run(() => {
             var index = 0;
@@ -184,7 +191,8 @@ namespace Android.Host
                 idName = idName.Substring(0, open);
             foreach (var root in ScreenRoots()) {
                 var match = Walk(root).Where(v => IdName(v) is string n && (n == idName || n == "android:" + idName)).Skip(index).FirstOrDefault()
-                    ?? Walk(root).Where(v => v is TextView t && t.Text == idName).Skip(index).FirstOrDefault();
+                    ?? Walk(root).Where(v => v is TextView t && t.Text == idName).Skip(index).FirstOrDefault()
+                    ?? Walk(root).Where(v => v.GetType().Name == idName).Skip(index).FirstOrDefault();
                 if (match != null)
                     return match;
             }

@@ -220,5 +220,14 @@ namespace Ibox.Tests
             OpenBoxSettings(box, Xpert);
             Assert.True(Shows("#xpertview_webview_customview url=http://127.0.0.1:8081?appmode=true"));
         }
+
+        [Fact]
+        public void TheRadioComponentsOfACentralUnitOpenAtTheBox()
+        {
+            using var box = StartTests.StartBox();
+            box.SystemType = "zentrale";
+            OpenBoxSettings(box, Xpert);
+            Assert.True(Shows("#xpertview_webview_customview url=http://127.0.0.1:" + box.HttpPort + "/admin/rf_modules/index?appmode=true"));
+        }
     }
 }

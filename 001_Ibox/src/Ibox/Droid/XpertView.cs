@@ -71,6 +71,11 @@ namespace Ibox.Droid {
     }
 
     void OpenRadioComponents(Dictionary<string, string> headers) {
+      if (!(this.MyBox is PortalIbox)) {
+        this.cookieRequestExecuted = true;
+        this.customWebView.LoadUrl(this.MyBox.BaseDomain + "/admin/rf_modules/index?appmode=true", headers);
+        return;
+      }
       this.cookieRequestExecuted = false;
       this.customWebView.LoadUrl(ConnectHelper.GetAuthCookieRequest(this.MyBox), headers);
     }
@@ -187,6 +192,12 @@ namespace Ibox.Droid {
       }
 
       public override void OnPageFinished(WebView webview, string url) {
+        // A portal box's cookie is set: then its radio components page.
+        if (View.MyBox is PortalIbox && !View.cookieRequestExecuted) {
+          View.cookieRequestExecuted = true;
+          webview.LoadUrl(View.MyBox.BaseDomain + "/admin/rf_modules/index?appmode=true");
+          return;
+        }
         // When in update mode, the application has to browse to the system index page specifically.
         if (isInUpdateMode && url.Contains("/admin/dashboard/index")) {
           webview.Visibility = ViewStates.Invisible;
