@@ -116,7 +116,7 @@ namespace Ibox.Tests
             AndroidHost.Click("edituser_save_button");
 
             // The owner stays an owner.
-            var own = BoxList(ibox, "user/list", "Userlist").Single(u => (int)u["Id"] == ibox.UserId);
+            JToken own = null;
             Assert.True(Wait.Until(() => (string)(own = BoxList(ibox, "user/list", "Userlist").Single(u => (int)u["Id"] == ibox.UserId))["Firstname"] == "Petra"));
             Assert.Equal((int)IboxUser.Roles.Owner, (int)own["Accesslevel"]);
             Assert.True(Shows("#userNameView \"Mr Petra Brandt\""));
