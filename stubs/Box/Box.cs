@@ -3,7 +3,8 @@
 // header the app checks, logs its one account (the owner, with the login and password it is started with)
 // in with the app's own hash and encryption and lets it change its password, hands rooms, scenes, users and
 // devices to the app's demo simulation (IboxApiDemoTransport), keeps the e-mail invitations asked for,
-// names its gateway, and tells the connected apps over its TCP channel what changed.
+// names its gateway, keeps the pictures uploaded for rooms and users and serves them, and tells the
+// connected apps over its TCP channel what changed.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -66,7 +67,7 @@ namespace BoxStandIn
         private readonly Dictionary<string, string> pushTokens = new Dictionary<string, string>();
         private readonly List<TcpClient> subscribers = new List<TcpClient>();
         private readonly List<string> invitations = new List<string>();
-        private readonly IboxApiDemoTransport state;
+        private readonly Simulation state;
         private readonly int ownerId;
         private readonly TcpListener http;
         private readonly TcpListener updates;
@@ -80,7 +81,7 @@ namespace BoxStandIn
             Login = login;
             var dep = new DependencyContainer();
             dep.Set("local", new KeyLocal());
-            state = new IboxApiDemoTransport(dep);
+            state = new Simulation(dep);
             var created = JObject.Parse(state.Post("user/create", new Dictionary<string, string> {
                 ["salutation"] = "0", ["firstname"] = "Box", ["lastname"] = "Owner", ["email"] = login, ["iconId"] = "" }).Content);
             ownerId = (int)created["userId"];
@@ -117,7 +118,7 @@ namespace BoxStandIn
         /// starts with "/". Every call but the ping, the system state and the login is signed with
         /// the session token.
         /// </summary>
-        public string Answer(string path, Dictionary<string, string> fields)
+        public string Answer(string path, Dictionary<string, string> fields, byte[] file = null)
         {
             fields.TryGetValue("udid", out var udid);
             switch (path) {
@@ -170,6 +171,16 @@ namespace BoxStandIn
                 lock (invitations)
                     invitations.Add(fields["email"]);
                 return JsonConvert.SerializeObject(new { success = true, message = "" });
+            case "room/uploadimage":
+            case "user/uploadimage":
+                // The picture becomes the room's or the user's, served at its path from the root.
+                if (file == null)
+                    return JsonConvert.SerializeObject(new { success = false, message = "no picture" });
+                var picture = "/pictures/" + Guid.NewGuid().ToString("N") + ".jpg";
+                lock (state)
+                    state.SetPicture(path == "room/uploadimage" ? "roomId" : "userId", fields, picture, file);
+                Push(path.Split('/')[0]);
+                return JsonConvert.SerializeObject(new { success = true, message = "", path = picture });
             case "gateway/configuration/get":
                 return JsonConvert.SerializeObject(new { success = true, message = "", ip = "127.0.0.1", language = "en",
                     gateway = GatewayAddress == null ? null : new { address = GatewayAddress, serial = "GW-" + UniqueId } });
@@ -204,6 +215,13 @@ namespace BoxStandIn
             if (Regex.IsMatch(path, "set|update|create|delete|remove|change|upload"))
                 Push(path.Split('/')[0]);
             return answer;
+        }
+
+        /// <summary>The picture the box serves at that path (no session needed), or null.</summary>
+        internal byte[] Picture(string path)
+        {
+            lock (state)
+                return state.Pictures.GetValueOrDefault(path);
         }
 
         /// <summary>Sends the message to every app connected to the TCP channel.</summary>
@@ -256,7 +274,11 @@ namespace BoxStandIn
             using (client) {
                 var stream = client.GetStream();
                 var request = ReadRequest(stream);
-                WriteResponse(stream, 200, Answer(ApiPath(request.Target), Fields(request)));
+                var picture = Picture(ApiPath(request.Target));
+                if (picture != null)
+                    WriteResponse(stream, 200, picture, "image/jpeg");
+                else
+                    WriteResponse(stream, 200, Answer(ApiPath(request.Target), Fields(request), UploadedFile(request)));
             }
         }
 
@@ -317,18 +339,81 @@ namespace BoxStandIn
                 if (key != null)
                     fields[key] = form[key];
             if (multipart)
-                foreach (Match part in Regex.Matches(body, "name=\"([^\"]+)\"\r\n(?:[^\r\n]+\r\n)*\r\n(.*?)\r\n--", RegexOptions.Singleline))
+                foreach (Match part in Regex.Matches(body, "\\bname=\"([^\"]+)\"\r\n(?:[^\r\n]+\r\n)*\r\n(.*?)\r\n--", RegexOptions.Singleline))
                     fields[part.Groups[1].Value] = part.Groups[2].Value;
             return fields;
         }
 
-        internal static void WriteResponse(Stream stream, int status, string json)
+        /// <summary>The file part of a multipart body, or null.</summary>
+        internal static byte[] UploadedFile(Request request)
         {
-            var body = Encoding.UTF8.GetBytes(json);
+            var type = request.Headers.GetValueOrDefault("content-type", "");
+            var at = type.IndexOf("boundary=");
+            if (at < 0)
+                return null;
+            // Latin-1 keeps one character a byte, so the places found are the bytes' places.
+            var body = Encoding.Latin1.GetString(request.Body);
+            var part = Regex.Match(body, "filename=\"[^\"]*\"\r\n(?:[^\r\n]+\r\n)*\r\n");
+            var end = part.Success ? body.IndexOf("\r\n--" + type.Substring(at + 9).Split(';')[0].Trim('"'), part.Index + part.Length, StringComparison.Ordinal) : -1;
+            return end < 0 ? null : request.Body[(part.Index + part.Length)..end];
+        }
+
+        internal static void WriteResponse(Stream stream, int status, string json) =>
+            WriteResponse(stream, status, Encoding.UTF8.GetBytes(json), "application/json");
+
+        internal static void WriteResponse(Stream stream, int status, byte[] body, string contentType)
+        {
             stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 " + status + (status == 200 ? " OK" : " Forbidden") + "\r\nX-Powered-By: " + ServerHeader
-                + "\r\nContent-Type: application/json\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n"));
+                + "\r\nContent-Type: " + contentType + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n"));
             stream.Write(body);
             stream.Flush();
+        }
+
+        /// <summary>
+        /// The demo simulation with the pictures uploaded to the box. A room or a user saved with any
+        /// other picture than one the box handed out (the simulation's demo:// ones, or one it serves)
+        /// keeps its picture: the app sends its own cache id of the picture it uploaded.
+        /// </summary>
+        private class Simulation : IboxApiDemoTransport
+        {
+            internal readonly Dictionary<string, byte[]> Pictures = new Dictionary<string, byte[]>();
+
+            public Simulation(DependencyContainer dep) : base(dep) { }
+
+            private IboxApi.RoomGroupResponseRoom Room(Dictionary<string, string> fields) =>
+                RoomGroups.SelectMany(g => g.Rooms).FirstOrDefault(r => r.Id.ToString() == fields["roomId"]);
+
+            private bool HandedOut(string picture) => picture != null && (picture.StartsWith("demo://") || Pictures.ContainsKey(picture));
+
+            /// <summary>Keeps the picture and makes it the picture of the room (key "roomId") or the user ("userId").</summary>
+            internal void SetPicture(string key, Dictionary<string, string> fields, string path, byte[] file)
+            {
+                Pictures[path] = file;
+                if (key == "roomId")
+                    Room(fields).Imagepath = path;
+                else
+                    GetUserById(Convert.ToInt32(fields[key])).Imagepath = path;
+            }
+
+            protected override string SaveRoom(Dictionary<string, string> parameters)
+            {
+                var room = Room(parameters);
+                var kept = room?.Imagepath;
+                var answer = base.SaveRoom(parameters);
+                if (room != null && !HandedOut(parameters.GetValueOrDefault("iconId")))
+                    room.Imagepath = kept;
+                return answer;
+            }
+
+            protected override string UpdateUser(Dictionary<string, string> parameters)
+            {
+                var user = GetUserById(Convert.ToInt32(parameters["changeUserId"]));
+                var kept = user?.Imagepath;
+                var answer = base.UpdateUser(parameters);
+                if (user != null && !HandedOut(parameters.GetValueOrDefault("iconId")))
+                    user.Imagepath = kept;
+                return answer;
+            }
         }
 
         /// <summary>The simulation's texts (room names and the like) stay their keys.</summary>

@@ -2,7 +2,8 @@
 // which this machine can't reach: a plain https server on 127.0.0.1 only, with a certificate it makes
 // itself, that only a run which is handed it trusts. It answers the connect lookup with its own address
 // and relays the calls that carry the box's id and portal signature (the boxid and portalsignature
-// headers) to the box stand-in; others are refused.
+// headers, or for a picture the query string, as the app's image cache sends them) to the box
+// stand-in; others are refused.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -60,9 +61,14 @@ namespace BoxStandIn
                     Box.WriteResponse(tls, 200, fields.GetValueOrDefault("boxid") == box.UniqueId
                         ? JsonConvert.SerializeObject(new { success = true, message = "", server = new { host = "127.0.0.1", port = Port } })
                         : JsonConvert.SerializeObject(new { success = false, message = "unknown box" }));
-                } else if (request.Headers.GetValueOrDefault("boxid") == box.UniqueId && request.Headers.GetValueOrDefault("portalsignature") == box.PortalSignature) {
+                } else if (request.Headers.GetValueOrDefault("boxid", fields.GetValueOrDefault("boxid")) == box.UniqueId
+                           && request.Headers.GetValueOrDefault("portalsignature", fields.GetValueOrDefault("portalsignature")) == box.PortalSignature) {
                     Interlocked.Increment(ref relayed);
-                    Box.WriteResponse(tls, 200, box.Answer(path, fields));
+                    var picture = box.Picture(path);
+                    if (picture != null)
+                        Box.WriteResponse(tls, 200, picture, "image/jpeg");
+                    else
+                        Box.WriteResponse(tls, 200, box.Answer(path, fields, Box.UploadedFile(request)));
                 } else {
                     Box.WriteResponse(tls, 403, JsonConvert.SerializeObject(new { success = false, message = "no access to this box" }));
                 }

@@ -124,6 +124,7 @@ namespace Android.App
         private readonly FrameLayout content;
         private State state;
         private Activity resultTo;
+        private Android.Support.V4.App.Fragment resultFragment;
         private int requestCode;
         private Result resultCode = Result.Canceled;
         private Intent resultData;
@@ -272,15 +273,16 @@ namespace Android.App
 
         // ---- the activity stack --------------------------------------------------------------------
 
-        internal static void Start(Context from, Intent intent, int requestCode)
+        /// <summary>A result of a start by a fragment goes to the fragment.</summary>
+        internal static void Start(Context from, Intent intent, int requestCode, Android.Support.V4.App.Fragment fragment = null)
         {
             var caller = from as Activity;
-            Looper.MainLooper.Enqueue(() => { if (caller?.Ended != true) Launch(intent, caller, requestCode); }, 0);
+            Looper.MainLooper.Enqueue(() => { if (caller?.Ended != true) Launch(intent, caller, requestCode, fragment); }, 0);
         }
 
-        private static void Launch(Intent intent, Activity caller, int requestCode)
+        private static void Launch(Intent intent, Activity caller, int requestCode, Android.Support.V4.App.Fragment fragment)
         {
-            var type = intent.Component;
+            var type = intent.Component ?? OtherApps.For(intent);
             if (type == null) {
                 Console.Error.WriteLine("[android] no activity here for " + intent.Action + " " + intent.Data);
                 return;
@@ -301,6 +303,7 @@ namespace Android.App
             activity.Intent = intent;
             if (requestCode >= 0) {
                 activity.resultTo = caller;
+                activity.resultFragment = fragment;
                 activity.requestCode = requestCode;
             }
             stack.Add(activity);
@@ -336,7 +339,9 @@ namespace Android.App
             stack.Remove(a);
             Dialog.DismissOwnedBy(a);
             SurfaceView.OnWindowsChanged();
-            if (a.resultTo != null && a.resultTo.state != State.Destroyed)
+            if (a.resultFragment != null && a.resultTo.state != State.Destroyed)
+                a.resultFragment.OnActivityResult(a.requestCode, (int)a.resultCode, a.resultData);
+            else if (a.resultTo != null && a.resultTo.state != State.Destroyed)
                 a.resultTo.OnActivityResult(a.requestCode, a.resultCode, a.resultData);
             var top = Top;
             if (resumeNext && top != null && top.state != State.Resumed && !top.IsFinishing) {

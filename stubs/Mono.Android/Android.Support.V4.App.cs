@@ -73,7 +73,7 @@ namespace Android.Support.V4.App
 
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
-        public void StartActivityForResult(Intent intent, int requestCode) => Activity.StartActivityForResult(intent, requestCode);
+        public void StartActivityForResult(Intent intent, int requestCode) => Android.App.Activity.Start(Activity, intent, requestCode, this);
 
         public virtual void OnActivityResult(int requestCode, int resultCode, Intent data) { }
 

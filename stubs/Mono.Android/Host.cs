@@ -140,8 +140,13 @@ namespace Android.Host
                 Activity.Top?.OnBackPressed();
         });
 
-        /// <summary>Clicks the view with that id name (see FindView).</summary>
-        public static void Click(string idName) => Run(() => Require(idName).PerformClick());
+        /// <summary>Clicks the view with that id name (see FindView); a disabled view takes no tap.</summary>
+        public static void Click(string idName) => Run(() => {
+            var view = Require(idName);
+            if (!view.Enabled)
+                throw new InvalidOperationException(idName + " is disabled");
+            view.PerformClick();
+        });
 
         /// <summary>
         /// Picks an item of the current activity's options menu by id name or title, as a tap on the action

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Android.Host;
 using Android.Webkit;
@@ -13,12 +14,12 @@ using Xunit;
 
 namespace Ibox.Tests
 {
-    /// <summary>The tablet's settings pages for users, profile, devices, statistics, system, gateway and design.</summary>
+    /// <summary>The tablet's settings pages for users, profile, devices, statistics, system, gateway and design, and a room's picture.</summary>
     [Collection("container")]
     public class TabletSettings2Tests
     {
         // The settings menu's buttons, in the order an owner sees them.
-        private const int Profile = 0, Design = 1, Users = 3, Devices = 4, Statistics = 7, System = 8, Xpert = 9;
+        private const int Profile = 0, Design = 1, Rooms = 2, Users = 3, Devices = 4, Statistics = 7, System = 8, Xpert = 9;
 
         private static bool Shows(string text) => Wait.Until(() => AndroidHost.Screen().Contains(text));
 
@@ -228,6 +229,36 @@ namespace Ibox.Tests
             box.SystemType = "zentrale";
             OpenBoxSettings(box, Xpert);
             Assert.True(Shows("#xpertview_webview_customview url=http://127.0.0.1:" + box.HttpPort + "/admin/rf_modules/index?appmode=true"));
+        }
+
+        [Fact]
+        public void ARoomsPictureFromTheGalleryIsKeptByTheBoxAndANewStartDownloadsIt()
+        {
+            using var box = StartTests.StartBox();
+            var gallery = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).AbsolutePath;
+            using (var file = File.Create(Path.Combine(gallery, Guid.NewGuid() + ".png")))
+                Android.Graphics.Bitmap.CreateBitmap(800, 600, Android.Graphics.Bitmap.Config.Argb8888).Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, file);
+            var ibox = OpenBoxSettings(box, Rooms);
+            Assert.True(Shows("#itemtext \"demoroom_office\""));
+            AndroidHost.Item("itemlist1", 2);
+            Assert.True(Shows("#IconImage"));
+            AndroidHost.Click("IconImage");
+            Assert.True(Shows("#GalleryPhotoButton"));
+            AndroidHost.Click("GalleryPhotoButton");
+            Assert.True(Shows("#btnCropImage"));
+            AndroidHost.Click("btnCropImage");
+            Assert.True(Shows("#IconImage bitmap="));
+            AndroidHost.Click("SaveButton");
+
+            // The box lists the office with the cropped picture (320 x 200) instead of its demo one; the app keeps it in its image cache.
+            string Office() => ibox.Api.QueryRoomGroups().SelectMany(g => g.Item).Single(r => r.Title == "demoroom_office").IconId;
+            Assert.True(Wait.Until(() => !Office().StartsWith("demo://")));
+            var picture = Container.GetSingleton().Dep.Get<AndroidIboxImageCache>("imagecache").PathForCacheID(Office());
+            Assert.Equal(320, Android.Graphics.BitmapFactory.DecodeFile(picture).Width);
+            File.Delete(picture);
+
+            OpenBoxSettings(box, Rooms);
+            Assert.True(Wait.Until(() => Android.Graphics.BitmapFactory.DecodeFile(picture) is { Width: 320, Height: 200 }));
         }
     }
 }
