@@ -236,7 +236,8 @@ namespace Ibox.Tests
         {
             using var box = StartTests.StartBox();
             var gallery = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).AbsolutePath;
-            using (var file = File.Create(Path.Combine(gallery, Guid.NewGuid() + ".png")))
+            var chosen = Path.Combine(gallery, Guid.NewGuid() + ".png");
+            using (var file = File.Create(chosen))
                 Android.Graphics.Bitmap.CreateBitmap(800, 600, Android.Graphics.Bitmap.Config.Argb8888).Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, file);
             var ibox = OpenBoxSettings(box, Rooms);
             Assert.True(Shows("#itemtext \"demoroom_office\""));
@@ -259,6 +260,7 @@ namespace Ibox.Tests
 
             OpenBoxSettings(box, Rooms);
             Assert.True(Wait.Until(() => Android.Graphics.BitmapFactory.DecodeFile(picture) is { Width: 320, Height: 200 }));
+            File.Delete(chosen);
         }
     }
 }
