@@ -217,11 +217,17 @@ namespace BoxStandIn
             return answer;
         }
 
-        /// <summary>The picture the box serves at that path (no session needed), or null.</summary>
-        internal byte[] Picture(string path)
+        /// <summary>Answers one HTTP request: with the picture it serves at that path (no session needed), else as an API call.</summary>
+        internal void Respond(Stream stream, Request request)
         {
+            var path = ApiPath(request.Target);
+            byte[] picture;
             lock (state)
-                return state.Pictures.GetValueOrDefault(path);
+                picture = state.Pictures.GetValueOrDefault(path);
+            if (picture != null)
+                WriteResponse(stream, 200, picture, "image/jpeg");
+            else
+                WriteResponse(stream, 200, Answer(path, Fields(request), UploadedFile(request)));
         }
 
         /// <summary>Sends the message to every app connected to the TCP channel.</summary>
@@ -273,12 +279,7 @@ namespace BoxStandIn
         {
             using (client) {
                 var stream = client.GetStream();
-                var request = ReadRequest(stream);
-                var picture = Picture(ApiPath(request.Target));
-                if (picture != null)
-                    WriteResponse(stream, 200, picture, "image/jpeg");
-                else
-                    WriteResponse(stream, 200, Answer(ApiPath(request.Target), Fields(request), UploadedFile(request)));
+                Respond(stream, ReadRequest(stream));
             }
         }
 

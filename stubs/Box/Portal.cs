@@ -64,11 +64,7 @@ namespace BoxStandIn
                 } else if (request.Headers.GetValueOrDefault("boxid", fields.GetValueOrDefault("boxid")) == box.UniqueId
                            && request.Headers.GetValueOrDefault("portalsignature", fields.GetValueOrDefault("portalsignature")) == box.PortalSignature) {
                     Interlocked.Increment(ref relayed);
-                    var picture = box.Picture(path);
-                    if (picture != null)
-                        Box.WriteResponse(tls, 200, picture, "image/jpeg");
-                    else
-                        Box.WriteResponse(tls, 200, box.Answer(path, fields, Box.UploadedFile(request)));
+                    box.Respond(tls, request);
                 } else {
                     Box.WriteResponse(tls, 403, JsonConvert.SerializeObject(new { success = false, message = "no access to this box" }));
                 }

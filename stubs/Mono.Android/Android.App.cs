@@ -339,10 +339,12 @@ namespace Android.App
             stack.Remove(a);
             Dialog.DismissOwnedBy(a);
             SurfaceView.OnWindowsChanged();
-            if (a.resultFragment != null && a.resultTo.state != State.Destroyed)
-                a.resultFragment.OnActivityResult(a.requestCode, (int)a.resultCode, a.resultData);
-            else if (a.resultTo != null && a.resultTo.state != State.Destroyed)
-                a.resultTo.OnActivityResult(a.requestCode, a.resultCode, a.resultData);
+            if (a.resultTo != null && a.resultTo.state != State.Destroyed) {
+                if (a.resultFragment != null)
+                    a.resultFragment.OnActivityResult(a.requestCode, (int)a.resultCode, a.resultData);
+                else
+                    a.resultTo.OnActivityResult(a.requestCode, a.resultCode, a.resultData);
+            }
             var top = Top;
             if (resumeNext && top != null && top.state != State.Resumed && !top.IsFinishing) {
                 top.PerformStart();
