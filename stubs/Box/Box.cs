@@ -173,13 +173,13 @@ namespace BoxStandIn
                 return JsonConvert.SerializeObject(new { success = true, message = "" });
             case "room/uploadimage":
             case "user/uploadimage":
-                // The picture becomes the room's or the user's, served at its path from the root.
+                // The picture becomes the room's or the user's, served at its path from the root. No push: the app
+                // first moves its upload into its image cache under that path, then saves the room or user, which pushes.
                 if (file == null)
                     return JsonConvert.SerializeObject(new { success = false, message = "no picture" });
                 var picture = "/pictures/" + Guid.NewGuid().ToString("N") + ".jpg";
                 lock (state)
                     state.SetPicture(path == "room/uploadimage" ? "roomId" : "userId", fields, picture, file);
-                Push(path.Split('/')[0]);
                 return JsonConvert.SerializeObject(new { success = true, message = "", path = picture });
             case "gateway/configuration/get":
                 return JsonConvert.SerializeObject(new { success = true, message = "", ip = "127.0.0.1", language = "en",
@@ -212,7 +212,7 @@ namespace BoxStandIn
             }
             if (answer == null)
                 return JsonConvert.SerializeObject(new { success = false, message = "unknown call " + path });
-            if (Regex.IsMatch(path, "set|update|create|delete|remove|change|upload"))
+            if (Regex.IsMatch(path, "set|update|create|delete|remove|change"))
                 Push(path.Split('/')[0]);
             return answer;
         }
