@@ -381,24 +381,22 @@ namespace BoxStandIn
 
             public Simulation(DependencyContainer dep) : base(dep) { }
 
-            private IboxApi.RoomGroupResponseRoom Room(Dictionary<string, string> fields) =>
-                RoomGroups.SelectMany(g => g.Rooms).FirstOrDefault(r => r.Id.ToString() == fields["roomId"]);
-
             private bool HandedOut(string picture) => picture != null && (picture.StartsWith("demo://") || Pictures.ContainsKey(picture));
 
             /// <summary>Keeps the picture and makes it the picture of the room (key "roomId") or the user ("userId").</summary>
             internal void SetPicture(string key, Dictionary<string, string> fields, string path, byte[] file)
             {
                 Pictures[path] = file;
+                var id = Convert.ToInt32(fields[key]);
                 if (key == "roomId")
-                    Room(fields).Imagepath = path;
+                    GetRoomById(id).Imagepath = path;
                 else
-                    GetUserById(Convert.ToInt32(fields[key])).Imagepath = path;
+                    GetUserById(id).Imagepath = path;
             }
 
             protected override string SaveRoom(Dictionary<string, string> parameters)
             {
-                var room = Room(parameters);
+                var room = GetRoomById(Convert.ToInt32(parameters["roomId"]));
                 var kept = room?.Imagepath;
                 var answer = base.SaveRoom(parameters);
                 if (room != null && !HandedOut(parameters.GetValueOrDefault("iconId")))
