@@ -38,10 +38,14 @@ while ((line = Console.ReadLine()) != null) {
         case "type": AndroidHost.Type(words[1], words.Length > 2 ? words[2] : ""); break;
         case "item": AndroidHost.Item(words[1], int.Parse(words[2])); break;
         case "menu": AndroidHost.MenuItem(words[1]); break;
+        case "drag":
+            var p = Array.ConvertAll(words[2].Split(' ', StringSplitOptions.RemoveEmptyEntries), float.Parse);
+            AndroidHost.Drag(words[1], p[0], p[1], p[2], p[3]);
+            break;
         case "back": AndroidHost.Back(); break;
         case "wait": Thread.Sleep(int.Parse(words[1])); break;
         default:
-            Console.WriteLine("commands: screen | click <id> | type <id> <text> | item <id> <position> | menu <id> | back | wait <ms> | quit");
+            Console.WriteLine("commands: screen | click <id> | type <id> <text> | item <id> <position> | drag <id> <x1> <y1> <x2> <y2> | menu <id> | back | wait <ms> | quit");
             continue;
         }
     } catch (Exception e) {

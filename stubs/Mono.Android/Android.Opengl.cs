@@ -1,5 +1,7 @@
-// Stand-in for Mono.Android's Android.Opengl: there is no GL here, so a GLSurfaceView keeps its
-// renderer but never calls it, and GLUtils uploads nothing.
+// Stand-in for Mono.Android's Android.Opengl: a GLSurfaceView calls its renderer as Android's GL
+// thread does, through a GL that draws nothing; GLUtils uploads nothing.
+using System.Reflection;
+using System.Threading;
 using Android.Content;
 using Android.Graphics;
 using Android.Util;
@@ -9,11 +11,44 @@ using Javax.Microedition.Khronos.Opengles;
 
 namespace Android.Opengl
 {
-    public class GLSurfaceView : SurfaceView
+    /// <summary>
+    /// While its surface is there, a thread of its own creates the renderer's surface, tells it the
+    /// size and draws a frame about 60 times a second (Android's continuous mode).
+    /// </summary>
+    public class GLSurfaceView : SurfaceView, ISurfaceHolderCallback
     {
         private IRenderer renderer;
+        private volatile Thread glThread;
 
-        public GLSurfaceView(Context context, IAttributeSet attrs = null) : base(context, attrs) { }
+        public GLSurfaceView(Context context, IAttributeSet attrs = null) : base(context, attrs)
+        {
+            Holder.AddCallback(this);
+        }
+
+        public void SurfaceCreated(ISurfaceHolder holder)
+        {
+            var gl = DispatchProxy.Create<IGL10, NoGL>();
+            int width = Width, height = Height;
+            glThread = new Thread(() => {
+                renderer.OnSurfaceCreated(gl, new EGLConfig());
+                renderer.OnSurfaceChanged(gl, width, height);
+                while (glThread == Thread.CurrentThread) {
+                    renderer.OnDrawFrame(gl);
+                    Thread.Sleep(16);
+                }
+            }) { IsBackground = true, Name = "GLThread" };
+            glThread.Start();
+        }
+
+        public void SurfaceChanged(ISurfaceHolder holder, Format format, int width, int height) { }
+
+        public void SurfaceDestroyed(ISurfaceHolder holder) => glThread = null;
+
+        /// <summary>The GL handed to the renderer: each call draws nothing.</summary>
+        private class NoGL : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo targetMethod, object[] args) => null;
+        }
 
         public void SetEGLConfigChooser(int redSize, int greenSize, int blueSize, int alphaSize, int depthSize, int stencilSize) { }
 

@@ -310,10 +310,10 @@ namespace Android.Views
 
         public void SetLayerType(LayerType layerType, Paint paint) { }
 
-        /// <summary>Nothing is laid out here: views have no size.</summary>
-        public int Width => 0;
+        /// <summary>Nothing is laid out here: views have no size, but a surface view fills its surface.</summary>
+        public int Width { get; internal set; }
 
-        public int Height => 0;
+        public int Height { get; internal set; }
 
         public int Left => 0;
 
@@ -391,6 +391,9 @@ namespace Android.Views
 
         /// <summary>Nothing routes input here on its own; the host or a test hands events in.</summary>
         public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        /// <summary>As Android's View: the touch listener first, then OnTouchEvent when the listener does not consume it.</summary>
+        public virtual bool DispatchTouchEvent(MotionEvent e) => (TouchListener != null && TouchListener.OnTouch(this, e)) || OnTouchEvent(e);
 
         internal IOnTouchListener TouchListener { get; private set; }
 
@@ -654,7 +657,7 @@ namespace Android.Views
     /// <summary>
     /// Its surface exists while the view is in a window that shows (the current activity or a showing
     /// dialog): the callbacks hear of it on the UI thread. Nothing is laid out here, so the surface
-    /// takes the screen's size. Its canvas draws nothing.
+    /// takes the screen's size, and the view that size while it is there. Its canvas draws nothing.
     /// </summary>
     public class SurfaceView : View
     {
@@ -702,6 +705,8 @@ namespace Android.Views
                     return;
                 valid = shown;
                 var metrics = view.Resources.DisplayMetrics;
+                view.Width = shown ? metrics.WidthPixels : 0;
+                view.Height = shown ? metrics.HeightPixels : 0;
                 foreach (var c in callbacks.ToList()) {
                     if (shown) {
                         c.SurfaceCreated(this);

@@ -160,6 +160,26 @@ namespace Android.Host
             activity.OnOptionsItemSelected(item);
         });
 
+        /// <summary>
+        /// A finger put down at the first point (in the view's own coordinates), moved in small steps to
+        /// the second and lifted; each event reaches the view as Android dispatches it. The same point
+        /// twice is a tap.
+        /// </summary>
+        public static void Drag(string idName, float x1, float y1, float x2, float y2)
+        {
+            var view = Run(() => Require(idName));
+            var steps = (int)Math.Ceiling(Math.Sqrt((x2 - x1) * (x2 - x1) + (y2 - y1) * (y2 - y1)) / 10);
+            Touch(view, MotionEventActions.Down, x1, y1);
+            for (var i = 1; i <= steps; i++) {
+                Thread.Sleep(16);
+                Touch(view, MotionEventActions.Move, x1 + (x2 - x1) * i / steps, y1 + (y2 - y1) * i / steps);
+            }
+            Touch(view, MotionEventActions.Up, x2, y2);
+        }
+
+        private static void Touch(View view, MotionEventActions action, float x, float y) =>
+            Run(() => view.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, x, y, 0)));
+
         /// <summary>Sets the text of the view with that id name, as typing would.</summary>
         public static void Type(string idName, string text) => Run(() => {
             if (!(Require(idName) is TextView view))

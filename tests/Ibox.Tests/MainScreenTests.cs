@@ -1,10 +1,11 @@
 using System;
+using System.Globalization;
 using System.Reflection;
 using Android.Host;
+using Android.Widget;
 using Ibox.Droid;
 using Ibox.Model;
 using Source.Privovia.Helpers;
-using Syvavio.Droid;
 using Xunit;
 
 namespace Ibox.Tests
@@ -64,11 +65,18 @@ namespace Ibox.Tests
             Assert.True(Shows("#temperature_view \"19.5°\""));
             Assert.Equal("Office", ibox.CurrentSelectedRoom.Name);
 
-            var wheel = (GLWheelRendererView)AndroidHost.FindView("wheel_view");
-            AndroidHost.Run(() => wheel.Model.Value = 23.5f);
+            // Counter-clockwise over the top of the wheel (the screen's middle square) turns it up.
+            AndroidHost.Drag("wheel_view", 1160, 300, 760, 300);
 
-            Assert.True(Wait.Until(() => Demo(ibox).GetRoomById(ibox.CurrentSelectedRoom.Id).DesiredTemperature == 23.5f));
-            Assert.True(Shows("#temperature_view \"23.5°\""));
+            AssertTurnedUpFrom(19.5f, ibox, "temperature_view");
+        }
+
+        /// <summary>The shown temperature went up from the room's value before, and the box has it.</summary>
+        private static void AssertTurnedUpFrom(float before, GenericIbox ibox, string temperatureView)
+        {
+            var shown = float.Parse(((TextView)AndroidHost.FindView(temperatureView)).Text.TrimEnd('°'), CultureInfo.InvariantCulture);
+            Assert.True(shown > before, shown + "°");
+            Assert.True(Wait.Until(() => Demo(ibox).GetRoomById(ibox.CurrentSelectedRoom.Id).DesiredTemperature == shown));
         }
 
         [Fact]
@@ -138,10 +146,9 @@ namespace Ibox.Tests
             Assert.True(Shows("#roomName \"Office\""));
             Assert.True(Shows("#bottomTemperature \"19.5°\""));
 
-            var wheel = (GLWheelRendererView)AndroidHost.FindView("wheel");
-            AndroidHost.Run(() => wheel.Model.Value = 23.5f);
+            AndroidHost.Drag("wheel", 740, 660, 340, 660);
 
-            Assert.True(Wait.Until(() => Demo(ibox).GetRoomById(ibox.CurrentSelectedRoom.Id).DesiredTemperature == 23.5f));
+            AssertTurnedUpFrom(19.5f, ibox, "bottomTemperature");
             Assert.Equal("Office", ibox.CurrentSelectedRoom.Name);
         }
 

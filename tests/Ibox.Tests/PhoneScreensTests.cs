@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Android.Host;
-using Android.Views;
 using Com.Selvanor.Android.Dslv;
 using Ibox.Droid;
 using Ibox.Model;
@@ -53,7 +52,7 @@ namespace Ibox.Tests
             string[] Starts() => AndroidHost.Run(() => view.GetStartTimes(ScheduleSurfaceView.ScheduleParameter.START_TIMES));
 
             // Monday's copy icon, then Saturday as its target.
-            AndroidHost.Run(() => view.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, 10, view.ScheduleDrawBegin + 10, 0)));
+            AndroidHost.Drag("scheduleSurfaceView", 10, view.ScheduleDrawBegin + 10, 10, view.ScheduleDrawBegin + 10);
             Assert.True(Top<PhoneSelectWeekdayActivity>());
             AndroidHost.Click("weekday_6");
             AndroidHost.MenuItem("action_apply");

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Android.Host;
-using Android.Views;
 using Com.Selvanor.Android.Dslv;
 using Ibox.Droid;
 using Ibox.Model;
@@ -60,11 +59,7 @@ namespace Ibox.Tests
             Assert.True(Shows("#scheduleTemperatureTextView \"21.0°\""));
 
             // A tap on Saturday at 3 o'clock (row 5, the screen's width for 24 hours) adds two hours.
-            var schedule = (ScheduleSurfaceView)AndroidHost.FindView("surfaceview");
-            AndroidHost.Run(() => {
-                schedule.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Down, 358, 650, 0));
-                schedule.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, 358, 650, 0));
-            });
+            AndroidHost.Drag("surfaceview", 358, 650, 358, 650);
             AndroidHost.Click("scheduleTemperatureLayout");
             AndroidHost.Item("seekBar", 8);
             AndroidHost.Back();
