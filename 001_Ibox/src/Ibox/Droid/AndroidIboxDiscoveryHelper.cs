@@ -116,7 +116,7 @@ namespace Ibox.Droid
 
 				int removeIndex = -1;
 				foreach (var pair in _servicesDictionary) {
-					if (pair.Value.Name == e.Name) {
+					if (pair.Value != null && pair.Value.Name == e.Name) {
 						removeIndex = pair.Key;
 						break;
 					}
@@ -146,13 +146,13 @@ namespace Ibox.Droid
 		{
 			if (callback == null)
 				return;
-			if (!_servicesDictionary.ContainsKey (id)) {
+			if (!_servicesDictionary.ContainsKey (id) || _servicesDictionary [id] == null) {
 				callback (null);
 				return;
 			}
 			var service = _servicesDictionary [id];
 			
-			// If the service has no address yet, the callback is never invoked, and timeout is not
+			// If the service has no address yet, the callback receives null, and timeout is not
 			// used.
 			InetAddress[] addressGroup = service.GetInetAddresses ();
 			if(addressGroup.Length> 0){
@@ -165,6 +165,7 @@ namespace Ibox.Droid
 				callback (resultService);
 				return;
 			}
+			callback (null);
 		}
 
 		protected IboxDiscoveryHelper.IboxService[] GetIboxServiceArray()
