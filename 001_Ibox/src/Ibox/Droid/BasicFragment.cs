@@ -29,9 +29,9 @@ namespace Ibox.Droid
 
         protected BasicFragment(int title)
         {
-            // Resources needs an attached fragment, so this constructor fails if it is called
-            // before the fragment is attached.
-            Title = Resources.GetString(title);
+            // The title is resolved from the application context, so this works before the
+            // fragment is attached.
+            Title = Android.App.Application.Context.GetString(title);
         }
 	}
 }
