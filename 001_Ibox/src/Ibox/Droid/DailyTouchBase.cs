@@ -270,9 +270,9 @@ namespace Ibox.Droid
             }
             else
             {
-                // The dialog is not cancelable by touch (last bool false). The cancel handler
+                // The dialog is cancelable (last bool true). The cancel handler
                 // dismisses it and logs out with the incoming parameters, without "force".
-                pd = ProgressDialog.Show(this, MyIbox.Name, this.Resources.GetString(Resource.String.checkingwithibox), true, false, (sender, e) =>
+                pd = ProgressDialog.Show(this, MyIbox.Name, this.Resources.GetString(Resource.String.checkingwithibox), true, true, (sender, e) =>
                     {
                         pd.Dismiss();
                         Container.Process("discovery/logout", Parameters);
@@ -338,9 +338,9 @@ namespace Ibox.Droid
             var packet = queuedNotifications.First();
             RunOnUiThread(() =>
                 {
-                    // Passing the container as root attaches the inflated view to it and returns
-                    // that container, so the lookups below search the whole container.
-                    var view = LayoutInflater.Inflate(Resource.Layout.MainOverlayNotification, FindViewById<ViewGroup>(Resource.Id.id_notification));
+                    // No root is passed, so the inflated view stays unattached and the lookups
+                    // below search only that view.
+                    var view = LayoutInflater.Inflate(Resource.Layout.MainOverlayNotification, null);
                     var imageView = (ImageView)view.FindViewById(Resource.Id.MOAL_Image);
 
                     int imageResource;
@@ -491,9 +491,11 @@ namespace Ibox.Droid
 			Android.Util.Log.Verbose (TAG, "onDestroy");
             if (MyIbox != null)
             {
-                // Only the state-update handler is detached. The other handlers added in
-                // Initialize stay attached to the box after the activity is destroyed.
+                // The state-update, feature-missing and notification handlers are detached. The
+                // lambda handlers added in Initialize stay attached to the box.
                 MyIbox.OnSystemStateUpdate -= HandleSystemStateUpdate;
+                MyIbox.OnRequiredFeaturesMissing -= HandleFeatureMissingCallback;
+                MyIbox.OnNotification -= OnNotificationUpdate;
             }
 		}
 		#endregion
