@@ -129,16 +129,13 @@ namespace Ibox.Droid
 
 			TutorialOverlay.ShowTutorialScreen(Activity.SupportFragmentManager, TutorialOverlay.TutorialCategory.DailyTouch);
 			// Scene buttons need the ibox's feature list, so they wait for OnUsable when the ibox
-			// is not ready yet. Each resume while not usable adds one more handler.
+			// is not ready yet. A single handler is kept however often this runs.
 			if (MyIbox.IsUsable) {
 				InitializeSceneButtons(false);
 			}
 			else {
-				MyIbox.OnUsable += (a) => {
-					Activity.RunOnUiThread(delegate () {
-						InitializeSceneButtons(false);
-					});
-				};
+				MyIbox.OnUsable -= HandleUsableForScenes;
+				MyIbox.OnUsable += HandleUsableForScenes;
 			}
 		    MyIbox.TriggerSceneStatusUpdate(false);
 			base.OnResume();
@@ -342,6 +339,17 @@ namespace Ibox.Droid
 			UIThreadHelper.RunOnUIThread(Activity, () =>
 			{
 				InitializeSceneButtons(true);
+			});
+		}
+
+		private void HandleUsableForScenes(bool usable)
+		{
+			var activity = Activity;
+			if (activity == null)
+				return;
+			activity.RunOnUiThread(delegate () {
+				if (View != null)
+					InitializeSceneButtons(false);
 			});
 		}
 
@@ -573,9 +581,17 @@ namespace Ibox.Droid
 						}
 						if (RoomGroups.Count > 0)
 						{
-							// Assumes selectedOffset and SelectedRoomIndex are still in range
-							// after the rebuild; an out-of-range index throws, and the exception
-							// is caught below.
+							// An offset or index that is out of range after the rebuild falls
+							// back to the first room of the first group.
+							if ((int)MyIbox.selectedOffset >= RoomGroups.Count)
+							{
+								MyIbox.selectedOffset = 0;
+								MyIbox.SelectedRoomIndex = 0;
+							}
+							if (MyIbox.SelectedRoomIndex >= ((IboxRoomGroup)RoomGroups[(int)MyIbox.selectedOffset]).Item.Length)
+							{
+								MyIbox.SelectedRoomIndex = 0;
+							}
 							MyIbox.CurrentSelectedRoom = (RoomGroups[(int)MyIbox.selectedOffset]).Item[MyIbox.SelectedRoomIndex] as IboxRoom;
 							IboxRoom room = (RoomGroups[(int)MyIbox.selectedOffset]).Item[MyIbox.SelectedRoomIndex] as IboxRoom;
 							room.OnActualRoomTemperatureUpdate -= HandleOnActualRoomUpdate;
@@ -600,6 +616,11 @@ namespace Ibox.Droid
 							// new page count.
 							indicator.SetCurrentItem(indicator.GetCurrentItem());
 							Regulator = new TemperatureRegulator(MyIbox.CurrentSelectedRoom);
+						}
+						else
+						{
+							RoomPager.Adapter.FinishUpdate(View);
+							RoomPager.Adapter.NotifyDataSetChanged();
 						}
 
 					});
@@ -681,6 +702,8 @@ namespace Ibox.Droid
 			// Undoes the subscriptions made to rooms and the ibox, which live longer than this
 			// fragment.
 			MyIbox.OnCurrentSelectedRoomChange -= HandleOnCurrentSelectedRoomChange;
+			MyIbox.OnFeaturesChanged -= HandleFeaturesChanged;
+			MyIbox.OnUsable -= HandleUsableForScenes;
 			if(_onCleanupEventHandlers != null)
 			{
 				_onCleanupEventHandlers.Invoke();
