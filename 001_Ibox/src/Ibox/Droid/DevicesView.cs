@@ -53,8 +53,12 @@ namespace Ibox.Droid
 			ArrowWidth /= 2;
 			(UserPager.LayoutParameters as Android.Widget.LinearLayout.LayoutParams).LeftMargin = barwidth - ArrowWidth;
 
-            // A new subscription is added each time PagerInit runs and is never removed.
-            MyIbox.OnUserGroupsUpdate += delegate(IboxUserGroup userGroup) 
+            // The subscription is removed again when the view is destroyed.
+            MyIbox.OnUserGroupsUpdate -= OnUserGroupsUpdated;
+            MyIbox.OnUserGroupsUpdate += OnUserGroupsUpdated;
+        }
+
+        private void OnUserGroupsUpdated(IboxUserGroup userGroup)
             {
                 //Sometimes the callback does not abide by my fragment lifecycle and still calls the method
                 if (Activity == null)
@@ -72,9 +76,10 @@ namespace Ibox.Droid
                         ShowErrorDialog(msg);
                     }
 
-                    if (success)
+                    var activity = Activity;
+                    if (success && activity != null)
                     {
-                        Activity.RunOnUiThread(
+                        activity.RunOnUiThread(
                             () => {
                                 // Clearing and refilling run between StartUpdate and FinishUpdate,
                                 // so the pager sees one consistent change.
@@ -88,7 +93,15 @@ namespace Ibox.Droid
                             });
                     }
                 });
-            };
+            }
+
+        public override void OnDestroyView()
+        {
+            if (MyIbox != null)
+            {
+                MyIbox.OnUserGroupsUpdate -= OnUserGroupsUpdated;
+            }
+            base.OnDestroyView();
         }
 
         private void ShowWaitDialog()
