@@ -184,6 +184,7 @@ namespace Ibox.Droid
 			// handle login url
 			if (Parameters.Get<string>("showLogin") != null)
 			{
+				Manager = Dep.Get<IboxDiscoveryManager>("discoverymanager");
 				// ParseInt throws if showLogin is not a decimal integer.
 				Login(Java.Lang.Integer.ParseInt(Parameters.Get<string>("showLogin")));
 				// This return skips storing the manager in Parameters and the tutorial below.
