@@ -129,6 +129,13 @@ namespace Ibox.Droid
 			};
 
 			InnerView.FindViewById<Button> (Resource.Id.EditSceneSaveButton).Click += delegate(object a, EventArgs b) {
+				// Rooms that never loaded leave nothing to pass back or save, so the dialog just
+				// closes.
+				if (SelectedRooms == null) {
+					Dismiss ();
+					return;
+				}
+
 				if (showSaveScenePermanent) {
 					bool saveSceneChecked = InnerView.FindViewById<CheckBox>(Resource.Id.saveScenePermanentCheckBox).Checked;
 					if (! saveSceneChecked) {
