@@ -560,7 +560,7 @@ namespace Ibox.Droid
 				if (success)
 				{
 					// The picture is uploaded only after the user data has been saved; the dialog
-					// closes once the upload succeeds.
+					// closes once the upload has finished.
 					if (ChangedUserIconId != null && ChangedUserIconId.Length > 0)
 					{
 						ActualUser.SetAndUploadImage(
@@ -569,11 +569,11 @@ namespace Ibox.Droid
 							{
 								this.HideWaitDialog();
 
-								// If the upload fails, the dialog stays open and no error message
-								// is shown.
+								// If the upload fails, an error message is shown; the user data is
+								// already saved, so the dialog still closes.
 								if (success2 == false)
 								{
-									return;
+									this.ShowErrorDialog(message2);
 								}
 
 								this.Dismiss();
