@@ -326,7 +326,7 @@ namespace Ibox.Droid
         protected override void OnResume()
         {
             // Set only by OnPause, so the first resume after Initialize does not load twice.
-            if (_ShouldReload)
+            if (_ShouldReload && !(MyBox is DemoIbox))
             {
                 // For portal boxes the next finished page loads the starting page again.
                 CookieRequestExecuted = false;
