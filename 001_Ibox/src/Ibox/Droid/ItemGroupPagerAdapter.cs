@@ -129,7 +129,7 @@ internal class ItemGroupPagerAdapter : PagerAdapter
         if (ScrollData.ShouldAutoScroll && position == MyIbox.selectedOffset)
         {
             ScrollData.ShouldAutoScroll = false;
-            (itemList as ListView).SetSelectionFromTop(ScrollData.index, ScrollData.top);
+            (itemList as ListView)?.SetSelectionFromTop(ScrollData.index, ScrollData.top);
         }
 
         if (ShouldAutoSelect && position == MyIbox.selectedOffset)
@@ -138,18 +138,18 @@ internal class ItemGroupPagerAdapter : PagerAdapter
             ShouldAutoSelect = false;
         }
 
-        // Subscribers of this adapter's events get the list's events directly, with the
-        // AbsListView as sender.
-        itemList.ItemClick += ItemClick;
-        itemList.ItemSelected += ItemSelected;
+        // Subscribers of this adapter's events get the list's events through OnItemClick and
+        // OnItemSelected, with the AbsListView as sender.
+        itemList.ItemClick += OnItemClick;
+        itemList.ItemSelected += OnItemSelected;
 
-        // Under a DragLayer the drag target is set to the page root as a GridView; it is null
-        // unless the page layout's root is a GridView.
+        // Under a DragLayer the drag target is set to the page's item list as a GridView; it is null
+        // unless the item list is a GridView.
         if(container.Parent is DragLayer)
         {
             var dLayer = (container.Parent as DragLayer);
 
-            dLayer.GridView = view as GridView;
+            dLayer.GridView = itemList as GridView;
             dLayer.DragController = new DragController (Activity);
             dLayer.DragController.setDragListener(dLayer);
         }
