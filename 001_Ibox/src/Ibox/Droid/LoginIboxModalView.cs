@@ -103,9 +103,9 @@ namespace Ibox.Droid
 				var txt = Dep.Get<Privovia.Tools.Local>("local").GetTxt("login_connecttoibox");
 				Loading.ShowIndicator(this.Activity as Privovia.IView, ibox != null ? ibox.Name : "", txt, true);
 
-				// Parameters is replaced by p here, so a later Get of "force" or "firstuse" reads
-				// p, which holds neither key.
-				Container.Process("login/perform", Parameters = p);
+				// Parameters is left as it is, so a later Get of "force" or "firstuse" still reads
+				// the set passed to the constructor.
+				Container.Process("login/perform", p);
 				
 			};
 			var ButtonOK = InnerView.FindViewById<Button>(Resource.Id.ButtonOk);
