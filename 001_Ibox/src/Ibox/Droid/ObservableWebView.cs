@@ -53,7 +53,8 @@ namespace Ibox.Droid
 			ScrollChangedEventArgs args = new ScrollChangedEventArgs();
 			args.ContentHeight = Math.Floor (webView.ContentHeight * webView.Scale);
 			args.ScrollHeight = webView.ScrollY;
-			args.PercentScrolled =(int) ((args.ScrollHeight / args.ContentHeight) * 100);
+			double scrollableHeight = args.ContentHeight - webView.Height;
+			args.PercentScrolled = scrollableHeight > 0 ? (int) ((args.ScrollHeight / scrollableHeight) * 100) : 0;
 			return args;
 		}
 	}
