@@ -434,17 +434,23 @@ namespace Ibox.Droid
         }
 
         /// <summary>
-        /// Decoding, rotating and writing run off the UI thread. The returned path is always the
-        /// out file, even if saving failed inside SaveImage.
+        /// Decoding, rotating and writing run off the UI thread. The returned path is the out file,
+        /// even if saving failed inside SaveImage, and null when the image cannot be decoded.
         /// </summary>
         private async Task<string> PreCropAndSaveImageAsync(Uri uri)
         {
             AndHUD.Shared.Show(this);
             Java.IO.File outFile = CreateTempImageFile();
+            bool decoded = true;
 
             await Task.Run(() =>
             {
                 var bitmap = getRotatedBitmap(uri);
+                if (bitmap == null)
+                {
+                    decoded = false;
+                    return;
+                }
                 var h = bitmap.Height;
                 var w = bitmap.Width;
                 // detect display resolution
@@ -496,7 +502,7 @@ namespace Ibox.Droid
                     Log.Debug(TAG, "Caught exception when tyring to dismiss AndHUD");
                 }
             }
-            return outFile.AbsolutePath;
+            return decoded ? outFile.AbsolutePath : null;
         }
 
         private Java.IO.File CreateTempImageFile()
