@@ -134,6 +134,11 @@ namespace Android.Graphics
         public static Bitmap DecodeFile(string pathName, Options opts)
         {
             var bitmap = DecodeFile(pathName);
+            if (opts?.InJustDecodeBounds == true) {
+                opts.OutWidth = bitmap?.Width ?? -1;
+                opts.OutHeight = bitmap?.Height ?? -1;
+                return null;
+            }
             var n = Math.Max(1, opts?.InSampleSize ?? 1);
             return bitmap == null || n == 1 ? bitmap : Bitmap.CreateBitmap(Math.Max(1, bitmap.Width / n), Math.Max(1, bitmap.Height / n), Bitmap.Config.Argb8888);
         }
@@ -141,6 +146,9 @@ namespace Android.Graphics
         public class Options : Java.Lang.Object
         {
             public int InSampleSize { get; set; }
+            public bool InJustDecodeBounds { get; set; }
+            public int OutWidth { get; set; }
+            public int OutHeight { get; set; }
             public bool InScaled { get; set; }
             public bool InDither { get; set; }
             public Bitmap.Config InPreferredConfig { get; set; }

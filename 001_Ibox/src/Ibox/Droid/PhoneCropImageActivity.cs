@@ -16,7 +16,7 @@ using Syvavio.Droid;
 
 namespace Ibox.Droid
 {
-    [Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation)]
+    [Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize)]
 	public class PhoneCropImageActivity : Activity
     {
         public const string EXTRA_IMAGE_PATH = "extra_image_path";
@@ -124,6 +124,15 @@ namespace Ibox.Droid
         {
             if (inPath != null)
             {
+                var boundsOpts = new Android.Graphics.BitmapFactory.Options { InJustDecodeBounds = true };
+                Android.Graphics.BitmapFactory.DecodeFile(inPath, boundsOpts);
+                if (boundsOpts.OutWidth <= 0 || boundsOpts.OutHeight <= 0)
+                {
+                    Log.Error(TAG, "cannot decode image: " + inPath);
+                    Return(Result.Canceled, outPath);
+                    return;
+                }
+
                 AndHUD.Shared.Show(this);
 
                 if (cropDialog != null && cropDialog.IsShowing)
