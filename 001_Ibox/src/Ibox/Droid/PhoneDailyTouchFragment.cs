@@ -299,7 +299,8 @@ namespace Ibox.Droid
 				(this.Activity as PhoneMainActivity)._viewPager.EnableTouchEvents(!isInWheel);
 			}
 
-			if (isInWheel)
+			bool forwardToWheel = handlingWheelTouch;
+			if (forwardToWheel)
 			{
 				Wheel.OnTouchEvent(e);
 			}
@@ -316,7 +317,7 @@ namespace Ibox.Droid
 				(this.Activity as PhoneMainActivity)._viewPager.EnableTouchEvents(true);
 			}
 
-			return isInWheel;
+			return forwardToWheel;
 		}
 
 
