@@ -221,12 +221,12 @@ namespace Ibox.Droid
 		/// <param name="id">Id</param>
 		public async void ChooseIbox(int id)
 		{
-			// An invalid id throws from an async void method, so the caller cannot catch it.
+			// An invalid id is logged and ignored, as nothing can be thrown to the caller here.
 			if (_mergedList.Count <= id || id < 0)
 			{
 				var msg = $"box id: {id} is invalid.";
 				Log.Warn(TAG, msg);
-				throw new Exception(msg);
+				return;
 			}
 			var foundIbox = _mergedList[id];
 			await ChooseIbox(foundIbox);
