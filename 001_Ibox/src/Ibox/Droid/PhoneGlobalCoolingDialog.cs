@@ -54,8 +54,8 @@ namespace Ibox.Droid
             // The checkbox must be found before Configure, since the status callback writes to it.
             _globalCooling = view.FindViewById<CheckBox>(Resource.Id.globalCoolingCheckbox);
 
-            // Subscribes to status updates and requests the current status; this handler is never
-            // unsubscribed.
+            // Subscribes to status updates and requests the current status; this handler is
+            // unsubscribed when the view is destroyed.
             Configure();
             
 			return dialog;
@@ -87,6 +87,12 @@ namespace Ibox.Droid
 			_ibox.OnGlobalCoolingStatusUpdate += OnGlobalCoolingStatusUpdateHandler;
 
 			_ibox.TriggerCoolingStatusUpdate();
+		}
+
+		public override void OnDestroyView()
+		{
+			_ibox.OnGlobalCoolingStatusUpdate -= OnGlobalCoolingStatusUpdateHandler;
+			base.OnDestroyView();
 		}
 
 		private void OnGlobalCoolingStatusUpdateHandler(bool isEnabled)
