@@ -128,10 +128,12 @@ namespace Ibox.Droid {
 			txViewIboxName.Text = item.Id.Label;
 			
 			var droidIboxWithStatus = _manager.GetFoundIbox(item.Id.Value);
-			// A box the manager has not found keeps only its name. Status and button stay as the
-			// recycled view left them.
-			if(droidIboxWithStatus==null)
+			// A box the manager has not found keeps only its name. Status stays as the recycled
+			// view left it, and the button is hidden.
+			if(droidIboxWithStatus==null) {
+				convertView.FindViewById<Button>(Resource.Id.btnLogoutIbox).Visibility = ViewStates.Gone;
 				return convertView;
+			}
 
 			var txViewStatus = convertView.FindViewById<TextView>(Resource.Id.txViewStatus);
 
