@@ -167,8 +167,9 @@ namespace Ibox.Droid
 
 			Android.Util.Log.Debug (TAG, "handle delete: " + deletePos);
 			
-			// deletePos is read when the confirmation runs, so a later click on another row would
-			// change which group is deleted.
+			// The group is taken when the row is clicked, so later list changes or clicks on other
+			// rows do not change which group is deleted.
+			IboxRoomGroup roomGroupToDelete = roomGroups[deletePos];
 			DaldavoDialogs.ShowConfirmationDialog(context, context.GetString(Resource.String.room_edit_remove_roomgroup_body), delegate {
 				ibox.DeleteRoomGroup(delegate(bool success, string msg) {
 					if (success) {					
@@ -179,7 +180,7 @@ namespace Ibox.Droid
 						if (msg != "")
 						  	DaldavoDialogs.ShowErrorDialog(context, msg);
 					}
-				}, roomGroups[deletePos]);
+				}, roomGroupToDelete);
 			});
 		}
 		
