@@ -130,6 +130,12 @@ namespace Ibox.Droid
 			Configure();
 		}
 
+		public override void OnDestroy()
+		{
+			base.OnDestroy();
+			PhoneSelectRoomsActivity.Apply -= HandleRoomsApply;
+		}
+
 		public void HandleRoomClick(object sender, EventArgs e)
 		{
 			AndHUD.Shared.Show(Activity);
@@ -142,9 +148,13 @@ namespace Ibox.Droid
 
 			StartActivity(intent);
 
-			// A new handler is added on every room click and none is ever removed, so after
-			// repeated clicks several handlers run for a single Apply.
-			PhoneSelectRoomsActivity.Apply += (sApply, eApply) =>
+			// One handler per dialog, however often the rooms are picked; it is removed when the
+			// dialog is destroyed.
+			PhoneSelectRoomsActivity.Apply -= HandleRoomsApply;
+			PhoneSelectRoomsActivity.Apply += HandleRoomsApply;
+		}
+
+		private void HandleRoomsApply(object sApply, PhoneSelectRoomsActivity.ApplyEventArgs eApply)
 			{
 				// PermanentAssignment is a static flag that the picker resets in InitView. It
 				// reflects the checkbox state at the moment Apply fires.
@@ -181,8 +191,7 @@ namespace Ibox.Droid
                 }
 
 				RefreshRoomButton();
-			};
-		}
+			}
 
 		public void HandleStopClick(object sender, EventArgs e)
 		{
