@@ -78,6 +78,7 @@ namespace Ibox.Droid
 		{
 			base.OnPause ();
 			_ibox.OnRoomGroupsUpdate -= HandleOnRoomGroupsUpdate;
+			_ibox.OnSubsystemsUpdate -= HandleOnRoomGroupsUpdate;
 		}
 
 		protected override void OnDestroy ()
