@@ -507,6 +507,8 @@ namespace Android.Widget
 
         public virtual int GetItemViewType(int position) => 0;
 
+        public virtual int ViewTypeCount => 1;
+
         public virtual bool IsEnabled(int position) => true;
 
         public void NotifyDataSetChanged() => Changed?.Invoke();

@@ -73,6 +73,11 @@ namespace Ibox.Droid
                 return 1;
             }
 
+            public override int ViewTypeCount
+            {
+                get { return 2; }
+            }
+
             /// <summary>
             /// The list is rebuilt from scratch: header placeholder first, then the response. With
             /// an empty response the list shows only the header.
