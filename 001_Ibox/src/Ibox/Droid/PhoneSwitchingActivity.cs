@@ -106,6 +106,7 @@ namespace Ibox.Droid
             // Kept off until the first switching-time load completes.
             _scheduleSurfaceView.TemperatureSetSwitchEnabled = false;
 
+            _settings.Set(SETTINGS_SCHEDULE_PAUSED_TIMES, "");
             FillSchedules(true);
         }
 			
@@ -532,6 +533,7 @@ namespace Ibox.Droid
                     iboxCachedStartTimes = _scheduleSurfaceView.GetStartTimes (ScheduleSurfaceView.ScheduleParameter.START_TIMES);
                     iboxCachedEndTimes = _scheduleSurfaceView.GetStartTimes (ScheduleSurfaceView.ScheduleParameter.END_TIMES);
                     iboxCachedTypeTimes = _scheduleSurfaceView.GetStartTimes (ScheduleSurfaceView.ScheduleParameter.TYPE_TIMES);
+                    _settings.Set(SETTINGS_SCHEDULE_PAUSED_TIMES, "");
                     pendingWeekdayDuplication = null;
                     // Copied days count as an unsaved change, so cancelling then asks for
                     // confirmation.
