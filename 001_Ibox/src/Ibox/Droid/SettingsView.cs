@@ -166,7 +166,7 @@ namespace Ibox.Droid
 			// Button ids are the enum values, so id 0 is the Profile button; this finds it only if
 			// the grid already exists when Initialize runs.
 			var button = _settingsTable.FindViewById<ImageButton>(0);
-			button.PerformClick();
+			button?.PerformClick();
 
 		}
 
