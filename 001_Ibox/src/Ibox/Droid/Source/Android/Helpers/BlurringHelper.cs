@@ -22,7 +22,8 @@ namespace Ibox.Droid.Source.Android.Helpers
 			}
 			blur = fastBlur ? Fastblur (screenShot, radius) : BlurImage(screenShot,activity,radius);
 			Drawable blurDrawable = new BitmapDrawable(activity.Resources, blur);
-			screenShot.Recycle(); 
+			if (blur != screenShot)
+				screenShot.Recycle(); 
 			return blurDrawable;
 		}
 
