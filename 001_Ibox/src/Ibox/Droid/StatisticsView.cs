@@ -424,7 +424,7 @@ namespace Ibox.Droid
 
             // Handles room group updates. If nothing is checked, the first room of the first
             // non-empty group is preselected; empty groups are left out of the picker.
-            MyIbox.OnRoomGroupsUpdate += (IboxRoomGroup[] IboxRoomGroups) =>
+            void RoomGroupsUpdated(IboxRoomGroup[] IboxRoomGroups)
             {
 
                 if (Activity == null)
@@ -471,6 +471,13 @@ namespace Ibox.Droid
                     roomPager.Adapter.NotifyDataSetChanged();
                     roomPager.Adapter.FinishUpdate(roomPager);
                 });
+            }
+
+            MyIbox.OnRoomGroupsUpdate += RoomGroupsUpdated;
+
+            roomDialog.DismissEvent += (s, e) =>
+            {
+                MyIbox.OnRoomGroupsUpdate -= RoomGroupsUpdated;
             };
 
             // Asks for the groups that the handler above fills in.
@@ -562,7 +569,7 @@ namespace Ibox.Droid
         /// </summary>
         public override void OnDestroy()
         {
-            base.OnStop();
+            base.OnDestroy();
 
             // Demo mode never creates the pager or the live web views, so there is nothing here to
             // release.
