@@ -199,10 +199,10 @@ namespace Ibox.Droid
 		
 		private void ShowErrorDialog (string message)
 		{
-			// Gives the calling thread a Looper so the AlertDialog can be built from a network
-			// callback; Looper.Prepare throws on a thread that already has one.
-			Android.OS.Looper.Prepare ();
-			new AlertDialog.Builder (InnerView.Context).SetTitle (Dep.Get<Local> ("local").GetTxt ("general_error")).SetMessage (message).Show ();
+			// Posts to the UI thread so the AlertDialog can be built from a network callback.
+			this.Activity.RunOnUiThread (delegate {
+				new AlertDialog.Builder (InnerView.Context).SetTitle (Dep.Get<Local> ("local").GetTxt ("general_error")).SetMessage (message).Show ();
+			});
 		}
 	}
 
