@@ -25,7 +25,7 @@ namespace Ibox
 
 		protected Dictionary<int, float> roomDefaultTemperatures;
 
-		protected List<Thermostat> thermostat;
+		protected List<Thermostat> thermostat = new List<Thermostat> ();
 		protected List<Thermometer> thermometer;
 
 		protected bool IsGlobalCoolingEnabled;
