@@ -28,6 +28,8 @@ namespace Ibox.Tests
                 Assert.Equal("controlbox-server", Encoding.UTF8.GetString(request.Buffer));
 
                 void Reply(string json) => box.Send(Encoding.UTF8.GetBytes(json), request.RemoteEndPoint);
+                // A datagram that is no reply is skipped; the replies after it still count.
+                Reply("not a reply");
                 Reply("{\"Service\":\"other-server\",\"Id\":\"2b\",\"Name\":\"Other\",\"Ip\":\"127.0.0.2\",\"Port\":81}");
                 Reply("{\"Service\":\"controlbox-server\",\"Id\":\"1a\",\"Name\":\"Cellar\",\"Ip\":\"127.0.0.1\",\"Port\":8080}");
 

@@ -108,7 +108,7 @@ namespace Ibox {
         }
 
         /// <summary>
-        /// Runs one background receive loop. Any error, including a bad packet, ends the loop and
+        /// Runs one background receive loop. A bad packet is skipped; a socket error ends the loop and
         /// re-arms the flag, so the next StartScan starts a new loop.
         /// </summary>
         private void ReceiveSocketData(Socket socket) {
@@ -165,7 +165,10 @@ namespace Ibox {
                         } else {
                             continue;
                         }
-                    } catch (Exception) {
+                    } catch (Exception ex) {
+                        if (!(ex is SocketException) && !(ex is ObjectDisposedException)) {
+                            continue;
+                        }
                         this.shouldReceiveSocketData = true;
                         break;
                     }
