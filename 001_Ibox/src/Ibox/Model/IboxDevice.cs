@@ -46,8 +46,8 @@ namespace Ibox.Model
         {
             get
             {
-                // user stays null when no cached user matched the id, so reading this then throws.
-                return user.IconId;
+                // user stays null when no cached user matched the id; then no icon id is given.
+                return user != null ? user.IconId : null;
             }
         }
 
