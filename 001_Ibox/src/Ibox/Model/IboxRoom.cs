@@ -297,7 +297,8 @@ namespace Ibox.Model
 			// value.
 			if (TempTimer != null)
 				TempTimer.Dispose();
-			TempTimer = new Timer((state) =>
+			Timer timer = null;
+			TempTimer = timer = new Timer((state) =>
 			{ 
 				try
 			    {
@@ -308,8 +309,8 @@ namespace Ibox.Model
                     callback.Invoke(false, e.Message);
 					// Runs on a timer thread; the callback and notification are called from there,
 					// not the UI thread.
-					TempTimer.Dispose();
-					TempTimer = null;
+					timer.Dispose();
+					Interlocked.CompareExchange(ref TempTimer, null, timer);
 				    return;
 			    }
 			    try
@@ -344,9 +345,8 @@ namespace Ibox.Model
 
 			        MyIbox.TriggerRoomGroupsUpdate(true);
 			        callback(true, "");
-			        if (TempTimer != null)
-			            TempTimer.Dispose();
-			        TempTimer = null;
+			        timer.Dispose();
+			        Interlocked.CompareExchange(ref TempTimer, null, timer);
 			    }
 			    catch(Exception)
 			    {
