@@ -169,22 +169,32 @@ namespace Ibox
         {
             if (!(_ibox is PortalIbox))
             {
-                // This is a synchronous API call made while OnCreate is still running.
-                var response = _ibox.Api.GetGatewayConfiguration();
-                if (!response.Success)
+                // The API call runs on a background thread; its result is handled on the UI thread.
+                System.Threading.Tasks.Task.Run(() =>
                 {
-                    HandleOnError(this.Resources.GetText(Resource.String.native_interface_connection_error));
-                    return;
-                }
-                if (response.gateway == null)
-                {
-                    HandleOnError(this.Resources.GetText(Resource.String.gateway_missing_configuration_from_server_error_message));
-                    return;
-                }
+                    var response = _ibox.Api.GetGatewayConfiguration();
+                    RunOnUiThread(() =>
+                    {
+                        if (_customWebView == null)
+                        {
+                            return;
+                        }
+                        if (!response.Success)
+                        {
+                            HandleOnError(this.Resources.GetText(Resource.String.native_interface_connection_error));
+                            return;
+                        }
+                        if (response.gateway == null)
+                        {
+                            HandleOnError(this.Resources.GetText(Resource.String.gateway_missing_configuration_from_server_error_message));
+                            return;
+                        }
 
-                // Plain http to the reported address. This works only when the gateway is
-                // reachable on the local network, so portal boxes are refused in the else branch.
-                _customWebView.LoadUrl("http://" + response.gateway.address + "?appmode=true", headers);
+                        // Plain http to the reported address. This works only when the gateway is
+                        // reachable on the local network, so portal boxes are refused in the else branch.
+                        _customWebView.LoadUrl("http://" + response.gateway.address + "?appmode=true", headers);
+                    });
+                });
             }
             else
             {
@@ -258,7 +268,7 @@ namespace Ibox
         {
 
             // The reload happens after any pause, including the one caused by the error dialog.
-            if (_shouldReload)
+            if (_shouldReload && !(_ibox is DemoIbox))
             {
                 AndHUD.Shared.Show(this, null);
                 InitializeWebView();
