@@ -157,16 +157,20 @@ namespace Ibox
             showSelectRoomsActivity.PutExtra("showLoadingSpinner", false);
             this.StartActivity(showSelectRoomsActivity);           
             
-            PhoneSelectRoomsActivity.Apply += delegate (object sApply, PhoneSelectRoomsActivity.ApplyEventArgs eApply) {
-                RoomIDs = new List<int>(eApply.Ids);
-                eApply.Activity.Finish();
+            PhoneSelectRoomsActivity.Apply -= OnRoomsApplied;
+            PhoneSelectRoomsActivity.Apply += OnRoomsApplied;
+        }
 
-                // Hide every webview at first
-                HideWebViews();
+        private void OnRoomsApplied(object sApply, PhoneSelectRoomsActivity.ApplyEventArgs eApply)
+        {
+            RoomIDs = new List<int>(eApply.Ids);
+            eApply.Activity.Finish();
 
-                // Then reload
-                InitializePage();
-            };
+            // Hide every webview at first
+            HideWebViews();
+
+            // Then reload
+            InitializePage();
         }
 
         /// <summary>
@@ -340,6 +344,7 @@ namespace Ibox
         protected override void OnDestroy()
         {
             base.OnDestroy();
+            PhoneSelectRoomsActivity.Apply -= OnRoomsApplied;
                     
             // If we don't destroy the pager, the views seem to stay around and somehow add their events over and over again
             if (!(_ibox is DemoIbox))
