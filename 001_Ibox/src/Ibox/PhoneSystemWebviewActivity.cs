@@ -316,7 +316,7 @@ namespace Ibox
         protected override void OnResume()
         {
 
-            if (_shouldReload)
+            if (_shouldReload && !(_ibox is DemoIbox))
             {
                 AndHUD.Shared.Show(this, null);
                 _cookieRequestExecuted = false;
