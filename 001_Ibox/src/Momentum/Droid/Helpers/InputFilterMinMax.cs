@@ -28,7 +28,7 @@ namespace Momentum.Droid.Helpers
                 // Non-numbers, including an empty field, are rejected; returning null accepts the
                 // edit.
                 int input = Integer.ParseInt(q);
-                if (isInRange(Min, Max, input))
+                if (isInRange(Min, Max, input) || canReachRange(input))
                     return null;
             }
             catch (NumberFormatException) { }
@@ -40,6 +40,21 @@ namespace Momentum.Droid.Helpers
         {
             // Min and Max may be given in either order.
             return b > a ? c >= a && c <= b : c >= b && c <= a;
+        }
+
+        // True when more digits typed after c could still give a value within the range.
+        private bool canReachRange(int c)
+        {
+            if (c <= 0)
+                return false;
+            long lo = System.Math.Min(Min, Max);
+            long hi = System.Math.Max(Min, Max);
+            for (long v = (long)c * 10, span = 9; v <= hi; v *= 10, span = span * 10 + 9)
+            {
+                if (v + span >= lo)
+                    return true;
+            }
+            return false;
         }
     }
 }
