@@ -85,13 +85,15 @@ namespace Privovia.Droid.Tools
                         return;
 
                 // Dismiss can throw when the activity's window is already gone; the references are
-                // then kept.
+                // then dropped anyway.
                 try {
                     Dia.Dismiss();
                     Dia = null;
                     DiaView = null;
                 } catch (Java.Lang.IllegalArgumentException e) {
                     e.PrintStackTrace ();
+                    Dia = null;
+                    DiaView = null;
                 }
             });
 
