@@ -158,6 +158,8 @@ namespace Android.Support.V4.App
                 OnDismiss(Dialog);
         }
 
+        public void DismissAllowingStateLoss() => Dismiss();
+
         internal void CreateDialog()
         {
             if (!ShowsDialog)

@@ -31,9 +31,11 @@ namespace Privovia.Droid.Tools
 
             public override Dialog OnCreateDialog(Bundle savedState)
             {
-                // Without a callback no dialog is created.
-                if (Callback == null)
-                    return null;
+                // Without a callback the fragment closes itself and no picker is shown.
+                if (Callback == null) {
+                    DismissAllowingStateLoss ();
+                    return base.OnCreateDialog (savedState);
+                }
 
                 // Android months count from 0, .NET months from 1, hence the minus one here and
                 // the plus one in OnDateSet.
