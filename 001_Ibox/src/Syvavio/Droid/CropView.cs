@@ -91,6 +91,7 @@ namespace Syvavio.Droid
 		public void SetBitmap (Bitmap b)
 		{
 			bitmap = b;
+			originalBitmap = null;
 		}
 
 		public void SetIsHeader(bool b)
@@ -135,8 +136,15 @@ namespace Syvavio.Droid
 			{
 				// The unscaled picture is kept because GetCrop cuts from it, not from the scaled
 				// copy.
-				originalBitmap = bitmap;
-				bitmap = Bitmap.CreateScaledBitmap(bitmap, w, height, true);
+				if (_DrawThread != null)
+				{
+					_DrawThread.SetRunning(false);
+					_DrawThread.Join();
+					_DrawThread = null;
+				}
+				if (originalBitmap == null)
+					originalBitmap = bitmap;
+				bitmap = Bitmap.CreateScaledBitmap(originalBitmap, w, height, true);
 				_DrawThread = new DrawThread(holder, this);
 				_DrawThread.SetRunning(true);
 				_DrawThread.Start();
@@ -349,7 +357,7 @@ namespace Syvavio.Droid
 			ISurfaceHolder _Holder;
 			CropView OuterClass;
 			Paint paint;
-			bool isRunning;
+			volatile bool isRunning;
 
 			public DrawThread (ISurfaceHolder holder, CropView Outer)
 			{
