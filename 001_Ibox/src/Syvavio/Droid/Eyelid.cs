@@ -133,7 +133,7 @@ namespace Syvavio.Droid
                         }
                         else
                         {
-                                for (var ii = segments + 10; ii > 0; ii--)
+                                for (var ii = segments; ii >= 0; ii--)
                                 {
                                         vertices.Add(_x + (float)(_x * Math.Cos(angle_stop - ii * increment)));
                                         vertices.Add(_y + (float)(_x * Math.Sin(angle_stop - ii * increment)));
