@@ -150,10 +150,12 @@ namespace Syvavio.Droid
 		public void ResetFade(){
 			// Each call creates a new timer that raises alpha by 0.05 every 70 ms, so a full fade
 			// from 0 to 1 takes about 1.4 s.
+			if (FadeTimer != null)
+				FadeTimer.Dispose ();
 			FadeTimer = new System.Timers.Timer (70);
 			FadeTimer.Elapsed += new ElapsedEventHandler ((object sender, ElapsedEventArgs e) => {
 				if (FadeAlpha + 0.05f >= originalFadeAlpha) {
-					FadeTimer.Stop();
+					((System.Timers.Timer)sender).Stop();
 					FadeAlpha = originalFadeAlpha;
 					return;
 				}
@@ -419,7 +421,7 @@ namespace Syvavio.Droid
 				return false;
 			}
 
-			if (!isPositionInWheel(e.GetX(), e.GetY())) {
+			if (!isPositionInWheel(e.GetX(), e.GetY()) && e.Action != MotionEventActions.Up) {
 				Android.Util.Log.Debug("GLWheel", "touched outside wheel. ignoring.");
 				return false;
 			}
@@ -429,9 +431,9 @@ namespace Syvavio.Droid
 			System.Drawing.PointF Center = new System.Drawing.PointF(Width / 2f, Height / 2f);
 			System.Drawing.PointF TouchPosition = new System.Drawing.PointF(e.GetX(), e.GetY());
 
-			// Touches within 30 pixels of the centre are consumed but ignored, because the angle
+			// Touches other than a release within 30 pixels of the centre are consumed but ignored, because the angle
 			// is unstable there.
-			if (Math.Pow(TouchPosition.X - Center.X,2) + Math.Pow(TouchPosition.Y - Center.Y,2) < 900) {
+			if (Math.Pow(TouchPosition.X - Center.X,2) + Math.Pow(TouchPosition.Y - Center.Y,2) < 900 && e.Action != MotionEventActions.Up) {
 				return true;
 			}
 
@@ -531,6 +533,7 @@ namespace Syvavio.Droid
 			};
 			// Draw order follows list order, and the depths rise from 0 to 1 so later layers stay
 			// on top under the LEQUAL depth test.
+			shapes.Clear();
 			shapes.Add(new StaticBackground(Context, midX, midY, shortEdge, shortEdge, 0, gl, imgcache.ImageForCacheID(Image_thermoskala_off, scale, "", 1))); //thermoskala off
 			eyelidHeating = new Eyelid(Context, midX, midY, shortEdge, shortEdge, 0.2f, gl, imgcache.ImageForCacheID(Image_thermoskala_on, scale, "scale", 1), imgcache.ImageForCacheID(Image_thermoskala_blur, scale, "scale", 1), true); //thermoskala on
             eyelidCooling = new Eyelid(Context, midX, midY, shortEdge, shortEdge, 0.2f, gl, imgcache.ImageForCacheID(Image_thermoskala_on_cooling, scale, "scale", 1), imgcache.ImageForCacheID(Image_thermoskala_cooling_blur, scale, "scale", 1), false); //thermoskala on cooling
