@@ -58,8 +58,8 @@ namespace Syvavio.Droid
 
 			// When the extra is absent, the tutorial opens at Discovery. An unknown name makes
 			// Enum.Parse throw.
-			var extra = Intent.Extras.GetString(EXTRA_TUTORIAL_START,
-				PhoneTutorialCategory.Discovery.ToString());
+			var extra = Intent.GetStringExtra(EXTRA_TUTORIAL_START)
+				?? PhoneTutorialCategory.Discovery.ToString();
 
 			Log.Debug(TAG, "starting tutorial: " + extra);
 			_tutorialToShow = (PhoneTutorialCategory) Enum.Parse(typeof(PhoneTutorialCategory), extra);
