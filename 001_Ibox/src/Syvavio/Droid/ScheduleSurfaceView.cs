@@ -1017,7 +1017,7 @@ namespace Syvavio.Droid
 											View.scrollDelta = lastScroll + View.TouchCoordinates.Y - ScrollBeginPos;
 										}
 									}
-									else if(View.TemperatureSetSwitchEnabled && View.Intention == ScheduleSurfaceView.TouchIntention.Unknown)
+									else if(View.TemperatureSetSwitchEnabled && View.Intention == ScheduleSurfaceView.TouchIntention.Unknown && View.TouchedSchedule != -1)
 									{
 										//long pressed
 										var now = DateTime.Now;
