@@ -822,6 +822,18 @@ namespace Javax.Jmdns.Impl {
 		// Metadata.xml XPath class reference: path="/api/package[@name='javax.jmdns.impl']/class[@name='DNSRecord.IPv4Address']"
 		[Register ("javax/jmdns/impl/DNSRecord$IPv4Address", DoNotGenerateAcw=true)]
 		public class IPv4Address : Address {
+			internal new static IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("javax/jmdns/impl/DNSRecord$IPv4Address", ref java_class_handle);
+				}
+			}
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+			protected override global::System.Type ThresholdType {
+				get { return typeof (IPv4Address); }
+			}
 
 			/// <summary>
 			/// Only an activation constructor is bound here, so a managed IPv4Address is made only
@@ -837,6 +849,18 @@ namespace Javax.Jmdns.Impl {
 		// Metadata.xml XPath class reference: path="/api/package[@name='javax.jmdns.impl']/class[@name='DNSRecord.IPv6Address']"
 		[Register ("javax/jmdns/impl/DNSRecord$IPv6Address", DoNotGenerateAcw=true)]
 		public class IPv6Address : Address {
+			internal new static IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("javax/jmdns/impl/DNSRecord$IPv6Address", ref java_class_handle);
+				}
+			}
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+			protected override global::System.Type ThresholdType {
+				get { return typeof (IPv6Address); }
+			}
 
 			/// <summary>
 			/// Only an activation constructor is bound here, so a managed IPv6Address is made only
