@@ -492,13 +492,13 @@ namespace Ibox.Droid
 		{
 			// Rounds to the nearest half degree and splits it at the point, e.g. 21.3 -> 21.5 ->
 			// "21" and "5"; 21.2 -> 21.0 -> "21" and "0".
-			float floored = float.Parse(string.Format("{0:F1}", (Math.Round(temperature * 2) / 2))); // Round the the nearest half
-			var decimals = Math.Floor(floored);
-			var after = Math.Floor((floored - decimals) * 10);
+			float rounded = float.Parse(string.Format("{0:F1}", (Math.Round(temperature * 2) / 2))); // Round the the nearest half
+			var wholeValue = Math.Floor(rounded);
+			var decimalValue = Math.Floor((rounded - wholeValue) * 10);
 
 			// The separator comes from resources, so it follows the locale and does not come from
 			// the number format.
-			return Html.FromHtml("<b>" + decimals.ToString() + "</b>" + Resources.GetString(Resource.String.Comma) + "<small>" + after.ToString() + "</small>°");
+			return Html.FromHtml("<b>" + wholeValue.ToString() + "</b>" + Resources.GetString(Resource.String.Comma) + "<small>" + decimalValue.ToString() + "</small>°");
 		}
 
 		private void RoomPagerInit()

@@ -13,7 +13,7 @@ namespace Ibox.Droid
     public class DevicesView : Privovia.Droid.Fragment
     {
         private GenericIbox MyIbox;
-        private ViewPager UserPager;
+        private ViewPager DevicePager;
         private readonly String TAG = typeof(DevicesView).Name;
 
         private JavaList<IboxItemGroup> Groups;
@@ -36,22 +36,22 @@ namespace Ibox.Droid
 
         protected void PagerInit()
         {
-            this.UserPager = View.FindViewById<ViewPager>(Resource.Id.pager);
-            var usersAdapter = new ItemGroupPagerAdapter(Activity, Resource.Layout.Grouplist, Resource.Layout.DeviceListItem, Groups);
+            this.DevicePager = View.FindViewById<ViewPager>(Resource.Id.pager);
+            var devicesAdapter = new ItemGroupPagerAdapter(Activity, Resource.Layout.Grouplist, Resource.Layout.DeviceListItem, Groups);
 
-            usersAdapter.ItemClick += (sender, e) => 
+            devicesAdapter.ItemClick += (sender, e) => 
             {
                 // The devices are read from the current page's group by the clicked position.
-                OnDeviceSelected(usersAdapter.GroupList[UserPager.CurrentItem].Item[e.Position]);
+                OnDeviceSelected(devicesAdapter.GroupList[DevicePager.CurrentItem].Item[e.Position]);
             };
 
-            this.UserPager.Adapter = usersAdapter;
+            this.DevicePager.Adapter = devicesAdapter;
 			// The view must already be attached and laid out; before layout the width is 0 and the
 			// margin comes out negative.
 			int barwidth = ((int)(View.Parent as View).Width  - global::Source.Android.Helpers.AndroidMath.DpToPx(Activity, 550)) / 2;
 			int ArrowWidth = global::Source.Android.Helpers.AndroidMath.PercentToPx (Activity, 0.30f) - global::Source.Android.Helpers.AndroidMath.DpToPx (Activity, 176);
 			ArrowWidth /= 2;
-			(UserPager.LayoutParameters as Android.Widget.LinearLayout.LayoutParams).LeftMargin = barwidth - ArrowWidth;
+			(DevicePager.LayoutParameters as Android.Widget.LinearLayout.LayoutParams).LeftMargin = barwidth - ArrowWidth;
 
             // The subscription is removed again when the view is destroyed.
             MyIbox.OnUserGroupsUpdate -= OnUserGroupsUpdated;
@@ -83,13 +83,13 @@ namespace Ibox.Droid
                             () => {
                                 // Clearing and refilling run between StartUpdate and FinishUpdate,
                                 // so the pager sees one consistent change.
-                                UserPager.Adapter.StartUpdate(UserPager);
+                                DevicePager.Adapter.StartUpdate(DevicePager);
                                 Groups.Clear();
                                 // All devices form a single untitled group, so the pager has one
                                 // page.
                                 Groups.Add(new IboxItemGroup(Dep, MyIbox, "", devices));
-                                UserPager.Adapter.NotifyDataSetChanged();
-                                UserPager.Adapter.FinishUpdate(UserPager);
+                                DevicePager.Adapter.NotifyDataSetChanged();
+                                DevicePager.Adapter.FinishUpdate(DevicePager);
                             });
                     }
                 });

@@ -134,11 +134,11 @@ namespace Ibox.Droid
 
 					new ImageChooseDialog(null, (key, newIconId) =>
 					{
-						var container = InnerView.FindViewById<ImageView>(Resource.Id.edituser_icon);
+						var icon = InnerView.FindViewById<ImageView>(Resource.Id.edituser_icon);
 
 						var _bitmap = Dep.Get<AndroidIboxImageCache>("imagecache").ImageForCacheID(newIconId, ImageHelper.ResizeLandscapeIcon, "resize", 1f);
 
-						container.SetImageBitmap(ImageHelper.GetDaldavoIconBitmap(_bitmap));
+						icon.SetImageBitmap(ImageHelper.GetDaldavoIconBitmap(_bitmap));
 
 						// The new picture is only shown here; it is uploaded in OnSave, and only
 						// after the user data has been saved.
@@ -293,8 +293,8 @@ namespace Ibox.Droid
 
 				// determine action
 				var items = group.Item;
-				bool clearGroup = false;
-				var grouIds = items.Select(
+				bool selectAll = false;
+				var groupIds = items.Select(
 						v =>
 						{
 							return v.Id;
@@ -304,15 +304,15 @@ namespace Ibox.Droid
 
 				// If every room of the group is already checked, the tap clears the group;
 				// otherwise it checks all of them.
-				if (adapter.CheckedIds.Intersect(grouIds).Count() == items.Count())
+				if (adapter.CheckedIds.Intersect(groupIds).Count() == items.Count())
 				{
 					// clear
-					clearGroup = false;
+					selectAll = false;
 				}
 				else
 				{
 					// select all
-					clearGroup = true;
+					selectAll = true;
 				}
 
 
@@ -326,13 +326,13 @@ namespace Ibox.Droid
 					var v = view.Adapter.GetView(i, null, null) as CheckableLayout;
 					int itemId = (view.Adapter as ItemGroupAdapter)[i].Id;
 
-					if (v.Checked == true && clearGroup == false)
+					if (v.Checked == true && selectAll == false)
 					{
 						// not selected; must not be
 						v.Toggle();
 						adapter.CheckedIds.Remove(itemId);
 					}
-					else if (v.Checked == false && clearGroup == true)
+					else if (v.Checked == false && selectAll == true)
 					{
 						//selected; must be
 						v.Toggle();
@@ -460,9 +460,9 @@ namespace Ibox.Droid
 
 			if (image != null)
 			{
-				var _bitmap = Dep.Get<AndroidIboxImageCache>("imagecache");
+				var imageCache = Dep.Get<AndroidIboxImageCache>("imagecache");
 
-				image.SetImageBitmap(_bitmap.ImageForCacheID(ActualUser.IconId, ImageHelper.GetDaldavoIconBitmap, "rounded", 1f));
+				image.SetImageBitmap(imageCache.ImageForCacheID(ActualUser.IconId, ImageHelper.GetDaldavoIconBitmap, "rounded", 1f));
             }
 
 			// If the user's role text is not in the list, GetPosition returns -1.
@@ -532,9 +532,9 @@ namespace Ibox.Droid
 
 
 			var salutation = (salutationSpinner.Adapter.GetItem(salutationSpinner.SelectedItemPosition)).ToString();
-			var young = Dep.Get<Local>("local");
+			var localisation = Dep.Get<Local>("local");
 			// Any salutation other than Mr is stored as Mrs.
-			switch (salutation == young.GetTxt("edituser_mr"))
+			switch (salutation == localisation.GetTxt("edituser_mr"))
 			{
 				case true:
 					ActualUser.Salutation = IboxUser.Salutations.Mr;

@@ -68,11 +68,11 @@ namespace Ibox.Droid
                     }
                     // Handlers read Items[position] when clicked, not when built, so a replaced
                     // Items array changes which box they act on.
-                    EventHandler deleteAct2 = delegate
+                    EventHandler logoutAct = delegate
                     {
                         LogoutAction.Invoke(Items[position].Value);
                     };
-                    EventHandler deleteAct = delegate
+                    EventHandler forgetAct = delegate
                     {
                         ForgetAction.Invoke(Items[position].Value);
                     };
@@ -84,15 +84,15 @@ namespace Ibox.Droid
                         {
                             btn.Visibility = ViewStates.Visible;
                             btn.SetBackgroundResource(Resource.Drawable.cross);
-                            btn.Click += deleteAct;
-                            deleteEventHandlers.Add(deleteAct);
+                            btn.Click += forgetAct;
+                            deleteEventHandlers.Add(forgetAct);
                         }
                         else
                         {
                             btn.Visibility = ViewStates.Visible;
                             btn.SetBackgroundResource(Resource.Drawable.trash);
-                            btn.Click += deleteAct2;
-                            deleteEventHandlers.Add(deleteAct2);
+                            btn.Click += logoutAct;
+                            deleteEventHandlers.Add(logoutAct);
                         }
                     }
                     else
@@ -103,8 +103,8 @@ namespace Ibox.Droid
                         {
                             btn.Visibility = ViewStates.Visible;
                             btn.SetBackgroundResource(Resource.Drawable.trash);
-                            btn.Click += deleteAct2;
-                            deleteEventHandlers.Add(deleteAct2);
+                            btn.Click += logoutAct;
+                            deleteEventHandlers.Add(logoutAct);
                         }
                         else
                         {

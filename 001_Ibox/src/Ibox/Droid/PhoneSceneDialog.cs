@@ -228,9 +228,9 @@ namespace Ibox.Droid
 			float duration = (float)_seekbar.Progress / _seekbar.Max;
 			string durationString = _sceneItem.Scene.GetReadableValue(duration, true);
 			int durationInt;
-			// The name is misleading: this is true whenever the unrounded readable value parses as
-			// an integer. The zero check is done separately with durationInt.
-			bool valueIsZero = int.TryParse(_sceneItem.Scene.GetReadableValue(duration, false), out durationInt);
+			// True whenever the unrounded readable value parses as an integer. The zero check is
+			// done separately with durationInt.
+			bool isWholeNumber = int.TryParse(_sceneItem.Scene.GetReadableValue(duration, false), out durationInt);
 
 			// Until the user drags, the text uses the unrounded formatting. After the first drag
 			// it switches to the rounded string.
@@ -242,7 +242,7 @@ namespace Ibox.Droid
 			{
 				// A user-picked value that reads as "0" snaps the bar to 0, and that disables the
 				// action button.
-				if (valueIsZero && durationInt == 0)
+				if (isWholeNumber && durationInt == 0)
 				{
 					_seekbar.Progress = 0;
 				}

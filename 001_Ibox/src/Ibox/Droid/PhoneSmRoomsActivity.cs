@@ -128,8 +128,8 @@ namespace Ibox.Droid
 		void HandleRoomItemClick (object sender, AdapterView.ItemClickEventArgs e)
 		{		
 			var listView = sender as ListView;
-			var item = listView.Adapter as PhoneRoomAdapter;
-			var roomItem = (item.GetItemAtPosition(e.Position) as RoomItem);
+			var roomAdapter = listView.Adapter as PhoneRoomAdapter;
+			var roomItem = (roomAdapter.GetItemAtPosition(e.Position) as RoomItem);
 
 			// Section header rows are not rooms, so tapping them does nothing.
 			if (roomItem.Section) {

@@ -138,8 +138,8 @@ namespace Ibox.Droid
                 if (position == 0)
                 {
 
-                    TextView valueView = convertView.FindViewById<TextView>(Resource.Id.systeminformation_itemheader);
-                    valueView.Text = parent.Resources.GetString(Resource.String.phonesysteminformation_systeminformationheader);
+                    TextView headerView = convertView.FindViewById<TextView>(Resource.Id.systeminformation_itemheader);
+                    headerView.Text = parent.Resources.GetString(Resource.String.phonesysteminformation_systeminformationheader);
 
                 }
                 else

@@ -33,12 +33,12 @@ namespace Ibox.Droid
                     // The payload is a data URI, so the Base64 part is taken after the first
                     // comma; data without a comma throws here.
                     var imageBytes = Android.Util.Base64.Decode(obj.Data.Split(',')[1], Android.Util.Base64Flags.Default);
-                    var decodedByte = Android.Graphics.BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+                    var qrBitmap = Android.Graphics.BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
 
 					// The callback may run off the UI thread, so view updates and the HUD
 					// dismissal are posted back to it.
 					RunOnUiThread(() => {
-						FindViewById<Android.Widget.ImageView>(Resource.Id.qrcode).SetImageBitmap(decodedByte);
+						FindViewById<Android.Widget.ImageView>(Resource.Id.qrcode).SetImageBitmap(qrBitmap);
 						FindViewById(Resource.Id.linearlayout).Invalidate();
 						AndHUD.Shared.Dismiss(this);
 					});

@@ -400,15 +400,15 @@ namespace Ibox.Droid
                     });
             };
 
-            var showWeekIntent = new Intent(this, typeof(PhoneSelectRoomsActivity));
-            showWeekIntent.PutExtra("TITLE", Resources.GetString(Resource.String.copyTo));
-            showWeekIntent.PutExtra("COPY_ROOM", true);
-            showWeekIntent.PutExtra("EXCLUDE_ROOM_ID", _currentRoom.Id);
-            showWeekIntent.PutExtra("orientation_landscape_Key", true);
+            var selectRoomsIntent = new Intent(this, typeof(PhoneSelectRoomsActivity));
+            selectRoomsIntent.PutExtra("TITLE", Resources.GetString(Resource.String.copyTo));
+            selectRoomsIntent.PutExtra("COPY_ROOM", true);
+            selectRoomsIntent.PutExtra("EXCLUDE_ROOM_ID", _currentRoom.Id);
+            selectRoomsIntent.PutExtra("orientation_landscape_Key", true);
 
             // The view is paused before the next screen starts, so OnPause skips serializing it.
             _scheduleSurfaceView.Pause();
-            StartActivity(showWeekIntent);
+            StartActivity(selectRoomsIntent);
         }
         void HandleWeekdayDuplication(int weekdaySrc)
         {

@@ -27,10 +27,10 @@ namespace Ibox.Droid
         /// Shows the progress overlay and at once hands over to Present, which dismisses it again,
         /// so the overlay is only on screen for a moment.
         /// </summary>
-        public void Show(Context context, String weatherInformation)
+        public void Show(Context context, String systemInformation)
         {
             AndHUD.Shared.Show(context);
-            Present(context, weatherInformation);
+            Present(context, systemInformation);
         }
 
         /// <summary>

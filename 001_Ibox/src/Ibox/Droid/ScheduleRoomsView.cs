@@ -63,12 +63,12 @@ namespace Ibox.Droid
 
 			((LinearLayout.LayoutParams) RoomPager.LayoutParameters).LeftMargin = left;
 
-			var countainer = View.FindViewById<CirclePageIndicator>(Resource.Id.PagRoomsIndicator);
+			var indicator = View.FindViewById<CirclePageIndicator>(Resource.Id.PagRoomsIndicator);
 
 			var rightmar = AndroidMath.PercentToPx(Activity, 0.223f);
-			((LinearLayout.LayoutParams)countainer.LayoutParameters).LeftMargin = rightmar;
-			countainer.SetViewPager(RoomPager);
-			countainer.Visibility = ViewStates.Visible;
+			((LinearLayout.LayoutParams)indicator.LayoutParameters).LeftMargin = rightmar;
+			indicator.SetViewPager(RoomPager);
+			indicator.Visibility = ViewStates.Visible;
 
 			roomsAdapter.ItemClick += (sender, e) =>
 			{
@@ -98,20 +98,20 @@ namespace Ibox.Droid
 
 				Groups.Clear();
 
-				foreach (var room in IboxRoomGroups)
+				foreach (var group in IboxRoomGroups)
 				{
 					// Rooms without items are left out, so the pager never shows an empty page.
-					if (room.Item.Length == 0)
+					if (group.Item.Length == 0)
 						continue;
-					Groups.Add(room);
+					Groups.Add(group);
 				}
 
 			RoomPager.Adapter.NotifyDataSetChanged();
 				RoomPager.Adapter.FinishUpdate(RoomPager);
-				var countainer = View.FindViewById<CirclePageIndicator>(Resource.Id.PagRoomsIndicator);
+				var indicator = View.FindViewById<CirclePageIndicator>(Resource.Id.PagRoomsIndicator);
 				// The indicator has to be told when the page count changes after the list is
 				// refilled.
-				countainer.UpdatePageSize();
+				indicator.UpdatePageSize();
 
 			});
 		}

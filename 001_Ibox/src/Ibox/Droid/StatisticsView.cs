@@ -124,10 +124,10 @@ namespace Ibox.Droid
         protected void DemoPagerInit()
         {
             pager = View.FindViewById(Resource.Id.mypager).JavaCast<ViewPager>();
-            var linearLayout = View.FindViewById<RelativeLayout>(Resource.Id.RelativeAig);
+            var relativeLayout = View.FindViewById<RelativeLayout>(Resource.Id.RelativeAig);
 
             // The pager is taken out of the layout and a single plain web view takes its place.
-            linearLayout.RemoveView(pager);
+            relativeLayout.RemoveView(pager);
 
             var w = new WebView(Activity);
             w.LayoutParameters = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.MatchParent, RelativeLayout.LayoutParams.MatchParent);
@@ -138,12 +138,12 @@ namespace Ibox.Droid
             w.Settings.CacheMode = CacheModes.NoCache;
             w.Settings.DefaultZoom = WebSettings.ZoomDensity.Close;
 
-            linearLayout.AddView(w);
+            relativeLayout.AddView(w);
 
-            string webUrl = "";
+            string html = "";
             using (StreamReader sr = new StreamReader(Resources.Assets.Open("Html/Statistics.html")))
             {
-                webUrl = sr.ReadToEnd();
+                html = sr.ReadToEnd();
             }
 
             // The base URL only supplies the origin and the language and skin query values for the
@@ -153,7 +153,7 @@ namespace Ibox.Droid
             url = url.Replace("{skin_key}", "flat_white");
 
             w.LoadDataWithBaseURL(url,
-                                  webUrl,
+                                  html,
                                   "text/html",
                                   "UTF-8",
                                   "");

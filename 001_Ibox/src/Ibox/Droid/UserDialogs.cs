@@ -69,11 +69,11 @@ namespace Ibox.Droid
 			}
 
 			var pwTF = InnerView.FindViewById<EditText> (Resource.Id.PwTextFieldDialog);
-			var pwConfurimTF = InnerView.FindViewById<EditText> (Resource.Id.confirmPwTextFieldDialog);
+			var pwConfirmTF = InnerView.FindViewById<EditText> (Resource.Id.confirmPwTextFieldDialog);
 			
 			// The match check runs first, so two different short entries report the mismatch, not
 			// the length.
-			if (pwTF.Text != pwConfurimTF.Text) {
+			if (pwTF.Text != pwConfirmTF.Text) {
 				ShowErrorDialog (Resources.GetString (Resource.String.password_different_error));
 				return;
 
@@ -161,12 +161,12 @@ namespace Ibox.Droid
 		private void FillWithUserData ()
 		{
 			var editUserNameTF = InnerView.FindViewById<TextView> (Resource.Id.EditDeviceNameTextFieldDialog);
-			var editUserEmailTF = InnerView.FindViewById<TextView> (Resource.Id.EditDevicePhonenumberTextFieldDialog);
+			var deviceNameTF = InnerView.FindViewById<TextView> (Resource.Id.EditDevicePhonenumberTextFieldDialog);
 			var editUserPhotoView = InnerView.FindViewById<ImageView> (Resource.Id.EditDevicePhotoView);
 
 			// Owner name and device name come from ActualDevice; a device with no user fails here.
 			editUserNameTF.Text = ActualDevice.user.Firstname + " " + ActualDevice.user.Lastname;
-			editUserEmailTF.Text = ActualDevice.DeviceName;
+			deviceNameTF.Text = ActualDevice.DeviceName;
 			var cache = Dep.Get<AndroidIboxImageCache> ("imagecache");
 			editUserPhotoView.SetImageBitmap (cache.ImageForCacheID (ActualDevice.IconId, ImageHelper.GetDaldavoIconBitmap, "icon", 1f));
 		}
