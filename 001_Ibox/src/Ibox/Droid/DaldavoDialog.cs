@@ -94,8 +94,8 @@ namespace Ibox.Droid
             ButtonLeft = (Button)FindViewById(Resource.Id.dialog_buttonleft);
             ButtonMid = (Button)FindViewById(Resource.Id.dialog_buttonmid);
             ButtonRight = (Button)FindViewById(Resource.Id.dialog_buttonright);
-            TitleDivider = (View)FindViewById(Resource.Id.dialog_titledivider);
-            ButtonBarDivider = (View)FindViewById(Resource.Id.dialog_buttonbardivider);
+            TitleDivider = FindViewById(Resource.Id.dialog_titledivider);
+            ButtonBarDivider = FindViewById(Resource.Id.dialog_buttonbardivider);
 
             SetCancelable(true);
 

@@ -66,14 +66,14 @@ namespace Ibox.Droid
 
 			// The group holds exactly two slots, filled below; the Ids drive the switch in
 			// OnSelected.
-			IboxItemGroup bgroup = new IboxItemGroup (Dep, MyIbox as GenericIbox, "", new IboxItem[2]);
+			IboxItemGroup bgroup = new IboxItemGroup (Dep, MyIbox, "", new IboxItem[2]);
 
-			bgroup.Item [0] = new IboxItem (Dep, MyIbox as GenericIbox);
+			bgroup.Item [0] = new IboxItem (Dep, MyIbox);
 			bgroup.Item [0].Title = loc.GetTxt("specialmoves_design_background");
 			bgroup.Item [0].IconId = "res://design_headerimage";
 			bgroup.Item [0].Id = HeaderImageItemId;
 
-			bgroup.Item [1] = new IboxItem (Dep, MyIbox as GenericIbox);
+			bgroup.Item [1] = new IboxItem (Dep, MyIbox);
 			bgroup.Item [1].Title = loc.GetTxt("specialmoves_design_audiosettings");
 			bgroup.Item [1].IconId = "res://design_audio";
 			bgroup.Item [1].Id = AudioSettingsItemId;
@@ -124,7 +124,7 @@ namespace Ibox.Droid
 
 			// Old-file cleanup and the saved path only happen when a new image id is supplied.
 			if ((newIconId.Length > 0)) {
-				((Activity)Activity).RunOnUiThread (() =>
+				Activity.RunOnUiThread (() =>
 					{
 						// The old path is read on the UI thread later, while the new one is stored
 						// right below, so the lookup may already see the new value and delete the

@@ -48,7 +48,7 @@ namespace Ibox.Droid
             this.DevicePager.Adapter = devicesAdapter;
 			// The view must already be attached and laid out; before layout the width is 0 and the
 			// margin comes out negative.
-			int barwidth = ((int)(View.Parent as View).Width  - global::Source.Android.Helpers.AndroidMath.DpToPx(Activity, 550)) / 2;
+			int barwidth = ((View.Parent as View).Width  - global::Source.Android.Helpers.AndroidMath.DpToPx(Activity, 550)) / 2;
 			int ArrowWidth = global::Source.Android.Helpers.AndroidMath.PercentToPx (Activity, 0.30f) - global::Source.Android.Helpers.AndroidMath.DpToPx (Activity, 176);
 			ArrowWidth /= 2;
 			(DevicePager.LayoutParameters as Android.Widget.LinearLayout.LayoutParams).LeftMargin = barwidth - ArrowWidth;

@@ -470,18 +470,18 @@ namespace Ibox.Droid
                 if (h > w)
                 {
                     //if the image is vertical than the screen sets to max height
-                    vertical = (int) screenSize.Y;
+                    vertical = screenSize.Y;
                     horizontal = (int) (vertical/aspectRatio);
                 }
                 else if (w > h)
                 {
                     //if the image is horizontal than the screen sets to max width
-                    horizontal = Math.Max((int) screenSize.X, (int) screenSize.Y);
+                    horizontal = Math.Max(screenSize.X, screenSize.Y);
                     vertical = (int) (horizontal/aspectRatio);
                 }
                 else if (w == h)
                 {
-                    horizontal = (int) screenSize.X;
+                    horizontal = screenSize.X;
                     vertical = horizontal;
                 }
 

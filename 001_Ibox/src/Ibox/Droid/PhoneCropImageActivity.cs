@@ -150,7 +150,7 @@ namespace Ibox.Droid
                     {
                         // With a header to follow, the main crop is 16:9; otherwise 5:8, which
                         // matches the 640x400 output once scaled.
-                        cropDialog.CroppingAreaAspectRatio = (float)(16 / 9f);
+                        cropDialog.CroppingAreaAspectRatio = 16 / 9f;
                     }
                     else
                     {

@@ -129,7 +129,7 @@ namespace Ibox.Droid
 		{		
 			var listView = sender as ListView;
 			var roomAdapter = listView.Adapter as PhoneRoomAdapter;
-			var roomItem = (roomAdapter.GetItemAtPosition(e.Position) as RoomItem);
+			var roomItem = roomAdapter.GetItemAtPosition(e.Position);
 
 			// Section header rows are not rooms, so tapping them does nothing.
 			if (roomItem.Section) {

@@ -225,7 +225,7 @@ namespace Ibox.Droid
             // degree + "5°". A whole value such as 20.0 gives a tenth digit of "0".
             value = (float)Math.Round (value.Value * 2) / 2;
             int hi = (int)value;
-            double rest = (double)value - (double)Math.Floor((double) value);
+            double rest = (double)value - Math.Floor((double) value);
             return hi + this.Resources.GetString (Resource.String.degree) + (rest*10) + "°";
         }
         void ShowTemperatureSlider (int mode, Action<float, bool> callback)

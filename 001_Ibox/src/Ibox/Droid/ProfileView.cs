@@ -175,7 +175,7 @@ namespace Ibox.Droid
 			p.Put ("User", User);
 			p.Put ("ibox", MyIbox);
 			p.Put ("RequireOld", true);
-			new EditPasswordDialog (p).Show ((((View)View).Context as AndroidView));
+			new EditPasswordDialog (p).Show ((View.Context as AndroidView));
 		}
 
 		private void ShowErrorDialog (string message)

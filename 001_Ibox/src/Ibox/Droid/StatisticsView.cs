@@ -172,7 +172,7 @@ namespace Ibox.Droid
 
             button.Click += (sender, e) =>
             {
-                (Activity as Activity).RunOnUiThread(() => ShowRooms());
+                Activity.RunOnUiThread(() => ShowRooms());
             };
 
             HideWebViews();
@@ -195,7 +195,7 @@ namespace Ibox.Droid
         /// </summary>
         private void RefreshWebViews()
         {
-            pager = View.FindViewById(Resource.Id.mypager).JavaCast<ViewPager>() as ViewPager;
+            pager = View.FindViewById(Resource.Id.mypager).JavaCast<ViewPager>();
 
             AndHUD.Shared.Show(Activity, maskType: MaskType.Black);
 
@@ -330,7 +330,7 @@ namespace Ibox.Droid
 
             roomDialog.Show();
 
-            (Activity as Activity).RunOnUiThread(delegate
+            Activity.RunOnUiThread(delegate
             {
                 roomDialog.FindViewById<TextView>(Resource.Id.TitleText).Text = Resources.GetString(Resource.String.SelectRoomsTitle);
             });
@@ -340,7 +340,7 @@ namespace Ibox.Droid
 
             groups = new JavaList<IboxItemGroup>();
 
-            var roomPager = roomDialog.FindViewById(Resource.Id.mypager).JavaCast<ViewPager>() as ViewPager;
+            var roomPager = roomDialog.FindViewById(Resource.Id.mypager).JavaCast<ViewPager>();
 
             var listener = new ViewObserver(roomDialog, Dep);
 
@@ -432,7 +432,7 @@ namespace Ibox.Droid
                     return;
                 }
 
-                (Activity as Activity).RunOnUiThread(delegate
+                Activity.RunOnUiThread(delegate
                 {
 
                     roomPager.Adapter.StartUpdate(roomPager);

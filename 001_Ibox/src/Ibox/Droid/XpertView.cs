@@ -36,7 +36,7 @@ namespace Ibox.Droid {
         return;
       }
 
-      this.MyBox = (GenericIbox) Parameters.Get<GenericIbox>("ibox");
+      this.MyBox = Parameters.Get<GenericIbox>("ibox");
 
       if (this.MyBox is DemoIbox) {
         var imageView = this.FindViewById<ImageView>(Resource.Id.xpertview_img_demomovie);

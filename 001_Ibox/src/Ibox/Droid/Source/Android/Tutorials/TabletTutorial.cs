@@ -10,8 +10,8 @@ namespace Ibox.Droid.Source.Android.Tutorials
 
 		protected override void SetTextViewTextColor(TextView textView)
 		{
-			((View)textView).Background = Activity.Resources.GetDrawable (Resource.Drawable.text_background_image);
-			((View)textView).SetPadding (20, 20, 20, 20);
+			textView.Background = Activity.Resources.GetDrawable (Resource.Drawable.text_background_image);
+			textView.SetPadding (20, 20, 20, 20);
 		}
 	}
 }
