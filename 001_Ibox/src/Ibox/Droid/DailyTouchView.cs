@@ -150,8 +150,7 @@ namespace Ibox.Droid
 
 		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle bundle)
 		{
-			var v = base.OnCreateView(inflater, container, bundle);
-			return v;
+			return base.OnCreateView(inflater, container, bundle);
 		}
 
 		protected override void Initialize(Bundle bundle)

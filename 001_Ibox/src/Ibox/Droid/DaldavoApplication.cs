@@ -103,10 +103,9 @@ namespace Ibox.Droid
 
 		public static void LeaveActivity ()
         {
-			TimerCallback timercallback = HandleBackgroundDetectionTimerCallback;
 			// One-shot timer; a later LeaveActivity replaces the reference without disposing the
 			// previous timer.
-			BackgroundDetectionTimer = new Timer (timercallback, null, PRESUMABLE_IN_BACKGROUND_THRESHOLD, Timeout.Infinite);
+			BackgroundDetectionTimer = new Timer (HandleBackgroundDetectionTimerCallback, null, PRESUMABLE_IN_BACKGROUND_THRESHOLD, Timeout.Infinite);
 		}
     }
 }

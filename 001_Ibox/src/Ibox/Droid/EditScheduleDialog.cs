@@ -162,8 +162,7 @@ namespace Ibox.Droid
             var wholeValue = (int)fValue;
             // After rounding, the fractional part is either 0 or 0.5, so this digit is 0 or 5.
             var decimalValue = (int)((fValue - Math.Floor(fValue)) * 10);
-            var presValue = wholeValue + Resources.GetString(Resource.String.localizationSeparatorSymbol) + decimalValue + "°";
-            return presValue;
+            return wholeValue + Resources.GetString(Resource.String.localizationSeparatorSymbol) + decimalValue + "°";
         }
 
         private void ShowTemperatureSlider(int mode, Action<float> callback)

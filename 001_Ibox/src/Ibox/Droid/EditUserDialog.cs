@@ -52,8 +52,7 @@ namespace Ibox.Droid
 
 		protected override void Initialize(Bundle bundle)
 		{
-			var ibox = Parameters.Get<GenericIbox>("ibox");
-			this.MyIbox = ibox;
+			this.MyIbox = Parameters.Get<GenericIbox>("ibox");
 			EditUserDialog.ActualUser = Parameters.Get<IboxUser>("User");
 			Activity.Window.AddFlags(WindowManagerFlags.HardwareAccelerated);
 			TextView HeaderTitle = InnerView.FindViewById<TextView>(Resource.Id.edituser_header);

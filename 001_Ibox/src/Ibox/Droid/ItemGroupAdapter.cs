@@ -150,8 +150,7 @@ public class ItemGroupAdapter : BaseAdapter<IboxItem>
                 else
                 {
                     // An actual temperature of exactly 0 is also shown as "- - -".
-                    string SetpointText = (item as IboxRoom).ActualTemperature == 0 ? "- - -" : GetPresentableTemperature((item as IboxRoom).ActualTemperature);
-                    roomSetpoint.Text = SetpointText;
+                    roomSetpoint.Text = (item as IboxRoom).ActualTemperature == 0 ? "- - -" : GetPresentableTemperature((item as IboxRoom).ActualTemperature);
                 }
             }
 
@@ -342,8 +341,7 @@ public class ItemGroupAdapter : BaseAdapter<IboxItem>
         // Get 1st decimal digit
         double x = (setpoint - Math.Floor(setpoint)) * 10;
 
-        string SetpointText = SetpointDigits + Activity.Resources.GetString(Resource.String.handReadingDecimalSymbol) + x.ToString() + "°";
-        return SetpointText;
+        return SetpointDigits + Activity.Resources.GetString(Resource.String.handReadingDecimalSymbol) + x.ToString() + "°";
     }
 
 }

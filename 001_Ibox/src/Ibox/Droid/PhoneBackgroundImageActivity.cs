@@ -50,8 +50,7 @@ namespace Ibox.Droid
             }
 
             var imageCache = dep.Get<AndroidIboxImageCache>("imagecache");
-            Bitmap bitmap = imageCache.ImageForCacheID(cropID, null, "", scale);
-            return bitmap;
+            return imageCache.ImageForCacheID(cropID, null, "", scale);
         }
     }
 }

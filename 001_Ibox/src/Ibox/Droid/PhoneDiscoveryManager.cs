@@ -224,8 +224,7 @@ namespace Ibox.Droid
 			// An invalid id is logged and ignored, as nothing can be thrown to the caller here.
 			if (_mergedList.Count <= id || id < 0)
 			{
-				var msg = $"box id: {id} is invalid.";
-				Log.Warn(TAG, msg);
+				Log.Warn(TAG, $"box id: {id} is invalid.");
 				return;
 			}
 			var foundIbox = _mergedList[id];

@@ -49,8 +49,7 @@ namespace Ibox.Droid
 
 			// GetInt returns 0 when the key is absent, so a caller that does not set CALLER_KEY
 			// opens the screen in Switching mode.
-			var callerKey = this.Intent.Extras.GetInt(CALLER_KEY);
-			_callerType = (CallerType)callerKey;
+			_callerType = (CallerType)this.Intent.Extras.GetInt(CALLER_KEY);
 
             SetContentView (Resource.Layout.room_groups);
 

@@ -526,8 +526,7 @@ namespace Ibox.Droid
 					roleText = GetString (Resource.String.edituser_technician);
 					break;
 				default:
-					var errMsg = "Unknown role! "+role;
-					Android.Util.Log.Error(TAG, errMsg);
+					Android.Util.Log.Error(TAG, "Unknown role! "+role);
 					roleText = role.ToString();
 					break;
 			}

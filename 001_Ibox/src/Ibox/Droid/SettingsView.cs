@@ -247,8 +247,7 @@ namespace Ibox.Droid
 				SetButton(_settingsButton.Schedule, ScheduleButtonAction);
 			if (statistics)
 			{
-				EventHandler statisticsOnClick = StatisticButtonAction;
-				SetButton(_settingsButton.Statistics, statisticsOnClick);
+				SetButton(_settingsButton.Statistics, StatisticButtonAction);
 			}
 			if (system)
 				SetButton(_settingsButton.System, SystemButtonAction);

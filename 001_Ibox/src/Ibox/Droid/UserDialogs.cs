@@ -146,8 +146,7 @@ namespace Ibox.Droid
 
 		protected override void Initialize (Android.OS.Bundle bundle)
 		{
-			var ibox = Parameters.Get<GenericIbox> ("ibox");
-			this.MyIbox = ibox;
+			this.MyIbox = Parameters.Get<GenericIbox> ("ibox");
 			
 			ActualDevice = Parameters.Get<IboxDevice> ("Device");
 			FillWithUserData ();
