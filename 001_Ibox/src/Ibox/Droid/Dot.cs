@@ -29,9 +29,9 @@ namespace Ibox.Droid
 
 		public override void draw(IGL10 gl, float angle, float Fade)
 		{
-			// Ticks are 100 ns units, so dividing by 10000 gives milliseconds; the 5000 check
-			// below fires at most every five seconds.
-			long curTime = DateTime.Now.Ticks / 10000;
+			// Ticks are 100 ns units, so this gives milliseconds; the 5000 check below fires at
+			// most every five seconds.
+			long curTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 
 			if (curTime - debugLastTime > 5000)
 			{
@@ -55,7 +55,7 @@ namespace Ibox.Droid
 			{
 				// Source factor 1 (GL_ONE) assumes premultiplied alpha for the fully opaque pass;
 				// the default blend is restored right after so later shapes are not affected.
-				gl.GlBlendFunc(1, GL10.GlOneMinusSrcAlpha);//use an alpha blending display - i.e. PNG transparency support
+				gl.GlBlendFunc(IGL10.GlOne, GL10.GlOneMinusSrcAlpha);//use an alpha blending display - i.e. PNG transparency support
 
 				base.draw(gl, angle, Fade);
 				gl.GlBlendFunc(GL10.GlSrcAlpha, GL10.GlOneMinusSrcAlpha);//use an alpha blending display - i.e. PNG transparency support

@@ -664,7 +664,7 @@ namespace Ibox.Droid
 			{
 				Dialog d = new Dialog(InnerView.Context);
 
-				d.RequestWindowFeature(1);
+				d.RequestWindowFeature((int)WindowFeatures.NoTitle);
 				d.SetContentView(Resource.Layout.error);
 				d.FindViewById<TextView>(Resource.Id.error_message).Text = message;
 

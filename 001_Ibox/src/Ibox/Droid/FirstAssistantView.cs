@@ -255,7 +255,7 @@ namespace Ibox.Droid
         private void ShowErrorDialog()
         {
             var dialog = new Dialog(this);
-            dialog.RequestWindowFeature(1);
+            dialog.RequestWindowFeature((int)WindowFeatures.NoTitle);
             dialog.SetContentView(Resource.Layout.MessageView);
             dialog.FindViewById<TextView>(Resource.Id.messageTxt).Text = this.Resources.GetText(Resource.String.box_reset_error);
             // Any load or SSL error ends the assistant and returns to discovery without the

@@ -122,8 +122,7 @@ namespace Ibox.Droid
             if (convertView == null)
             {
                 imageView = new ImageView(_ctx);
-                // -2 is WRAP_CONTENT for both dimensions.
-                imageView.LayoutParameters = new AbsListView.LayoutParams(-2, -2);
+                imageView.LayoutParameters = new AbsListView.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
                 imageView.SetScaleType(ImageView.ScaleType.FitXy);
                 imageView.SetPadding(_imageItemPadding, _imageItemPadding, _imageItemPadding, _imageItemPadding);
             }

@@ -70,7 +70,7 @@ namespace Ibox.Droid
 			
 			DragSortController controller = new DragSortController (groupListView);
 			controller.SetDragHandleId(Resource.Id.drag_handle);
-			controller.DragInitMode = 1;
+			controller.DragInitMode = DragSortController.OnDrag;
 			controller.SortEnabled = true;
 			controller.RemoveEnabled = false;
 			

@@ -78,7 +78,7 @@ namespace Ibox.Droid
 			DragSortController controller = new DragSortController (roomListView);
 			controller.SetDragHandleId(Resource.Id.drag_handle);
 			// Drag starts from the handle view given by drag_handle.
-			controller.DragInitMode = 1;
+			controller.DragInitMode = DragSortController.OnDrag;
 			controller.SortEnabled = true;
 			controller.RemoveEnabled = false;
 			

@@ -454,8 +454,7 @@ namespace Ibox.Droid
         }
         void HandleTemperatureComfortHiClick(object sender, EventArgs e)
         {
-            // The mode numbers match MODE_DAY, MODE_NIGHT and MODE_COMFORT_LO.
-            ShowTemperatureSlider (0, (float value, bool hasChanged) =>
+            ShowTemperatureSlider (MODE_DAY, (float value, bool hasChanged) =>
             {
                 if (hasChanged)
                 {
@@ -472,7 +471,7 @@ namespace Ibox.Droid
         }
         void HandleTemperatureComfortLoClick(object sender, EventArgs e)
         {
-            ShowTemperatureSlider (2, (float value, bool hasChanged) =>
+            ShowTemperatureSlider (MODE_COMFORT_LO, (float value, bool hasChanged) =>
             {
                 if (hasChanged)
                 {
@@ -486,7 +485,7 @@ namespace Ibox.Droid
         }
         void HandleTemperatureNightClick(object sender, EventArgs e)
         {
-            ShowTemperatureSlider (1, (float value, bool hasChanged) =>
+            ShowTemperatureSlider (MODE_NIGHT, (float value, bool hasChanged) =>
             {
                 if (hasChanged)
                 {

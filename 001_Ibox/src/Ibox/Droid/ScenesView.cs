@@ -69,26 +69,26 @@ namespace Ibox.Droid
 			sp = new IboxItem(Dep, MyIbox);
 			sp.Title = local.GetTxt("scenes_boost");
 			sp.IconId = "res://scene_boost";
-			sp.Id = 6;
+			sp.Id = (int)GenericIbox.Scenes.Boost;
 
 			presetlist.Add(sp);
 			sp = new IboxItem(Dep, MyIbox);
 			sp.Title = local.GetTxt("scenes_holiday");
 			sp.IconId = "res://scene_holiday";
-			sp.Id = 7;
+			sp.Id = (int)GenericIbox.Scenes.Holiday;
 
 			presetlist.Add(sp);
 
 			sp = new IboxItem(Dep, MyIbox);
 			sp.Title = local.GetTxt("scenes_leave");
 			sp.IconId = "res://scene_leave";
-			sp.Id = 10;
+			sp.Id = (int)GenericIbox.Scenes.Leave;
 			
 			presetlist.Add(sp);
 				sp = new IboxItem(Dep, MyIbox);
 				sp.Title = local.GetTxt("scenes_party");
 				sp.IconId = "res://scene_party";
-				sp.Id = 3;
+				sp.Id = (int)GenericIbox.Scenes.Party;
 				presetlist.Add(sp);
 
 			if (MyIbox.FeatureExists("shower"))
@@ -96,7 +96,7 @@ namespace Ibox.Droid
 				sp = new IboxItem(Dep, MyIbox);
 				sp.Title = local.GetTxt("scenes_shower");
 				sp.IconId = "res://scene_shower";
-				sp.Id = 8;
+				sp.Id = (int)GenericIbox.Scenes.Shower;
 
 				presetlist.Add(sp);
 			}
@@ -106,7 +106,7 @@ namespace Ibox.Droid
 				sp = new IboxItem(Dep, MyIbox);
 				sp.Title = local.GetTxt("scenes_standby");
 				sp.IconId = "res://scene_standby";
-				sp.Id = 12;
+				sp.Id = (int)GenericIbox.Scenes.Standby;
 
 				presetlist.Add(sp);
 			}

@@ -163,9 +163,9 @@ namespace Ibox.Droid
 			// Update users list in settings to get the role of the currently logged in user in Iboxcollection
 			MyIbox.TriggerUserGroupsUpdate(false);
 		
-			// Button ids are the enum values, so id 0 is the Profile button; this finds it only if
-			// the grid already exists when Initialize runs.
-			var button = _settingsTable.FindViewById<ImageButton>(0);
+			// Button ids are the enum values; this finds the Profile button only if the grid already
+			// exists when Initialize runs.
+			var button = _settingsTable.FindViewById<ImageButton>((int)_settingsButton.Profile);
 			button?.PerformClick();
 
 		}
