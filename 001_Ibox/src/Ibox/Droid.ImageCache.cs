@@ -64,9 +64,7 @@ namespace Ibox
         protected virtual string PathForRepo()
         {
     		string directory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.InternetCache);
-    		string path = System.IO.Path.Combine(directory, "Images");
-
-    		return path;
+    		return System.IO.Path.Combine(directory, "Images");
         }
         
         public virtual string CacheIDForUrl(string url, Model.GenericIbox ibox)
@@ -142,8 +140,7 @@ namespace Ibox
 
         public string PathForCacheIDInternal(string cacheID)
         {
-            string pathForExecutingAssembly = Path.Combine(this.PathForRepo(), cacheID);
-            return pathForExecutingAssembly;
+            return Path.Combine(this.PathForRepo(), cacheID);
         }
 
         /// <summary>

@@ -160,9 +160,7 @@ namespace Ibox
                 request.Method = "GET";
                 var response = request.GetResponse();
                 var responseContent = new StreamReader(response.GetResponseStream()).ReadToEnd();
-                ConnectServerForBoxHashedResponse parsedResult = JsonConvert.DeserializeObject<ConnectServerForBoxHashedResponse>(responseContent, SerializerSettings);
-
-                return parsedResult;
+                return JsonConvert.DeserializeObject<ConnectServerForBoxHashedResponse>(responseContent, SerializerSettings);
             } catch (Exception) {
                 return null;
             }
@@ -660,8 +658,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Get("/initial/system/state");
-                var res = DeserializeResponse<SystemStatusResponse>(response);
-                return res;
+                return DeserializeResponse<SystemStatusResponse>(response);
             } catch (Exception) {
                 return null;
             }
@@ -1663,8 +1660,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("room/switchingtimes/get2", SignRequest(new { userid = UserId, udid = Udid, roomId = room.Id, roomName = room.OriginalName }));
-                var ret = DeserializeResponse<QuerySwitchingtimesResponse>(response, IgnoreNoSuccess: false);
-                return ret;
+                return DeserializeResponse<QuerySwitchingtimesResponse>(response, IgnoreNoSuccess: false);
             } catch (Exception e) {
                 ProcessException(e);
                 return null;
@@ -1676,8 +1672,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Get("/admin/update/check", SignRequest(new { userid = UserId, udid = Udid }));
-                var res = DeserializeResponse<BaseVersionResponse>(response, IgnoreNoSuccess: false);
-                return res;
+                return DeserializeResponse<BaseVersionResponse>(response, IgnoreNoSuccess: false);
             } catch (Exception e) {
                 // Any failure is reported as LoginRejected=true, and ProcessException is not
                 // called here.
@@ -1690,8 +1685,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("liveview/check", SignRequest(new { userid = UserId, udid = Udid }));
-                var res = DeserializeResponse<LiveviewCheckResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<LiveviewCheckResponse>(response, IgnoreNoSuccess: true);
             }
             catch (Exception e) {
                 ProcessException(e);
@@ -1704,8 +1698,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("portal/access/invite", SignRequest(new { userid = UserId, udid = Udid, email = mail }));
-                var res = DeserializeResponse<BasicResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<BasicResponse>(response, IgnoreNoSuccess: true);
             }
             catch (Exception e) {
                 return new BasicResponse() { Success = false, Message = e.Message, LoginRejected = false };
@@ -1719,8 +1712,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("portal/access/qrcode", SignRequest(new { userid = UserId, udid = Udid }), 30000);
-                var res = DeserializeResponse<PortalAccessQRCodeResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<PortalAccessQRCodeResponse>(response, IgnoreNoSuccess: true);
             }
             catch (Exception e) {
                 return new PortalAccessQRCodeResponse { Success = false, Message = e.Message, LoginRejected = false };
@@ -1732,8 +1724,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("systemstate", SignRequest(new { userid = UserId, udid = Udid }));
-                var res = DeserializeResponse<SystemStateResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<SystemStateResponse>(response, IgnoreNoSuccess: true);
             } catch (Exception e) {
                 return new SystemStateResponse { Success =false, Message= e.Message, LoginRejected = false };
             }
@@ -1743,8 +1734,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("warmwater/gettemperature", SignRequest(new { userid = UserId, udid = Udid }));
-                var res = DeserializeResponse<GetWarmwaterTemperaturResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<GetWarmwaterTemperaturResponse>(response, IgnoreNoSuccess: true);
             } catch (Exception e) {
                 return new GetWarmwaterTemperaturResponse { Success = false, Message = e.Message, LoginRejected = false};
             }
@@ -1754,8 +1744,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("systeminformation", SignRequest(new { userid = UserId, udid = Udid }));
-                var res = DeserializeResponse<GetSystemInformationResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<GetSystemInformationResponse>(response, IgnoreNoSuccess: true);
             } catch (Exception e) {
                 return new GetSystemInformationResponse { Success = false, Message=e.Message, LoginRejected = false};
             }
@@ -1765,8 +1754,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("user/datetime", SignRequest(new { userid = UserId, udid = Udid }));
-                var res = DeserializeResponse<GetUserDateTimeResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<GetUserDateTimeResponse>(response, IgnoreNoSuccess: true);
             }
             catch (Exception e) {
                 return new GetUserDateTimeResponse { Success = false, Message = e.Message };
@@ -1778,8 +1766,7 @@ namespace Ibox
         {
             try {
                 var response = Transport.Post("gateway/configuration/get", SignRequest(new { userid = UserId, udid = Udid }));
-                var res = DeserializeResponse<GatewayConfigurationResponse>(response, IgnoreNoSuccess: true);
-                return res;
+                return DeserializeResponse<GatewayConfigurationResponse>(response, IgnoreNoSuccess: true);
             }
             catch (Exception e) {
                 return new GatewayConfigurationResponse { Success = false, Message = e.Message };

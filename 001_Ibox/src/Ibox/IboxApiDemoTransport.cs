@@ -652,8 +652,8 @@ namespace Ibox
 		protected virtual void PrepareSwitchingTimes ()
 		{
 			schedules = new Dictionary<int, RoomTime> ();
-			foreach (var room in RoomGroups) {
-				foreach (var roomAndRoomGroup in room.Rooms) {
+			foreach (var group in RoomGroups) {
+				foreach (var room in group.Rooms) {
 
 					var scheduleTime = new RoomTime { Times = new List<ScheduleTime> () };
 
@@ -673,7 +673,7 @@ namespace Ibox
 					}
 					// Rooms without DesiredTempDay2, such as the warm water room, get no slot
 					// types.
-					if(!roomAndRoomGroup.DesiredTempDay2.HasValue) {
+					if(!room.DesiredTempDay2.HasValue) {
 						foreach(ScheduleTime time in scheduleTime.Times) {
 							time.Type = null;
 						}
@@ -681,7 +681,7 @@ namespace Ibox
 					// Each room id may appear only once. A duplicate is logged and the first
 					// schedule is kept.
 					try {
-						schedules.Add (roomAndRoomGroup.Id, scheduleTime);
+						schedules.Add (room.Id, scheduleTime);
 					}catch(Exception exp) {
 						Console.WriteLine (exp.Message );
 					}
@@ -1075,14 +1075,14 @@ namespace Ibox
 					index = RoomGroups.IndexOf (group) - 1;
 				}
 
-				IboxApi.RoomGroupResponseGroup movedGroup = RoomGroups [index];
-				List<IboxApi.RoomGroupResponseRoom> EMPTYLIST = new List<IboxApi.RoomGroupResponseRoom> (group.Rooms);
-				if (movedGroup.Rooms != null) {
-					foreach (IboxApi.RoomGroupResponseRoom room in movedGroup.Rooms) {
-						EMPTYLIST.Add (room);
+				IboxApi.RoomGroupResponseGroup targetGroup = RoomGroups [index];
+				List<IboxApi.RoomGroupResponseRoom> mergedRooms = new List<IboxApi.RoomGroupResponseRoom> (group.Rooms);
+				if (targetGroup.Rooms != null) {
+					foreach (IboxApi.RoomGroupResponseRoom room in targetGroup.Rooms) {
+						mergedRooms.Add (room);
 					}
 				}
-				movedGroup.Rooms = EMPTYLIST.ToArray ();
+				targetGroup.Rooms = mergedRooms.ToArray ();
 			}
 			RoomGroups.Remove (group);
 
@@ -1127,10 +1127,9 @@ namespace Ibox
 		{
 			int roomId = Convert.ToInt32 (parameters ["roomId"]);
 			if (parameters.ContainsKey ("users")) {
-				String test = parameters ["users"];
 				// This uses the same "[1,2]" parsing as scene rooms. Every user is then brought
 				// into line: users listed gain the room and users not listed lose it.
-				String[] parts = test.Split (new Char[] {
+				String[] parts = parameters ["users"].Split (new Char[] {
 					',',
 					'[',
 					']'
@@ -1408,10 +1407,9 @@ namespace Ibox
 			user.Imagepath = parameters ["iconId"];
 
 			if (parameters.ContainsKey ("rooms")) {
-				String test = parameters ["rooms"];
 				// The rooms value replaces the user's whole room list, using the same bracket and
 				// comma parsing.
-				String[] parts = test.Split (new Char[] {
+				String[] parts = parameters ["rooms"].Split (new Char[] {
 					',',
 					'[',
 					']'
@@ -1682,9 +1680,9 @@ namespace Ibox
 			List<int> rooms;
 			if (parameters.ContainsKey ("rooms")) {
 				rooms = new List<int> ();
-				String atMem = parameters ["rooms"];
-				atMem = atMem.Trim (new Char[] { '[', ']' });
-				String[] roomsArray = atMem.Split (new String[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+				String roomsParam = parameters ["rooms"];
+				roomsParam = roomsParam.Trim (new Char[] { '[', ']' });
+				String[] roomsArray = roomsParam.Split (new String[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 				foreach (String r in roomsArray) {
 					try {
 						rooms.Add (int.Parse (r));

@@ -97,7 +97,7 @@ namespace Ibox
                     var response = InnerDoRequest(path, parameters, ispost, localFilePath, timeout);
                     // A non-200 response is neither kept nor recorded as an error. If every
                     // attempt ends this way, the generic "not reachable" exception is thrown.
-                    if (response != null && (int)response.StatusCode == 200)
+                    if (response != null && response.StatusCode == System.Net.HttpStatusCode.OK)
                     {
                         // Kept even if the body later fails the Success check. After both
                         // attempts, the last 200 response is returned instead of throwing.

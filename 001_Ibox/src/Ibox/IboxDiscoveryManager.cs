@@ -162,8 +162,7 @@ namespace Ibox
 
 		FoundIbox SearchIbox(string uniqueId){
 			try{
-				var res = MergedList.Single(fib => fib.UniqueId == uniqueId);
-				return res;
+				return MergedList.Single(fib => fib.UniqueId == uniqueId);
 			} catch(Exception){
 				return null;
 			}

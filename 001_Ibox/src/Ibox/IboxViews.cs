@@ -27,9 +27,9 @@ namespace Ibox
 
         #endregion
 
-        #region InfraSprint
+        #region Frame
         /// <summary>
-        /// The region name does not match the value. The value "frame/ibox" is what gets looked up.
+        /// The value "frame/ibox" is what gets looked up.
         /// </summary>
         public const string Frame = "frame/ibox";
 

@@ -214,7 +214,7 @@ namespace Ibox
             _customWebView.Settings.CacheMode = CacheModes.Normal;
             _customWebView.Settings.SetAppCacheEnabled(true);
 
-            string jsOnLoad = "try { " + (_ibox as GenericIbox).GetLocalStorageJavascript() + " } catch(e) { console.log('WebviewError: ', e, ' - ' + e); Android.SetStatus(-1); }";
+            string jsOnLoad = "try { " + _ibox.GetLocalStorageJavascript() + " } catch(e) { console.log('WebviewError: ', e, ' - ' + e); Android.SetStatus(-1); }";
             _customWebView.SetWebViewClient(new IboxWebViewClient(this, jsOnLoad, isInUpdateMode));
             _customWebView.SetWebChromeClient(new WebChromeClient());
         }

@@ -235,7 +235,7 @@ namespace Ibox
 
             // A script error is logged and reported to the page as status -1 through the "Android"
             // interface, so the page still loads.
-            string jsOnLoad = "try { " + (_ibox as GenericIbox).GetLocalStorageJavascript() + " } catch(e) { console.log('WebviewError: ', e, ' - ' + e); Android.SetStatus(-1); }";
+            string jsOnLoad = "try { " + _ibox.GetLocalStorageJavascript() + " } catch(e) { console.log('WebviewError: ', e, ' - ' + e); Android.SetStatus(-1); }";
             _customWebView.SetWebViewClient(new IboxWebViewClient(this, jsOnLoad));
             _customWebView.SetWebChromeClient(new WebChromeClient());
         }

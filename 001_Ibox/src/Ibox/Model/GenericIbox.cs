@@ -1197,9 +1197,9 @@ namespace Ibox.Model
                 try
                 {
                     // Rooms are saved one by one and the loop goes on after a failure; the message
-                    // reported is from the last failed room, despite its name.
+                    // reported is from the last failed room.
                     bool allSuccess = true;
-                    string firstError = "";
+                    string lastError = "";
 
                     foreach (IboxRoom room in rooms)
                     {
@@ -1207,11 +1207,11 @@ namespace Ibox.Model
                         if (response == null || !response.Success) // set vars including proper result of IboxApi response
                         {
                             allSuccess = false;
-                            firstError = (response != null) ? response.Message : "";
+                            lastError = (response != null) ? response.Message : "";
                         }
                     }
 
-                    callback(allSuccess, firstError);
+                    callback(allSuccess, lastError);
                 }
                 catch (Exception ex)
                 {
@@ -2314,7 +2314,7 @@ namespace Ibox.Model
                         return;
                     }
 
-                    string localPath = "";
+                    string newCacheId = "";
 
                     if (resp.Success)
                     {
@@ -2323,11 +2323,11 @@ namespace Ibox.Model
                         // The uploaded file is registered in the image cache under the server path
                         // so it can be shown without downloading it again.
                         IboxImageCache imagcache = this.Dep.Get<IboxImageCache>("imagecache");
-                        localPath = imagcache.AddUploadedImage(resp.Path, this, localpath);
+                        newCacheId = imagcache.AddUploadedImage(resp.Path, this, localpath);
 
                     }
 
-                    callback(resp.Success, resp.Message, localPath);
+                    callback(resp.Success, resp.Message, newCacheId);
 
                 }
                 catch (Exception ex)
@@ -2354,18 +2354,18 @@ namespace Ibox.Model
                     }
 
 
-                    string localPath = "";
+                    string newCacheId = "";
 
                     if (resp.Success)
                     {
                         IboxImageCache imagcache = this.Dep.Get<IboxImageCache>("imagecache");
-                        localPath = imagcache.AddUploadedImage(resp.Path, this, localpath);
+                        newCacheId = imagcache.AddUploadedImage(resp.Path, this, localpath);
                     }
 
                     // The user list is reloaded even after a failed upload.
                     this.TriggerUserGroupsUpdate(true);
 
-                    callback(resp.Success, resp.Message, localPath);
+                    callback(resp.Success, resp.Message, newCacheId);
 
                 }
                 catch (Exception ex)

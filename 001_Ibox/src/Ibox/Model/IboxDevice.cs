@@ -58,10 +58,10 @@ namespace Ibox.Model
             this.Ibox = ibox;
             // The lookup runs once here; a cache filled later does not update user.
             if(Ibox.UserGroupCache != null && Ibox.UserGroupCache.Item != null) 
-             foreach (IboxUser me in Ibox.UserGroupCache.Item)
-             if (me.Id == UserId)
+             foreach (IboxUser usr in Ibox.UserGroupCache.Item)
+             if (usr.Id == UserId)
              {
-                 user = me;
+                 user = usr;
                  break;
              }
         }

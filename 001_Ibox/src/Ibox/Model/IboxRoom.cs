@@ -321,9 +321,9 @@ namespace Ibox.Model
 			        temptmp = temptmp / 2;
 			        // Splits the value into whole and tenth parts, for example 21.5 gives "21",
 			        // separator, "5".
-			        var tempday = string.Format("{0}", (int)temptmp);
-			        double tempnight = ((temptmp - (Math.Floor(temptmp))) * 10);
-			        string temperature = tempday + Dep.Get<Local>("local").GetTxt("general_decimalseparator") + tempnight + "°";
+			        var wholeDegrees = string.Format("{0}", (int)temptmp);
+			        double tenths = ((temptmp - (Math.Floor(temptmp))) * 10);
+			        string temperature = wholeDegrees + Dep.Get<Local>("local").GetTxt("general_decimalseparator") + tenths + "°";
 			        var messagetext = "api_desiredTemperatureOfRoom";
 
 			        // Any active scene switches the message to the scene wording.
@@ -353,7 +353,7 @@ namespace Ibox.Model
 
 			    }
 
-			}, null, 2000, -1);
+			}, null, 2000, Timeout.Infinite);
 		}
 
 		public void TriggerActualRoomTemperatureUpdate()

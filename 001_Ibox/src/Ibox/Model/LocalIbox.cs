@@ -31,9 +31,7 @@ namespace Ibox.Model
 
         protected override IboxApi PrepareApi()
         {
-            IboxApiLocalTransport transport = new IboxApiLocalTransport(Dep, this.HostName, this.Port);
-            IboxApi api = new IboxApi(Dep, this, transport);
-            return api;
+            return new IboxApi(Dep, this, new IboxApiLocalTransport(Dep, this.HostName, this.Port));
         }
     }
 }

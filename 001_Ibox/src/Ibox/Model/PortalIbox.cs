@@ -36,9 +36,7 @@ namespace Ibox.Model
 		}
 		protected override IboxApi PrepareApi()
 		{
-            IboxApiPortalTransport transport = new IboxApiPortalTransport(Dep, this.HostName, this.Port, Boxid, Portalsignature);
-            IboxApi api = new IboxApi(Dep, this, transport);
-            return api;
+            return new IboxApi(Dep, this, new IboxApiPortalTransport(Dep, this.HostName, this.Port, Boxid, Portalsignature));
 		}
 	}
 }

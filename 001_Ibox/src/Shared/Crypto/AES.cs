@@ -27,9 +27,7 @@ namespace Shared.Crypto
 
             var keyAsSha256 = Sha256(sharedSecret);
 
-            string plaintext = DecryptStringFromBytes(Convert.FromBase64String(encryptedAsBase64), keyAsSha256, Constants.IV);
-
-            return plaintext;
+            return DecryptStringFromBytes(Convert.FromBase64String(encryptedAsBase64), keyAsSha256, Constants.IV);
         }
 
         public static string EncryptAES256AndEncodeBase64(string plainText, string sharedSecret)

@@ -28,8 +28,7 @@ namespace Source.Shared
 
         public static List<string> DistinctFromRequired(List<string> required)
         {
-            var result =  required.Except(featureList.Select(x => x.ToString().ToLower()).ToList()).ToList();
-            return result;
+            return required.Except(featureList.Select(x => x.ToString().ToLower()).ToList()).ToList();
         }
 
     }

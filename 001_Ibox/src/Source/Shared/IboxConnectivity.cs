@@ -23,7 +23,7 @@ namespace Source.Shared
                     request.Timeout = 2000;
                     response = (HttpWebResponse)request.GetResponse();
 
-                    iboxConnectivity.HasConnectivityToDaldavoConnect = response != null && ((int)response.StatusCode == 200 || (int)response.StatusCode == 401);
+                    iboxConnectivity.HasConnectivityToDaldavoConnect = response != null && (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.Unauthorized);
                 }
                 catch (WebException e)
                 {
