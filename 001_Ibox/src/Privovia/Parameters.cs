@@ -100,11 +100,11 @@ namespace Privovia
             ((Action<T>)events[key]).Invoke(parameter);
         }
 
-        public void CallEvent<T1,T2>(string key, T1 android = default(T1), T2 p2 = default (T2))
+        public void CallEvent<T1,T2>(string key, T1 p1 = default(T1), T2 p2 = default (T2))
         {
             if (!events.ContainsKey(key) || events[key] == null || !(events[key] is Action<T1,T2>))
                 return;
-            ((Action<T1,T2>)events[key]).Invoke(android,p2);
+            ((Action<T1,T2>)events[key]).Invoke(p1,p2);
         }
     }
 }

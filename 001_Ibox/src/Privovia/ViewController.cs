@@ -63,8 +63,7 @@ namespace Privovia {
                         Console.WriteLine("invoking method: " + currentmethod.Name);
                         // The method must take exactly one Parameters argument and return a
                         // ViewControllerResponse. Otherwise Invoke or the cast throws.
-                        var response = (ViewControllerResponse)(currentmethod.Invoke(this, new object[] { parameters }));
-                        return response;
+                        return (ViewControllerResponse)(currentmethod.Invoke(this, new object[] { parameters }));
                     }
                     catch (TargetInvocationException tie)
                     {

@@ -61,11 +61,11 @@ namespace Privovia.Droid {
 
                 // Fragments need an int container id registered in the view table for this view
                 // name.
-                var prefrespontainerNullable = viewTypeTable.GetPreferedContainerId(response.View);
+                var preferredContainerIdNullable = viewTypeTable.GetPreferedContainerId(response.View);
 
-                if (!prefrespontainerNullable.HasValue)
+                if (!preferredContainerIdNullable.HasValue)
                     throw new Exception("No resource Id found for the fragment to route in the routing view table.");
-                var prefrespontainer = prefrespontainerNullable.Value;
+                var preferredContainerId = preferredContainerIdNullable.Value;
 
                 if (currentActivity != null) {
                     //route fragment in current activity to given container id
@@ -78,7 +78,7 @@ namespace Privovia.Droid {
                         var fragment = (Fragment)Activator.CreateInstance(viewtype, viewCtorParams);
 
                         var cf =
-                          currentFragmentActivity.SupportFragmentManager.FindFragmentById(prefrespontainer) as Fragment;
+                          currentFragmentActivity.SupportFragmentManager.FindFragmentById(preferredContainerId) as Fragment;
                         // An occupied container is replaced, and an empty one is added to.
                         if (cf != null) {
 
@@ -86,12 +86,12 @@ namespace Privovia.Droid {
                                 // saved its state, and such a change can be lost if the activity
                                 // is later restored.
                                 currentFragmentActivity.SupportFragmentManager.BeginTransaction()
-                                    .Replace(prefrespontainer, fragment)
+                                    .Replace(preferredContainerId, fragment)
                                     .CommitAllowingStateLoss();
                         }
                         else {
                                 currentFragmentActivity.SupportFragmentManager.BeginTransaction()
-                                    .Add(prefrespontainer, fragment)
+                                    .Add(preferredContainerId, fragment)
                                     .CommitAllowingStateLoss();
                         }
 

@@ -184,7 +184,7 @@ namespace Privovia.Droid {
                         OverrideFonts (child, typeface);
                     }
                 } else if (v is TextView) {
-                    ((TextView)(v as TextView)).Typeface = typeface;
+                    (v as TextView).Typeface = typeface;
                 }
             } catch (Exception e) {
                 Android.Util.Log.Error ("PrivoVia.Droid.DialogFragment", "error overriding fonts: " + e.Message);

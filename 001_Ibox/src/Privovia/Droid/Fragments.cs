@@ -97,7 +97,7 @@ namespace Privovia.Droid {
                         OverrideFonts (child, typeface);
                     }
                 } else if (v is TextView) {
-                    ((TextView)(v as TextView)).Typeface = typeface;
+                    (v as TextView).Typeface = typeface;
                 }
             } catch (Exception e) {
                 Android.Util.Log.Error ("PrivoVia.Droid.Fragment", "error overriding fonts: " + e.Message);
@@ -165,7 +165,7 @@ namespace Privovia.Droid {
                         OverrideFonts (child, typeface);
                     }
                 } else if (v is TextView) {
-                    ((TextView)(v as TextView)).Typeface = typeface;
+                    (v as TextView).Typeface = typeface;
                 }
             } catch (Exception e) {
                 Android.Util.Log.Error ("PrivoVia.Droid.ListFragment", "error overriding fonts: " + e.Message);

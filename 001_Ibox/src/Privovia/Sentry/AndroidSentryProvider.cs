@@ -141,15 +141,15 @@ namespace Privovia.Sentry
 		/// </summary>
 		string GetDeviceModelString()
 		{
-			var manufacuring = global::Android.OS.Build.Manufacturer;
+			var manufacturer = global::Android.OS.Build.Manufacturer;
 			var model = global::Android.OS.Build.Model;
 
-			if (model.StartsWith(manufacuring,StringComparison.Ordinal))
+			if (model.StartsWith(manufacturer,StringComparison.Ordinal))
 			{
 				return model;
 			}
 
-			return manufacuring + " " + model;
+			return manufacturer + " " + model;
 		}
 
 	}

@@ -23,11 +23,11 @@ namespace Momentum.Droid.Helpers
                 string old = dest.ToString().Substring(0, dstart);
                 string insert = source.ToString();
                 string old2 = dest.ToString().Substring(dend);
-                string q = old + insert + old2;
+                string newText = old + insert + old2;
 
                 // Non-numbers, including an empty field, are rejected; returning null accepts the
                 // edit.
-                int input = Integer.ParseInt(q);
+                int input = Integer.ParseInt(newText);
                 if (isInRange(Min, Max, input) || canReachRange(input))
                     return null;
             }

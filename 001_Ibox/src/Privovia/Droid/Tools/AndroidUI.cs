@@ -39,9 +39,7 @@ namespace Privovia.Droid.Tools
 
                 // Android months count from 0, .NET months from 1, hence the minus one here and
                 // the plus one in OnDateSet.
-                var dialog = new DatePickerDialog (Activity, this, Date.Year, Date.Month - 1, Date.Day);
-
-                return dialog;
+                return new DatePickerDialog (Activity, this, Date.Year, Date.Month - 1, Date.Day);
             }
 
             void DatePickerDialog.IOnDateSetListener.OnDateSet (DatePicker view, int year, int monthOfYear, int dayOfMonth)
@@ -65,9 +63,7 @@ namespace Privovia.Droid.Tools
             public override Dialog OnCreateDialog(Bundle savedState)
             {
                 // The 12- or 24-hour mode follows the device setting.
-                var dialog = new TimePickerDialog(Activity, this, Date.Hour, Date.Minute, DateFormat.Is24HourFormat(Activity));
-
-                return dialog;
+                return new TimePickerDialog(Activity, this, Date.Hour, Date.Minute, DateFormat.Is24HourFormat(Activity));
 
             }
 

@@ -10,8 +10,7 @@ namespace Source.Android.Helpers
 		public static int DpToPx(global::Android.Content.Context ctx, int dp)
 		{
 			DisplayMetrics metrics = ctx.Resources.DisplayMetrics;
-			int px = (int)Math.Round(dp * (metrics.Xdpi / (float)DisplayMetrics.DensityDefault));
-			return px;
+			return (int)Math.Round(dp * (metrics.Xdpi / (float)DisplayMetrics.DensityDefault));
 		}
 
 		public static int DpToPxActual(global::Android.Content.Context ctx, int dp)
@@ -22,8 +21,7 @@ namespace Source.Android.Helpers
 		public static int PercentToPx(global::Android.Content.Context ctx, float percent)
 		{
 			DisplayMetrics metrics = ctx.Resources.DisplayMetrics;
-			int px = (int)(percent * metrics.WidthPixels);
-			return px;
+			return (int)(percent * metrics.WidthPixels);
 		}
 
 		public static int PxToDp(global::Android.Content.Context ctx, int px)

@@ -26,12 +26,12 @@ namespace Source.Android.Helpers
             _progressDialog.SetMessage(activity.Resources.GetString(Resource.String.ProgressDialogBitteWarten));
             _progressDialog.Show();
 
-            var locale = _dep.Get<global::Privovia.Tools.Local>("local");
+            var local = _dep.Get<global::Privovia.Tools.Local>("local");
 
             _ibox.GetSystemInformationString((systemInformationString) =>
             {
                 PresentInfoDialog(systemInformationString, activity);
-            }, locale);
+            }, local);
         }
 
         void PresentInfoDialog(string systemInformationString, Activity a)

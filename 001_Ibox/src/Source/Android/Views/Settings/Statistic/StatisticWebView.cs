@@ -147,11 +147,11 @@ namespace Source.Android.Views.Settings.Statistic
 
 		private void SetCookie()
 		{
-			var me = MyIbox as PortalIbox;
-			var url = me.BaseDomain + "/portal/setCookie";
-			url += "?boxid="+HttpUtility.UrlEncode(me.Boxid);
-			url += "&userid="+HttpUtility.UrlEncode(me.UserId.ToString());
-			url += "&portalsignature="+HttpUtility.UrlEncode(me.Portalsignature);
+			var portalIbox = MyIbox as PortalIbox;
+			var url = portalIbox.BaseDomain + "/portal/setCookie";
+			url += "?boxid="+HttpUtility.UrlEncode(portalIbox.Boxid);
+			url += "&userid="+HttpUtility.UrlEncode(portalIbox.UserId.ToString());
+			url += "&portalsignature="+HttpUtility.UrlEncode(portalIbox.Portalsignature);
 
 				this.LoadUrl(url);
 		}

@@ -55,19 +55,19 @@ namespace Source.Android.Views.Settings.Users
 			this.FindViewById<Button>(Resource.Id.withEmail).Click += (object sender, EventArgs e) =>
 			{
 				//Dialog
-				var email = new Dialog(_Activity);
-				email.RequestWindowFeature((int)WindowFeatures.NoTitle);
-				email.SetContentView(Resource.Layout.InviteUserEmailLayout);
+				var emailDialog = new Dialog(_Activity);
+				emailDialog.RequestWindowFeature((int)WindowFeatures.NoTitle);
+				emailDialog.SetContentView(Resource.Layout.InviteUserEmailLayout);
 
-				email.FindViewById<Button>(Resource.Id.backButton).Click += (object s2, EventArgs e2) =>
+				emailDialog.FindViewById<Button>(Resource.Id.backButton).Click += (object s2, EventArgs e2) =>
 				{
-					email.Dismiss();
+					emailDialog.Dismiss();
 				};
 
 				//EditText for email
-				var et = email.FindViewById<EditText>(Resource.Id.email);
+				var et = emailDialog.FindViewById<EditText>(Resource.Id.email);
 				//submit button
-				var submit = email.FindViewById<Button>(Resource.Id.okButton);
+				var submit = emailDialog.FindViewById<Button>(Resource.Id.okButton);
 				submit.Enabled = false;
 
 				et.AfterTextChanged += (object s, global::Android.Text.AfterTextChangedEventArgs ea) =>
@@ -85,7 +85,7 @@ namespace Source.Android.Views.Settings.Users
 						{
 							_Pd.Dismiss();
 						}
-						email.Dismiss();
+						emailDialog.Dismiss();
 
 							string msg = _Activity.GetString(Resource.String.email_to_add_access_sent);
 							if (obj.Success == false)
@@ -94,23 +94,23 @@ namespace Source.Android.Views.Settings.Users
 							}
 
 							_Activity.RunOnUiThread(() => {
-								Dialog error = new Dialog(_Activity);
-								error.RequestWindowFeature((int) WindowFeatures.NoTitle);
-								error.SetContentView(Resource.Layout.BasicMessageDialog);
-								error.FindViewById<TextView>(Resource.Id.dialogText).Text=  msg;
-								error.FindViewById<TextView>(Resource.Id.dialogHeader).Text = obj.Success ? _Activity.Resources.GetString(Resource.String.SuccessTextAlertView) : _Activity.Resources.GetString(Resource.String.ErrorTextAlertView);
+								Dialog resultDialog = new Dialog(_Activity);
+								resultDialog.RequestWindowFeature((int) WindowFeatures.NoTitle);
+								resultDialog.SetContentView(Resource.Layout.BasicMessageDialog);
+								resultDialog.FindViewById<TextView>(Resource.Id.dialogText).Text=  msg;
+								resultDialog.FindViewById<TextView>(Resource.Id.dialogHeader).Text = obj.Success ? _Activity.Resources.GetString(Resource.String.SuccessTextAlertView) : _Activity.Resources.GetString(Resource.String.ErrorTextAlertView);
 
-								error.FindViewById<Button>(Resource.Id.okButton).Click += (object s3, EventArgs e3) =>
+								resultDialog.FindViewById<Button>(Resource.Id.okButton).Click += (object s3, EventArgs e3) =>
 								{
-									error.Dismiss();
+									resultDialog.Dismiss();
 								};
-								error.Show();
+								resultDialog.Show();
 							});
 					});
 				};
 
 				//show it
-				email.Show();
+				emailDialog.Show();
 			};
 
 		}
