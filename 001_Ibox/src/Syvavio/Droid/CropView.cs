@@ -306,9 +306,7 @@ namespace Syvavio.Droid
 			if (y + cropHeight  > originalHeight)
 				y = originalHeight - (int)cropHeight;
 
-			Bitmap temp = Bitmap.CreateBitmap (originalBitmap, x, y, (int) cropWidth, (int) cropHeight);
-
-			return temp;
+			return Bitmap.CreateBitmap (originalBitmap, x, y, (int) cropWidth, (int) cropHeight);
 		}
 
 		public class ScaleListener : ScaleGestureDetector.SimpleOnScaleGestureListener
@@ -378,15 +376,15 @@ namespace Syvavio.Droid
 						Canvas canvas = _Holder.LockCanvas ();
 						if (canvas != null) {
 							canvas.DrawColor (Color.Black);
-							int bmpWidth = (OuterClass.surfaceWidth - OuterClass.bitmap.Width);
+							int margin = (OuterClass.surfaceWidth - OuterClass.bitmap.Width);
 							// The picture is drawn at the top, centred horizontally.
-							canvas.DrawBitmap (OuterClass.bitmap, bmpWidth / 2, 0, paint);
+							canvas.DrawBitmap (OuterClass.bitmap, margin / 2, 0, paint);
 
-							float w = OuterClass._ScaleFactor * (OuterClass.surfaceWidth - 2 * (bmpWidth / 2));
+							float w = OuterClass._ScaleFactor * (OuterClass.surfaceWidth - 2 * (margin / 2));
 							float h = OuterClass.IsHeader ? OuterClass.headerAspect * w : OuterClass.surfaceAspect * w;
-							bool outOfRange = OuterClass.rectX < bmpWidth / 2;
+							bool outOfRange = OuterClass.rectX < margin / 2;
 							if(!OuterClass.IsHeader && outOfRange)
-								OuterClass.rectX = bmpWidth/2;
+								OuterClass.rectX = margin/2;
 
 							if (OuterClass.rectY < 0)
 								OuterClass.rectY = 0;
@@ -405,7 +403,7 @@ namespace Syvavio.Droid
 								OuterClass.currentHalfWidth = rectWidth / 2;
 
 								rectWidth += OuterClass.rectX;
-								OuterClass._ScaleFactor = 2.0f * (OuterClass.currentHalfWidth / (OuterClass.surfaceWidth - 2 * (bmpWidth / 2)));
+								OuterClass._ScaleFactor = 2.0f * (OuterClass.currentHalfWidth / (OuterClass.surfaceWidth - 2 * (margin / 2)));
 							}
 								
 							canvas.DrawRect (OuterClass.rectX, OuterClass.rectY, rectWidth, rectHeight, paint);
@@ -424,11 +422,11 @@ namespace Syvavio.Droid
 								canvas.Save();
 								// Darkens the picture below the header frame; Save and Restore
 								// drop this clip before the next one is set.
-								canvas.ClipRect(new Rect(bmpWidth / 2, (int)rectHeight, (int)rectWidth, OuterClass.Height));
+								canvas.ClipRect(new Rect(margin / 2, (int)rectHeight, (int)rectWidth, OuterClass.Height));
 								canvas.DrawARGB(150, 50, 50, 50);
 								canvas.Restore();
 
-								canvas.ClipRect(new Rect(bmpWidth / 2, 0, (int)rectWidth, OuterClass.rectY));
+								canvas.ClipRect(new Rect(margin / 2, 0, (int)rectWidth, OuterClass.rectY));
 								canvas.DrawARGB(150, 50, 50, 50);
 							}
 							_Holder.UnlockCanvasAndPost (canvas);

@@ -177,8 +177,8 @@ namespace Syvavio.Droid
 					// its ends are ordered regardless of direction.
 					float c = Math.Min (Model.CurrentTemperatureAngle, Model.MovingAngle);
 					float d = Math.Max (Model.CurrentTemperatureAngle, Model.MovingAngle);
-					arcMax = (float)d;
-					arcMin = (float)c;
+					arcMax = d;
+					arcMin = c;
 				} else {
 					if (eyelidCooling != null) {
 						eyelidCooling.shouldDraw = true;
@@ -186,8 +186,8 @@ namespace Syvavio.Droid
 
 					float a = Math.Min (Model.CurrentTemperatureAngle, Model.MovingAngle);
 					float b = Math.Max (Model.CurrentTemperatureAngle, Model.MovingAngle);
-					arcMax = (float)b;
-					arcMin = (float)a;
+					arcMax = b;
+					arcMin = a;
 				}
 
 			} else {
@@ -282,9 +282,7 @@ namespace Syvavio.Droid
 			float radian = (float)Math.Atan2(values[3], values[0]);
 			// Atan2 of the matrix's sin and cos terms yields the rotation in radians; shifting by
 			// KnobRatio maps -KnobRatio..KnobRatio onto the value range.
-			float ret = MathCloud.TranslateValuesBetweenIntervals(radian + Model.KnobRatio, 0, 2 * Model.KnobRatio, Model.MinimumValue, Model.MaximumValue);
-
-			return ret;
+			return MathCloud.TranslateValuesBetweenIntervals(radian + Model.KnobRatio, 0, 2 * Model.KnobRatio, Model.MinimumValue, Model.MaximumValue);
 		}
 
         public void OnDrawFrame (IGL10 gl)
@@ -332,7 +330,7 @@ namespace Syvavio.Droid
 				return;
 			}
 			// Offset by pi because wheel rotation zero is on the left.
-			float radian = (float)Model.MovingAngle + (float)Math.PI;
+			float radian = Model.MovingAngle + (float)Math.PI;
 
 			 //weil wheel rotation 0 links ist
 
@@ -341,14 +339,14 @@ namespace Syvavio.Droid
 
 		protected void ModelTick(){
 			if (LastAnimationTime == 0) {
-				LastAnimationTime = (long)(DateTime.Now.Ticks/10000);
+				LastAnimationTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 			} else {
-				// Ticks divided by 10000 gives milliseconds; the model receives seconds.
-				double deltaTime = (double)(DateTime.Now.Ticks / 10000 - LastAnimationTime);
+				// Ticks per millisecond give milliseconds; the model receives seconds.
+				double deltaTime = (double)(DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond - LastAnimationTime);
 				Model.Update(deltaTime / 1000);
 
 				UpdateView();
-				LastAnimationTime = (long)(DateTime.Now.Ticks/10000);
+				LastAnimationTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 
 				// Animation stops only when the target is reached and motion has stopped; the next
 				// tick then restarts timing from zero.
@@ -370,13 +368,13 @@ namespace Syvavio.Droid
 			if (Math.Abs (LastMovingValueClick - roundedMovingValue) >= 0.49) {//0.33 Grad berührt
 				if (_SoundOn && Activated && audiomanager.RingerMode == RingerMode.Normal) {
 					ThreadPool.QueueUserWorkItem (delegate(object state) {
-						long tms = DateTime.Now.Ticks / 10000;
+						long tms = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 						// Sounds less than 150 ms apart are skipped so fast turns do not overlap
 						// the click.
 						if (tms - lastSound > 150) {
 							mediaPlayer.SeekTo (0);
 							mediaPlayer.Start ();
-							lastSound = DateTime.Now.Ticks / 10000;
+							lastSound = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 						}
 					});
 					LastMovingValueClick = roundedMovingValue;

@@ -84,13 +84,13 @@ namespace Syvavio.Droid
                 bitmap = Bitmap.CreateScaledBitmap(bitmap, iconWidthLand, iconHeightLand, true);
             }
 
-            return (Bitmap)bitmap;
+            return bitmap;
         }
 
         public static Bitmap GetPortraitIconBitmap(Bitmap bitmap)
         {
             bitmap = Bitmap.CreateScaledBitmap(bitmap, iconWidthPort, iconHeightPort, true);
-            return (Bitmap)bitmap;
+            return bitmap;
         }
 
     }

@@ -44,7 +44,7 @@ namespace Syvavio.Droid
             // _min is the lowest selectable temperature and _max is the number of half-degree
             // steps above it, not a temperature.
             switch (_mode) {
-                    case 0:
+                    case MODE_DAY:
                     
                         if (_currentRoom.DesiredTempDay2 != null)
                         {
@@ -60,7 +60,7 @@ namespace Syvavio.Droid
                     // and ScheduleTempMax 25 this gives 13 steps, topping out at 25.
                     _max = (int)((_currentRoom.ScheduleTempMax  - _min) *2); 
                     break;
-                    case 1:
+                    case MODE_NIGHT:
                     _min = _currentRoom.ScheduleTempMin ; 
                     if (_currentRoom.DesiredTempDay2 != null)
                     {
@@ -74,7 +74,7 @@ namespace Syvavio.Droid
                         _max = (int)(((_currentRoom.DesiredTempDay -0.5f) - _min)*2); 
                     }
                     break;
-                    case 2:
+                    case MODE_COMFORT_LO:
                     _min = _currentRoom.DesiredTempNight + 0.5f; 
                     // The extra -1 step keeps comfort-lo half a degree below the day temperature;
                     // with night 16 and day 20, _min is 16.5 and 7 - 1 = 6 steps give a top value
@@ -101,17 +101,17 @@ namespace Syvavio.Droid
 
             switch (_mode)
             {
-                case 0:
+                case MODE_DAY:
                     builder.SetTitle(Resources.GetString(Resource.String.daldavo_chrono_temp_day));
                     EditScheduleDialog.TintProgressDrawable(_seekbar, Resource.Drawable.temperaturaDiurnaChronoGrafica_android);
                     EditScheduleDialog.TintThumbDrawable(_seekbar, Resource.Drawable.temperaturaDiurnaChronoGrafica_android);
                     break;
-                case 1:
+                case MODE_NIGHT:
                     builder.SetTitle(Resources.GetString(Resource.String.daldavo_chrono_temp_night));
                     EditScheduleDialog.TintProgressDrawable(_seekbar, Resource.Drawable.temperaturaNotturnaChronoGrafica_android);
                     EditScheduleDialog.TintThumbDrawable(_seekbar, Resource.Drawable.temperaturaNotturnaChronoGrafica_android);
                     break;
-                case 2:
+                case MODE_COMFORT_LO:
                     EditScheduleDialog.TintProgressDrawable(_seekbar, Resource.Drawable.temperaturaComfortLoGrafica_android);
                     EditScheduleDialog.TintThumbDrawable(_seekbar, Resource.Drawable.temperaturaComfortLoGrafica_android);
                     builder.SetTitle(Resources.GetString(Resource.String.daldavo_chrono_temp_comfort_lo));
@@ -159,7 +159,7 @@ namespace Syvavio.Droid
             // configura seekbar 
             switch (_mode)
             {
-                case 0:
+                case MODE_DAY:
                     if (_currentRoom.DesiredTempDay2 != null)
                     {
                         _seekbar.Progress = (int)((_currentRoom.DesiredTempDay*2) -((_currentRoom.DesiredTempDay2 + 0.5f) *2)); 
@@ -169,10 +169,10 @@ namespace Syvavio.Droid
                         _seekbar.Progress = (int)(_currentRoom.DesiredTempDay*2 - ((_currentRoom.DesiredTempNight + 0.5f) * 2)); 
                     }
                     break;
-                case 1:
+                case MODE_NIGHT:
                     _seekbar.Progress = (int)((_currentRoom.DesiredTempNight - _currentRoom.ScheduleTempMin) * 2);
                     break;
-                case 2:
+                case MODE_COMFORT_LO:
                     _seekbar.Progress = (int)(_currentRoom.DesiredTempDay2 * 2 - ((_currentRoom.DesiredTempNight + 0.5f) * 2));
                     break;
 

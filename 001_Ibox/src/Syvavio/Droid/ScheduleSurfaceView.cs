@@ -1056,8 +1056,8 @@ namespace Syvavio.Droid
 									// Limits are taken before the bar moves, from its neighbours,
 									// so a drag cannot push it past an adjacent bar or the
 									// timeline edges.
-									var performanceLimitLeft = View.GetLeftBoundary(CurrentDay, _CurrentSchedule);
-									var performanceLimitRight = View.GetRightBoundary(CurrentDay, _CurrentSchedule);
+									var leftBoundary = View.GetLeftBoundary(CurrentDay, _CurrentSchedule);
+									var rightBoundary = View.GetRightBoundary(CurrentDay, _CurrentSchedule);
 
 									switch (View.Operation)
 									{
@@ -1067,7 +1067,7 @@ namespace Syvavio.Droid
                                                 View._ActiveNpd = leftDraggingNpd;
                                                 View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].X = _Coord.X;
                                                 float tx = View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].X;
-                                                View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].X = (tx > performanceLimitLeft) ? tx : performanceLimitLeft;
+                                                View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].X = (tx > leftBoundary) ? tx : leftBoundary;
                                                 View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].UpdateWidth();
                                             }
 											break;
@@ -1077,7 +1077,7 @@ namespace Syvavio.Droid
                                                 View._ActiveNpd = rightDraggingNpd;
                                                 View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].endX = _Coord.X;
                                                 float tx = View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].endX;
-                                                View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].endX = (tx < performanceLimitRight) ? tx : performanceLimitRight;
+                                                View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].endX = (tx < rightBoundary) ? tx : rightBoundary;
                                                 View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].UpdateWidth();
                                             }
 											break;
@@ -1090,10 +1090,10 @@ namespace Syvavio.Droid
                                                 // the limits.
                                                 var f = View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].Width / 2;
                                                 var pos = _Coord.X - f;
-                                                if (pos <= performanceLimitLeft)
-                                                    pos = performanceLimitLeft;
-                                                else if (pos + (2 * f) >= performanceLimitRight)
-                                                    pos = performanceLimitRight - 2 * f;
+                                                if (pos <= leftBoundary)
+                                                    pos = leftBoundary;
+                                                else if (pos + (2 * f) >= rightBoundary)
+                                                    pos = rightBoundary - 2 * f;
                                                     
                                                 View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].MoveTo(pos);
                                             }
@@ -1107,9 +1107,9 @@ namespace Syvavio.Droid
 										// vertically in the row.
 										for (int k = 1; k <= View.Weekdays.Count; k++)
 										{
-											c.DrawBitmap(gridpattern, View.MIN_LEFT, k * (10 + View.SCHEDULE_HEIGHT), null);
-											c.DrawBitmap(duplicate, 2, (k + 0.5f) * (10 + View.SCHEDULE_HEIGHT) - (View.SCHEDULE_DUPLICATE_SIZE / 2) * displayDensity, null);
-											c.DrawText(View._WeekdayNames[k - 1], weekdayXOffset, (k + 0.5f) * (10 + View.SCHEDULE_HEIGHT) + View.WeekdayFontSize/3 * displayDensity, _Paint);
+											c.DrawBitmap(gridpattern, View.MIN_LEFT, k * (SCHEDULE_SPACING + View.SCHEDULE_HEIGHT), null);
+											c.DrawBitmap(duplicate, 2, (k + 0.5f) * (SCHEDULE_SPACING + View.SCHEDULE_HEIGHT) - (View.SCHEDULE_DUPLICATE_SIZE / 2) * displayDensity, null);
+											c.DrawText(View._WeekdayNames[k - 1], weekdayXOffset, (k + 0.5f) * (SCHEDULE_SPACING + View.SCHEDULE_HEIGHT) + View.WeekdayFontSize/3 * displayDensity, _Paint);
 
 											for (int j = 0; j < View.Weekdays[k - 1].Schedules.Count; j++)
 											{
@@ -1132,9 +1132,9 @@ namespace Syvavio.Droid
 
 										// Active on Top
 										if (CurrentDay != -1 && View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].Fading)
-											((NinePatchDrawable)View._ActiveNpd).SetAlpha((int)View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].Width * 2);
+											View._ActiveNpd.SetAlpha((int)View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].Width * 2);
 										else
-											((NinePatchDrawable)View._ActiveNpd).SetAlpha(255);
+											View._ActiveNpd.SetAlpha(255);
 
 										View.Weekdays[CurrentDay].Schedules[_CurrentSchedule].Draw(View._ActiveNpd, c, View.DRAW_BEGIN);
 									}
@@ -1151,18 +1151,18 @@ namespace Syvavio.Droid
 										var s = TimeSpan.FromHours(x);
 										var e = TimeSpan.FromHours(endx);
 
-										double mm = System.Math.Round((double)s.Minutes / 10.0, MidpointRounding.AwayFromZero) * 10;
-										double mmm = System.Math.Round((double)e.Minutes / 10.0, MidpointRounding.AwayFromZero) * 10;
+										double startMinutes = System.Math.Round((double)s.Minutes / 10.0, MidpointRounding.AwayFromZero) * 10;
+										double endMinutes = System.Math.Round((double)e.Minutes / 10.0, MidpointRounding.AwayFromZero) * 10;
 
-                                        if (mm == 60)
+                                        if (startMinutes == 60)
                                         {
-                                            mm = 0;
+                                            startMinutes = 0;
                                             s = s.Add(System.TimeSpan.FromHours(1));
                                         }
                         
-                                        if (mmm == 60)
+                                        if (endMinutes == 60)
                                         {
-                                            mmm = 0;
+                                            endMinutes = 0;
                                             e = e.Add(System.TimeSpan.FromHours(1));
                                         }
 
@@ -1170,7 +1170,7 @@ namespace Syvavio.Droid
 
 										// A fading bar shows the release-to-remove hint instead of
 										// times, because it is deleted when the finger lifts.
-										View.Text = schedule.Fading ? _Context.Resources.GetString(Resource.String.release_to_remove) : View.Text = s.Hours.ToString("00") + ":" + mm.ToString("00") + " - " + hoursString + ":" + mmm.ToString("00");
+										View.Text = schedule.Fading ? _Context.Resources.GetString(Resource.String.release_to_remove) : View.Text = s.Hours.ToString("00") + ":" + startMinutes.ToString("00") + " - " + hoursString + ":" + endMinutes.ToString("00");
 										
 										var textSize = timePaint.MeasureText(View.Text) + 0.05f * MAXWIDTH;
 										try
@@ -1204,9 +1204,9 @@ namespace Syvavio.Droid
 								{
 									for (int k = 1; k <= View.Weekdays.Count; k++)
 									{
-										c.DrawBitmap(gridpattern, View.MIN_LEFT, k * (10 + View.SCHEDULE_HEIGHT), null);
-										c.DrawBitmap(duplicate, 2, (k + 0.5f) * (10 + View.SCHEDULE_HEIGHT) - (View.SCHEDULE_DUPLICATE_SIZE / 2) * displayDensity, null);
-										c.DrawText(View._WeekdayNames[k - 1], weekdayXOffset, (k + 0.5f) * (10 + View.SCHEDULE_HEIGHT) + View.WeekdayFontSize / 3 * displayDensity, _Paint);
+										c.DrawBitmap(gridpattern, View.MIN_LEFT, k * (SCHEDULE_SPACING + View.SCHEDULE_HEIGHT), null);
+										c.DrawBitmap(duplicate, 2, (k + 0.5f) * (SCHEDULE_SPACING + View.SCHEDULE_HEIGHT) - (View.SCHEDULE_DUPLICATE_SIZE / 2) * displayDensity, null);
+										c.DrawText(View._WeekdayNames[k - 1], weekdayXOffset, (k + 0.5f) * (SCHEDULE_SPACING + View.SCHEDULE_HEIGHT) + View.WeekdayFontSize / 3 * displayDensity, _Paint);
 
 										for (int j = 0; j < View.Weekdays[k - 1].Schedules.Count; j++)
 										{
