@@ -341,7 +341,7 @@ namespace Syvavio.Droid
 			if (LastAnimationTime == 0) {
 				LastAnimationTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 			} else {
-				// Ticks per millisecond give milliseconds; the model receives seconds.
+				// Ticks over ticks per millisecond give milliseconds; the model receives seconds.
 				double deltaTime = (double)(DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond - LastAnimationTime);
 				Model.Update(deltaTime / 1000);
 
