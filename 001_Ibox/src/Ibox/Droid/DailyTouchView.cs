@@ -343,10 +343,8 @@ namespace Ibox.Droid
 
 		private void HandleUsableForScenes(bool usable)
 		{
-			var activity = Activity;
-			if (activity == null)
-				return;
-			activity.RunOnUiThread(delegate () {
+			UIThreadHelper.RunOnUIThread(Activity, () =>
+			{
 				if (View != null)
 					InitializeSceneButtons(false);
 			});
