@@ -83,6 +83,13 @@ namespace Ibox.Tests
             var ibox = OpenRooms("ScheduleTimes");
             OpenHobbyRoomSchedule();
 
+            // Opened and confirmed unmoved, the day dialog changes nothing: cancel leaves at once.
+            AndroidHost.Click("switching_temperature");
+            AndroidHost.Click("dialog_buttonright");
+            AndroidHost.Click("button3");
+            Assert.True(Top<PhoneSmRoomsActivity>());
+            OpenHobbyRoomSchedule();
+
             // Day from 18.5 in half degrees, night from 16 up to half a degree below day (low) 18.
             AndroidHost.Click("switching_temperature");
             AndroidHost.Item("SeekbarChronoTemp", 9);

@@ -48,6 +48,10 @@ namespace Ibox.Tests
 
             var scene = ibox.SceneStatusCache[GenericIbox.Scenes.Party];
             Assert.True(Wait.Until(() => ibox.Api.GetSceneRooms(scene).Rooms.Contains(Room(ibox, "Hobby room").Id)));
+            // Closed, the dialog leaves no handler on the box.
+            Assert.True(Wait.Until(() => !AndroidHost.Screen().Contains("#EditSceneHeaderText")) && AndroidHost.WaitIdle());
+            var handlers = ((Delegate)typeof(GenericIbox).GetField("OnRoomGroupsUpdate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ibox)).GetInvocationList();
+            Assert.DoesNotContain(handlers, h => h.Method.DeclaringType.FullName.StartsWith(typeof(EditSceneDialog).FullName));
         }
 
         [Fact]

@@ -202,9 +202,8 @@ namespace Ibox
 
         #region DailyTouchPreset
         /// <summary>
-        /// Section keys are compared as written, so "dailytouch" here differs in case from the
-        /// registered "dailyTouch". Changing either spelling changes which controller, if any, is
-        /// found.
+        /// Section keys are compared in lower case, so "dailytouch" here finds the registered
+        /// "dailyTouch".
         /// </summary>
         public const string IboxDailyTouchPreset = "dailytouch/presets";
 

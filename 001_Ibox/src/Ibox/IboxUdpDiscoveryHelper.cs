@@ -49,11 +49,7 @@ namespace Ibox {
         private object UpdateAvailableLock;
         private bool UpdateAvailable;
 
-        /// <summary>
-        /// The null entry means the first compatible name is not empty in practice; only the given
-        /// entries match.
-        /// </summary>
-        public IboxUdpDiscoveryHelper() : this("daldavoserver", new string[] { "daldavo-server", null }) { }
+        public IboxUdpDiscoveryHelper() : this("daldavoserver", new string[] { "daldavo-server", "daldavoserver" }) { }
         public IboxUdpDiscoveryHelper(string serviceName) :this(serviceName, new string[]{serviceName}) { }
 
         public IboxUdpDiscoveryHelper(string serviceName, string[] compatibleServiceNames) {

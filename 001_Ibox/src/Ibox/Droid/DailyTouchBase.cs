@@ -39,6 +39,9 @@ namespace Ibox.Droid
 
         public GenericIbox MyIbox { get; protected set; }
 
+        private Action<string> reloginHandler, connectionProblemHandler;
+        private Action<bool> usableHandler;
+
         class NotificationPacket
         {
             public string message;
@@ -150,7 +153,7 @@ namespace Ibox.Droid
             // Captured local flag: the relogin dialog and logout are triggered at most once per
             // Initialize, however often the event fires. It is never reset.
             bool ReloginAlreadyFired = false;
-            MyIbox.OnNeedsRelogin += msg =>
+            MyIbox.OnNeedsRelogin += reloginHandler = msg =>
                 {
                     if (ReloginAlreadyFired)
                     {
@@ -195,7 +198,7 @@ namespace Ibox.Droid
             // Same single-shot guard as for relogin; once a connection problem dialog has
             // appeared, later problems are ignored for the life of this activity.
             bool ProblemShowing = false;
-            MyIbox.OnConnectionProblem += msg =>
+            MyIbox.OnConnectionProblem += connectionProblemHandler = msg =>
             {
                 if (ProblemShowing)
                 {
@@ -277,7 +280,7 @@ namespace Ibox.Droid
                         pd.Dismiss();
                         Container.Process("discovery/logout", Parameters);
                     });
-                MyIbox.OnUsable += (bool ok) =>
+                MyIbox.OnUsable += usableHandler = (bool ok) =>
                     {
                         // OnUsable may fire after the dialog is already gone or was dismissed on
                         // cancel, so it is checked before it is dismissed.
@@ -491,11 +494,12 @@ namespace Ibox.Droid
 			Android.Util.Log.Verbose (TAG, "onDestroy");
             if (MyIbox != null)
             {
-                // The state-update, feature-missing and notification handlers are detached. The
-                // lambda handlers added in Initialize stay attached to the box.
                 MyIbox.OnSystemStateUpdate -= HandleSystemStateUpdate;
                 MyIbox.OnRequiredFeaturesMissing -= HandleFeatureMissingCallback;
                 MyIbox.OnNotification -= OnNotificationUpdate;
+                MyIbox.OnNeedsRelogin -= reloginHandler;
+                MyIbox.OnConnectionProblem -= connectionProblemHandler;
+                MyIbox.OnUsable -= usableHandler;
             }
 		}
 		#endregion

@@ -35,6 +35,8 @@ namespace Ibox.Droid
 
 	    private DependencyContainer _dep;
 
+		private Action<IboxRoomGroup[]> roomGroupsHandler;
+
 		public EditSceneDialog (Parameters p) : base (p)
 		{
 			ViewResourceId = Resource.Layout.EditScene;
@@ -192,7 +194,7 @@ namespace Ibox.Droid
 			var pi = InnerView.FindViewById<CirclePageIndicator> (Resource.Id.SceneSelectPagerIndicator);
 			// The pager stays empty until a room-group update; groups with no rooms are left out
 			// so no page is empty.
-			this.MyIbox.OnRoomGroupsUpdate += delegate(IboxRoomGroup[] IboxRoomGroups) {
+			this.MyIbox.OnRoomGroupsUpdate += roomGroupsHandler = delegate(IboxRoomGroup[] IboxRoomGroups) {
 			if (Activity == null){
 					return;
 				}
@@ -223,6 +225,12 @@ namespace Ibox.Droid
 			pager.Visibility = ViewStates.Visible;
 			pi.Visibility = ViewStates.Visible;
 			spinner.Visibility = ViewStates.Gone;
+		}
+
+		public override void OnDestroy ()
+		{
+			base.OnDestroy ();
+			MyIbox.OnRoomGroupsUpdate -= roomGroupsHandler;
 		}
 
 		/// <summary>

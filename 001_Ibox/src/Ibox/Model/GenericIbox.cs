@@ -251,6 +251,7 @@ namespace Ibox.Model
                     // registers this handler as the first one.
                     var action = Container.GetSingleton().Dep.GetAction("AppWillEnterForeground");
                     action += HandleAppWillEnterForeground;
+                    Container.GetSingleton().Dep.SetAction("AppWillEnterForeground", action);
                 }
                 catch (Exception ex)
                 {
@@ -260,7 +261,8 @@ namespace Ibox.Model
                 try
                 {
                     var action = Container.GetSingleton().Dep.GetAction("AppDidEnterBackground");
-                    action += HandleAppWillEnterForeground;
+                    action += HandleAppDidEnterBackground;
+                    Container.GetSingleton().Dep.SetAction("AppDidEnterBackground", action);
                 }
                 catch (Exception ex)
                 {
@@ -371,6 +373,7 @@ namespace Ibox.Model
         #region
         private bool TcpUpdateIsActive = false;
         private bool DestroyTcpUpdateLifecycle = false;
+        private bool TcpUpdateStarted = false;
 
         /// <summary>
         /// The port of the push channel; 8090 unless a setting names another.
@@ -379,10 +382,11 @@ namespace Ibox.Model
 
         public void TcpUpdateTrigger()
         {
-            // Only local units get the push socket; remote ones depend on the 30-second refresh
-            // timer alone.
-            if (!(this is LocalIbox))
+            // Only local units get the push socket, and only one; remote ones depend on the
+            // 30-second refresh timer alone.
+            if (!(this is LocalIbox) || TcpUpdateStarted)
                 return;
+            TcpUpdateStarted = true;
 
             ICThreadPool.InvokeAsync( () =>
             {
@@ -968,9 +972,9 @@ namespace Ibox.Model
 
                 try {
                     var response = Api.RenameGroup(id, name);
-                    // The cache is reloaded whatever the rename result; a null response counts as
-                    // success.
-                    this.RoomGroupCache = Api.QueryRoomGroups();
+                    // The cache is reloaded whatever the rename result, without the subsystems as
+                    // in the normal update; a null response counts as success.
+                    this.RoomGroupCache = Api.QueryRoomGroups()?.Where(group => group.Id >= 0).ToArray();
                     if (response != null && !response.Success) {
                         callback(response.Success, response.Message);
                     } else {
@@ -995,8 +999,8 @@ namespace Ibox.Model
                         return;
                     } else {
                         // After a successful save the room groups are fetched again synchronously
-                        // on this thread, replacing the cache.
-                        this.RoomGroupCache = Api.QueryRoomGroups();
+                        // on this thread, replacing the cache (without the subsystems).
+                        this.RoomGroupCache = Api.QueryRoomGroups()?.Where(group => group.Id >= 0).ToArray();
                     }
 
                     if (!response.Success) {

@@ -47,13 +47,12 @@ namespace Privovia.Sentry
         AndroidSentryProvider() { }
         
         /// <summary>
-        /// Passes the crash on without waiting for the send to finish.
+        /// Sends the crash before returning, as the process ends once this handler is done.
         /// </summary>
         void HandleUnhandledException (object obj, UnhandledExceptionEventArgs args)
 		{
 			var exception = (Exception)args.ExceptionObject;
-            // non blocking call
-		    CaptureExceptionAsync(exception);
+		    Capture(exception);
 		}
 
 		protected override void PrepareForOS()

@@ -179,8 +179,9 @@ namespace Syvavio.Droid
             }
 
             // Captured after the initial Progress is set, so later moves are compared against the
-            // starting temperature.
+            // starting temperature; setting it is no change by the user.
             _originalValue = GetFloatValue();
+            _hasChanged = false;
 
             // popola la label 
             _temperature.Text = UpdateTemperature();
